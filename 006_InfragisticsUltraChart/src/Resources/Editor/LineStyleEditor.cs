@@ -1,0 +1,15 @@
+namespace Infragistics.UltraChart.Resources.Editor
+{
+	/// <summary>
+	/// Summary description for LineStyleEditor.
+	/// </summary>
+	public class LineStyleEditor : Infragistics.UltraChart.Design.ChartUIEditorBase
+	{
+		/// <summary>
+		/// Drop-down editor whose control is LineStyleCtrl.
+		/// </summary>
+		public LineStyleEditor() : base(typeof(LineStyleCtrl))
+		{
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace Infragistics.UltraChart.Resources.Editor
+{
+	/// <summary>
+	/// Summary description for OpacityEditor.
+	/// </summary>
+	public class OpacityEditor : Infragistics.UltraChart.Design.ChartUIEditorBase
+	{
+		/// <summary>
+		/// Drop-down editor whose control is OpacityCtrl.
+		/// </summary>
+		public OpacityEditor() : base(typeof(OpacityCtrl))
+		{
+		}
+	}
+}
