@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using WindowsApplication2;
+
+namespace HouseKeeper.Tests
+{
+    /// <summary>
+    /// Drives the program's screens in a test: a fresh database, one UI thread, and answers for the
+    /// message boxes and dialogs the screens open while a test clicks through them.
+    /// </summary>
+    public static class Ui
+    {
+        /// <summary>Texts of the message boxes shown since the last Run.</summary>
+        public static List<string> Messages = new List<string>();
+        /// <summary>The button a message box is answered with.</summary>
+        public static DialogResult MessageAnswer;
+        /// <summary>Called with each dialog (not a message box) that a screen opens modally.</summary>
+        public static Action<Form> OnDialog;
+
+        /// <summary>Runs the body on a fresh STA thread against a new database made from the schema script.</summary>
+        public static void Run(Action body)
+        {
+            Exception failure = null;
+            Thread thread = new Thread(() =>
+            {
+                Messages = new List<string>();
+                MessageAnswer = DialogResult.Yes;
+                OnDialog = null;
+                string file = Database = Path.Combine(Path.GetTempPath(), "hk-" + Guid.NewGuid().ToString("N") + ".mdb");
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 50;
+                timer.Tick += (s, e) => AnswerModal();
+                timer.Start();
+                try
+                {
+                    Program.Start(file);
+                    body();
+                }
+                catch (Exception error) { failure = error; }
+                finally
+                {
+                    timer.Stop();
+                    foreach (Form open in new List<Form>(OpenForms())) open.Dispose();
+                    File.Delete(file);
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null) throw new Exception(failure.Message, failure);
+        }
+
+        static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+
+        static readonly HashSet<Form> answered = new HashSet<Form>();
+
+        static void AnswerModal()
+        {
+            foreach (Form form in new List<Form>(OpenForms()))
+            {
+                if (!form.Modal || !form.Visible || answered.Contains(form)) continue;
+                answered.Add(form);
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add((string)Field(form, "msgbox_text"));
+                    form.DialogResult = MessageAnswer;
+                }
+                else if (OnDialog != null) OnDialog(form);
+                else form.DialogResult = DialogResult.Cancel;
+            }
+        }
+
+        /// <summary>Reads a private field of a screen, such as one of its controls.</summary>
+        public static object Field(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (f != null) return f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static T Get<T>(object owner, string name) { return (T)Field(owner, name); }
+
+        /// <summary>Calls a screen's private event handler, as a click on its control would.</summary>
+        public static void Call(object owner, string method, params object[] args)
+        {
+            MethodInfo m = owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            try { m.Invoke(owner, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>Shows a screen and lets its Load run.</summary>
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>The test database's file.</summary>
+        public static string Database;
+
+        /// <summary>Runs a command against the test database, beside the program's own code.</summary>
+        public static void Sql(string sql)
+        {
+            using (SqliteConnection cn = new SqliteConnection("Data Source=" + Database))
+            {
+                cn.Open();
+                new SqliteCommand(sql, cn).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Reads the first column of the first row.</summary>
+        public static object Scalar(string sql)
+        {
+            using (SqliteConnection cn = new SqliteConnection("Data Source=" + Database))
+            {
+                cn.Open();
+                return new SqliteCommand(sql, cn).ExecuteScalar();
+            }
+        }
+    }
+}
