@@ -24,11 +24,20 @@ namespace HouseKeeper
         {
             InitializeComponent();
             // the entries of the screens; each opens its screen with the values it reads in Load
+            Entry(screensMenu, "&Banks", null, (s, e) => OpenChild(new WindowsApplication2.Banks.Bank_Start()));
+            Entry(screensMenu, "&New Account...", Res.newToolStripMenuItem_Image, (s, e) => OpenDialog(new WindowsApplication2.Account.NewAccount()));
+            Entry(screensMenu, "&Edit Account...", null, (s, e) => { DataRow a = PickAccount();
+                if (a != null) OpenDialog(new WindowsApplication2.Account.EditAccount { EditParamVal = a["accountID"].ToString(), ParamStartingBalance = a["startingBalance"].ToString(), ParamEndingBalance = a["EndingBalance"].ToString() }); });
             Entry(screensMenu, "&Categories", null, (s, e) => OpenChild(new WindowsApplication2.Category.Category_Start()));
             Entry(screensMenu, "New &Payee...", null, (s, e) => OpenDialog(new WindowsApplication2.Payee.NewPayee()));
             Entry(screensMenu, "Edit Pa&yee...", null, (s, e) => { DataRow payee = Pick("Payee", "SELECT payeeID, payeeName FROM payee ORDER BY payeeName", "payeeName");
                 if (payee != null) OpenDialog(new WindowsApplication2.Payee.EditPayee { EditParamVal = payee["payeeID"].ToString() }); });
+            Entry(screensMenu, "Account &Register", Res.openToolStripMenuItem_Image, (s, e) => { DataRow a = PickAccount();
+                if (a != null) OpenChild(new WindowsApplication2.Transaction.Transaction_Start { ParamAccountName = a["accountName"].ToString(), ParamAccountGroup = a["accountGroup"].ToString(), Paramacurrency = a["accountCurrency"].ToString(), ParamStartingBalance = a["startingBalance"].ToString() }); });
+            Entry(screensMenu, "&Reports", Res.printPreviewToolStripMenuItem_Image, (s, e) => { DataRow a = PickAccount();
+                if (a != null) OpenChild(new WindowsApplication2.Reports.Reports { ParamAccountName = a["accountGroup"] + "-" + a["accountName"] + ",", ParamStartingBalance = a["startingBalance"].ToString() }); });
             Entry(toolsMenu, "Send &Feedback...", null, (s, e) => OpenDialog(new WindowsApplication2.SendMail.SendMail()));
+            Entry(toolsMenu, "C&alendar", null, (s, e) => OpenChild(new WindowsApplication2.Time.TimeForm()));
         }
 
         private void InitializeComponent()

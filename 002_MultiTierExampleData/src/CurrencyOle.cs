@@ -4,7 +4,7 @@ using System.Data.OleDb;
 namespace MultiTier.Example.Data
 {
 /// <summary>
-/// Table adapter for currencyGlobal, which holds the currency names, display names and exchange
+/// Table adapter for globalcurrency, which holds the currency names, display names and exchange
 /// rates, read in currencyName order.
 /// </summary>
 public class CurrencyOle : OleDBTier
@@ -28,7 +28,7 @@ public class CurrencyOle : OleDBTier
 
     // Construct SelectCommand
     selectSQL = @"SELECT currencyID, currencyName, currencyDisplayName,exchange_rate
-					 FROM currencyGlobal
+					 FROM globalcurrency
 					ORDER BY currencyName";
 
     OleDbCommand selectCommand = null;
@@ -36,7 +36,7 @@ public class CurrencyOle : OleDBTier
     selectCommand.CommandType = CommandType.Text;
 
     // Construct UpdateCommand
-    selectSQL = @"UPDATE currencyGlobal
+    selectSQL = @"UPDATE globalcurrency
 					 SET currencyName = @currencyName, currencyDisplayName = @currencyDisplayName, exchange_rate = @exchange_rate
 					 WHERE currencyID = @currencyID";
 
@@ -48,7 +48,7 @@ public class CurrencyOle : OleDBTier
     updateCommand.Parameters.Add(new OleDbParameter("@exchange_rate", OleDbType.Integer, 15, "exchange_rate"));
     updateCommand.Parameters.Add(new OleDbParameter("@currencyID", OleDbType.WChar, 5, "currencyID"));
     // Construct InsertCommand
-    selectSQL = @"INSERT INTO currencyGlobal (currencyName)
+    selectSQL = @"INSERT INTO globalcurrency (currencyName)
 	                 VALUES (@currencyName)";
 
     OleDbCommand insertCommand = null;
@@ -56,7 +56,7 @@ public class CurrencyOle : OleDBTier
     insertCommand.CommandType = CommandType.Text;
     insertCommand.Parameters.Add(new OleDbParameter("@currencyName", OleDbType.VarWChar, 8, "currencyName"));
     // Construct DeleteCommand
-    selectSQL = @"DELETE FROM currencyGlobal
+    selectSQL = @"DELETE FROM globalcurrency
 					 WHERE currencyID = @currencyID";
 
     OleDbCommand deleteCommand = null;

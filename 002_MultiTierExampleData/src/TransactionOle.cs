@@ -16,7 +16,7 @@ namespace MultiTier.Example.Data
 			string sql = "";
 			InitializeConnection();
 			//setup the select command
-			sql = @"SELECT transactiontID, accountName,date,  payeeName, categoryName,categorySplit,transfer,deposit,draw,sumtransaction,currentTotal,comment,enterAutomatic,SymbolName
+			sql = @"SELECT transactiontID, accountName,dateone,  payeeName, categoryName,categorySplit,transfer,deposit,draw,sumtransaction,currentTotal,comment,enterAutomatic,SymbolName
 					 FROM trans
 					 WHERE accountName = @accountName";
 			// Fill only returns the transactions of one account, so a value has to be put on
@@ -27,7 +27,7 @@ namespace MultiTier.Example.Data
 			selectCommand.Parameters.Add(
 				new OleDbParameter ("@accountName", OleDbType.Variant, 15, "accountName"));
             sql = @"UPDATE trans
-						 SET accountName = @accountName ,date=@date,  payeeName = @payeeName, categoryName = @categoryName,categorySplit=@categorySplit,transfer=@transfer,deposit=@deposit,draw=@draw,sumtransaction=@sumtransaction,currentTotal=@currentTotal,comment=@comment,enterAutomatic=@enterAutomatic
+						 SET accountName = @accountName ,dateone=@dateone,  payeeName = @payeeName, categoryName = @categoryName,categorySplit=@categorySplit,transfer=@transfer,deposit=@deposit,draw=@draw,sumtransaction=@sumtransaction,currentTotal=@currentTotal,comment=@comment,enterAutomatic=@enterAutomatic
 						 WHERE transactiontID = @transactiontID";
 			OleDbCommand updateCommand = null;
 			updateCommand = new OleDbCommand(sql, this.Connection);
@@ -36,7 +36,7 @@ namespace MultiTier.Example.Data
 				new OleDbParameter("@accountName", OleDbType.VarWChar,8,"accountName"));
 			// The size is ignored for a Date parameter. The DataRow value is passed as a date.
 			updateCommand.Parameters.Add(
-				new OleDbParameter("@date", OleDbType.Date,20,"date"));
+				new OleDbParameter("@dateone", OleDbType.Date,20,"dateone"));
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@payeeName", OleDbType.VarWChar,15,"payeeName"));
 			updateCommand.Parameters.Add(
@@ -59,8 +59,8 @@ namespace MultiTier.Example.Data
 				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
 			// currentTotal is stored exactly as it stands in the DataRow, so nothing here works
 			// out a running total.
-			sql = @"INSERT INTO trans (accountName, date, payeeName, categoryName, categorySplit,transfer,deposit, draw, sumtransaction,currentTotal,comment,enterAutomatic)
-		                 VALUES (@accountName, @date, @payeeName, @categoryName, @categorySplit,@transfer,@deposit, @draw, @sumtransaction,@currentTotal,@comment,@enterAutomatic)";
+			sql = @"INSERT INTO trans (accountName, dateone, payeeName, categoryName, categorySplit,transfer,deposit, draw, sumtransaction,currentTotal,comment,enterAutomatic)
+		                 VALUES (@accountName, @dateone, @payeeName, @categoryName, @categorySplit,@transfer,@deposit, @draw, @sumtransaction,@currentTotal,@comment,@enterAutomatic)";
 			OleDbCommand insertCommand = null;
 			insertCommand = new OleDbCommand(sql, this.Connection);
 			insertCommand.CommandType = CommandType.Text;
@@ -69,7 +69,7 @@ namespace MultiTier.Example.Data
 			insertCommand.Parameters.Add(
 				new OleDbParameter("@accountName", OleDbType.VarWChar,8,"accountName"));
 			insertCommand.Parameters.Add(
-				new OleDbParameter("@date", OleDbType.Date,20,"date"));
+				new OleDbParameter("@dateone", OleDbType.Date,20,"dateone"));
 			insertCommand.Parameters.Add(
 				new OleDbParameter("@payeeName", OleDbType.VarWChar,15,"payeeName"));
 			insertCommand.Parameters.Add(

@@ -67,8 +67,8 @@ namespace MultiTier.Example.Data
 				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
 			// numberofPayement, frequency, billType and SymbolName are not in this INSERT, so new
 			// rows get the database defaults for those columns.
-			sql = @"INSERT INTO futureDeposite (accountName,accountGroup, date, payeeName, categoryName, categorySplit,transfer,deposit, draw, sumtransaction,comment,enterAutomatic)
-		                 VALUES (@accountName,@accountGroup, @date, @payeeName, @categoryName, @categorySplit,@transfer,@deposit, @draw, @sumtransaction,@comment,@enterAutomatic)";
+			sql = @"INSERT INTO futureDeposite (accountName,accountGroup, dateone, payeeName, categoryName, categorySplit,transfer,deposit, draw, sumtransaction,comment,enterAutomatic)
+		                 VALUES (@accountName,@accountGroup, @dateone, @payeeName, @categoryName, @categorySplit,@transfer,@deposit, @draw, @sumtransaction,@comment,@enterAutomatic)";
 			OleDbCommand insertCommand = null;
 			insertCommand = new OleDbCommand(sql, this.Connection);
 			insertCommand.CommandType = CommandType.Text;
@@ -77,7 +77,7 @@ namespace MultiTier.Example.Data
 			insertCommand.Parameters.Add(
 				new OleDbParameter("@accountGroup", OleDbType.VarWChar,8,"accountGroup"));
 			insertCommand.Parameters.Add(
-				new OleDbParameter("@date", OleDbType.Date,20,"date"));
+				new OleDbParameter("@dateone", OleDbType.Date,20,"dateone"));
 			insertCommand.Parameters.Add(
 				new OleDbParameter("@payeeName", OleDbType.VarWChar,15,"payeeName"));
 			insertCommand.Parameters.Add(

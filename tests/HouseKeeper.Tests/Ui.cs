@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
@@ -31,6 +32,7 @@ namespace HouseKeeper.Tests
                 Messages = new List<string>();
                 MessageAnswer = DialogResult.Yes;
                 OnDialog = null;
+                dialogFailure = null;
                 string file = Database = Path.Combine(Path.GetTempPath(), "hk-" + Guid.NewGuid().ToString("N") + ".mdb");
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
                 timer.Interval = 50;
@@ -40,12 +42,16 @@ namespace HouseKeeper.Tests
                 {
                     Program.Start(file);
                     body();
+                    if (dialogFailure != null) throw dialogFailure;
                 }
-                catch (Exception error) { failure = error; }
+                catch (Exception error) { failure = dialogFailure ?? error; }
                 finally
                 {
                     timer.Stop();
                     foreach (Form open in new List<Form>(OpenForms())) open.Dispose();
+                    // closed dialogs too, or Mono finalizes them after GDI+ has shut down and the process dies
+                    foreach (Form shown in answered) shown.Dispose();
+                    answered.Clear();
                     File.Delete(file);
                 }
             });
@@ -62,6 +68,29 @@ namespace HouseKeeper.Tests
 
         static readonly HashSet<Form> answered = new HashSet<Form>();
 
+        [DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+        [DllImport("libX11")] static extern int XSync(IntPtr display, bool discard);
+        static IntPtr display;
+
+        // Xvfb runs no window manager, so no dialog becomes the active window by itself; dialogs close
+        // themselves through Form.ActiveForm, which Mono reads from the X input focus.
+        static void Focus(Form form)
+        {
+            if (display == IntPtr.Zero) display = XOpenDisplay(IntPtr.Zero);
+            XSetInputFocus(display, form.Handle, 1, IntPtr.Zero);
+            XSync(display, false);
+        }
+
+        // a failure in a dialog's answer closes the dialog and fails the test, instead of hanging it
+        static Exception dialogFailure;
+
+        static void Answer(Action<Form> on, Form dialog)
+        {
+            try { on(dialog); }
+            catch (Exception e) { dialogFailure = e; dialog.DialogResult = DialogResult.Cancel; }
+        }
+
         static void AnswerModal()
         {
             foreach (Form form in new List<Form>(OpenForms()))
@@ -73,7 +102,9 @@ namespace HouseKeeper.Tests
                     Messages.Add((string)Field(form, "msgbox_text"));
                     form.DialogResult = MessageAnswer;
                 }
-                else if (OnDialog != null) OnDialog(form);
+                // posted, not called in this tick: Mono fires no timer while its tick runs, so a
+                // message box the dialog's handlers raise would otherwise go unanswered
+                else if (OnDialog != null) { Form dialog = form; Action<Form> on = OnDialog; Focus(dialog); dialog.BeginInvoke((Action)(() => Answer(on, dialog))); }
                 else form.DialogResult = DialogResult.Cancel;
             }
         }

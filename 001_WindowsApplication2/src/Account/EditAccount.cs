@@ -871,7 +871,7 @@ namespace WindowsApplication2.Account
             {
                 if (txtDisplayName.Text == comboBox_currency.SelectedValue.ToString())
                 {
-                    ultraCurrencyEditor1.Value = Convert.ToDecimal(comboBox_currency.SelectedValue.ToString());
+                    ultraCurrencyEditor1.Value = Convert.ToDecimal(ultraCurrencyEditor1.Value);
                 }
                 else
                 {

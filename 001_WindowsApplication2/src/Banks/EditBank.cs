@@ -6,7 +6,7 @@ using System.Data.OleDb;
 using System.Data;
 
 using HouseKeeper.MultiTier.Example.Common;
-using HouseKeeper.MultiTier.Example.Business;
+using MultiTier.Example.Business;
 
 namespace WindowsApplication2.Banks
 {
@@ -113,7 +113,7 @@ namespace WindowsApplication2.Banks
 				// messeage_nameProgram is still empty during construction, because Load has not
 				// yet set it, so this box has no caption.
 				System.Windows.Forms.MessageBox.Show("While loading the record(s) a '" + err.GetType().ToString() + "'" + err.Message.ToString(),messeage_nameProgram.ToString());
-				HouseKeeper.MultiTier.Example.Business.mdifunc log = new HouseKeeper.MultiTier.Example.Business.mdifunc();
+				mdifunc log = new mdifunc();
 				log.SaveToLog(System.String.Concat(new string[] {
 					"##########  Message  ##########", System.Environment.NewLine,
 					err.Message.ToString(), System.Environment.NewLine,
@@ -389,7 +389,7 @@ namespace WindowsApplication2.Banks
 			catch(System.Exception err)
 			{
 				System.Windows.Forms.MessageBox.Show("While loading the record(s) a '" + err.GetType().ToString() + "'" + err.Message.ToString(),messeage_nameProgram.ToString());
-				HouseKeeper.MultiTier.Example.Business.mdifunc log = new HouseKeeper.MultiTier.Example.Business.mdifunc();
+				mdifunc log = new mdifunc();
 				log.SaveToLog(System.String.Concat(new string[] {
 					"##########  Message  ##########", System.Environment.NewLine,
 					err.Message.ToString(), System.Environment.NewLine,
@@ -451,7 +451,7 @@ namespace WindowsApplication2.Banks
 			catch(System.Exception err)
 			{
 				System.Windows.Forms.MessageBox.Show("While loading the record(s) a '" + err.Message.ToString() + "\nCall to Administrator ",messeage_nameProgram.ToString());
-				HouseKeeper.MultiTier.Example.Business.mdifunc log = new HouseKeeper.MultiTier.Example.Business.mdifunc();
+				mdifunc log = new mdifunc();
 				log.SaveToLog(System.String.Concat(new string[] {
 					"##########  Message  ##########", System.Environment.NewLine,
 					err.Message.ToString(), System.Environment.NewLine,
@@ -517,7 +517,7 @@ namespace WindowsApplication2.Banks
 			catch(System.Exception err)
 			{
 				System.Windows.Forms.MessageBox.Show("While loading the record(s) a '" + err.Message.ToString() + "' occured.",messeage_nameProgram.ToString());
-				HouseKeeper.MultiTier.Example.Business.mdifunc log = new HouseKeeper.MultiTier.Example.Business.mdifunc();
+				mdifunc log = new mdifunc();
 				log.SaveToLog(System.String.Concat(new string[] {
 					"##########  Message  ##########", System.Environment.NewLine,
 					err.Message.ToString(), System.Environment.NewLine,
@@ -542,7 +542,7 @@ namespace WindowsApplication2.Banks
 			catch(System.Exception err)
 			{
 				System.Windows.Forms.MessageBox.Show("While saving the record(s) a '" + err.GetType().ToString() + "' occured.",messeage_nameProgram.ToString());
-				HouseKeeper.MultiTier.Example.Business.mdifunc log = new HouseKeeper.MultiTier.Example.Business.mdifunc();
+				mdifunc log = new mdifunc();
 				log.SaveToLog(System.String.Concat(new string[] {
 					"##########  Message  ##########", System.Environment.NewLine,
 					err.Message.ToString(), System.Environment.NewLine,
@@ -573,7 +573,7 @@ namespace WindowsApplication2.Banks
 			catch(System.Exception err)
 			{
 				System.Windows.Forms.MessageBox.Show(err.StackTrace,messeage_nameProgram.ToString());
-				HouseKeeper.MultiTier.Example.Business.mdifunc log = new HouseKeeper.MultiTier.Example.Business.mdifunc();
+				mdifunc log = new mdifunc();
 				log.SaveToLog(System.String.Concat(new string[] {
 					"##########  Message  ##########", System.Environment.NewLine,
 					err.Message.ToString(), System.Environment.NewLine,

@@ -23,7 +23,7 @@ namespace WindowsApplication2.Banks
 
         private System.Data.DataSet dsDataSet;
         private System.ComponentModel.IContainer components;
-        private MultiTier.Example.Business.houses bohouses = new MultiTier.Example.Business.houses();
+        private MultiTier.Example.Business.houses bohouses = new MultiTier.Example.Business.houses(Program.AccessConnectionString);
         private string strConnection, strQuery = "";
         private MultiTier.Common.DataProvider enuDataProvider;
         ResourceManager LocRM = new ResourceManager("WindowsApplication2.HouseKeeper.HouseKeeper", System.Reflection.Assembly.GetExecutingAssembly());

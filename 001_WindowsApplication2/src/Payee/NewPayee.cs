@@ -7,10 +7,10 @@ using System.Data.OleDb;
 using System.Resources;
 using System.Threading;
 using System.Globalization;
-using HouseKeeper.MultiTier.Common;
+using MultiTier.Common;
 using HouseKeeper.MultiTier.Presentation;
 using HouseKeeper.MultiTier.Example;
-using HouseKeeper.MultiTier.Example.Business;
+using MultiTier.Example.Business;
 
 namespace WindowsApplication2.Payee
 {

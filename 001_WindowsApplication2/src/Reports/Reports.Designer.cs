@@ -775,6 +775,7 @@ namespace WindowsApplication2.Reports
             // ultraPrintPreviewDialog1
             // 
             this.ultraPrintPreviewDialog1.Document = this.ultraGridPrintDocument1;
+            this.ultraGridPrintDocument1.Grid = this.ultraGrid1;
             this.ultraPrintPreviewDialog1.Name = "ultraPrintPreviewDialog1";
             this.ultraPrintPreviewDialog1.Style = Infragistics.Win.UltraWinToolbars.ToolbarStyle.Office2007;
             // 

@@ -98,9 +98,7 @@ namespace WindowsApplication2.Reports
                 dataGridView1.Columns["DrawGif"].HeaderText = LocRM.GetString("String_datagrid_draw");
                 dataGridView1.Columns["sumtransaction"].HeaderText = LocRM.GetString("String_datagrid_sumtransaction");
                 dataGridView1.Columns["currentTotal"].HeaderText = LocRM.GetString("String_datagrid_currentTotal");
-                // DataGridView column lookup by name ignores case, so "comment" finds the column
-                // named "Comment".
-                dataGridView1.Columns["comment"].HeaderText = LocRM.GetString("String_datagrid_Comment");
+                dataGridView1.Columns["Comment"].HeaderText = LocRM.GetString("String_datagrid_Comment");
                 ultraGrid1.DisplayLayout.Bands[0].Columns["accountName"].Header.Caption = LocRM.GetString("String_datagrid_accountName");
                 ultraGrid1.DisplayLayout.Bands[0].Columns["accountGroup"].Header.Caption = LocRM.GetString("String_datagrid_group");
                 ultraGrid1.DisplayLayout.Bands[0].Columns["dateone"].Header.Caption = LocRM.GetString("String_datagrid_dateone");
@@ -265,7 +263,7 @@ namespace WindowsApplication2.Reports
         }
         public void GetSQL()
         {
-            strQuery_getSQL = "SELECT DISTINCT * categoryName FROM trans ORDER BY categoryName";
+            strQuery_getSQL = "SELECT DISTINCT * FROM trans ORDER BY categoryName";
             // Clears parameters left from a filtered query, so no stale values get bound to this
             // one.
             queryParameters.Clear();
@@ -293,7 +291,8 @@ namespace WindowsApplication2.Reports
 
                 
                 DataSet myDataSet;
-                myDataSet = new DataSet("trans");
+                myDataSet = dataSet_HouseKeeper;
+                myDataSet.Clear();
                 myDataAdapter.Fill(myDataSet, "trans");
 
                 dataGridView1.DataSource = myDataSet.Tables["trans"];
@@ -536,6 +535,7 @@ namespace WindowsApplication2.Reports
             strQuery_getSQL += "(dateone BETWEEN #" + fromdate + "# AND #" + untildate + "#)";
             }
             LoadData();
+            Order_Columns();
         }
 
         private void FilterByAccountName_Click(object sender, EventArgs e)

@@ -2070,7 +2070,7 @@ namespace WindowsApplication2.Transaction
                     string dt2_final = dt2.ToString(Program.USAdateTime);
 
                     
-                        strQuery_getSQL = strQuery_getSQL + " AND dateone BETWEEN #" + dt1_final + "# AND #" + dt2_final + "#";
+                        strQuery_getSQL = strQuery_getSQL + " AND dateone BETWEEN #" + dt2_final + "# AND #" + dt1_final + "#";
                     
                 }
 
@@ -2366,6 +2366,7 @@ namespace WindowsApplication2.Transaction
                         // The document is reassigned on every print, so preview always shows the
                         // current grid.
                         ultraPrintPreviewDialog1.Document = ultraGridPrintDocument1;
+                        ultraGridPrintDocument1.Grid = ultraGrid1;
 
                         // Setup a custom header and footer.
                         ultraGridPrintDocument1.Footer.TextRight = "Page: [Page #]";

@@ -766,7 +766,7 @@ namespace WindowsApplication2.futureDeposite
                 radiodraw.Text = LocRM.GetString("String_datagrid_draw");
                 labelsumtransaction.Text = LocRM.GetString("String_datagrid_sumtransaction");
                 lblReference.Text = LocRM.GetString("String_datagrid_Reference");
-                labelcomment.Text = LocRM.GetString("String_datagrid_comment");
+                labelcomment.Text = LocRM.GetString("String_datagrid_Comment");
                 checkenterAutomatic.Text = LocRM.GetString("String_datagrid_enterAutomatic");
                 labelnumberofPayement.Text = LocRM.GetString("String_datagrid_numberofPayement");
                 labelfrequency.Text = LocRM.GetString("String_datagrid_frequency");
@@ -789,6 +789,8 @@ namespace WindowsApplication2.futureDeposite
 
             ConnectionString = Program.AccessConnectionString;
             bohouses = new MultiTier.Example.Business.houses(ConnectionString);
+            // A new payment (no depositID) starts on the account the caller passed.
+            string account = txtAccountName.Text + "-" + txtAccountGroup.Text;
             LoadComboAccountName();
             LoadComboPayee();
             LoadcomboCategory();
@@ -797,7 +799,7 @@ namespace WindowsApplication2.futureDeposite
                 labelnumberofPayement.Enabled = false;
                 // Runs after the combos are filled and the default frequency and bill type are
                 // set. The record's bound values then replace those defaults.
-                LoadData();
+                if (txtDepositID.Text != "") LoadData(); else comboAccountName.Text = account;
 
             }
             catch (Exception err)
@@ -1171,7 +1173,10 @@ namespace WindowsApplication2.futureDeposite
                 objPara.Value = txtDepositID.Text;
                 objPara.SourceColumn = "depositID";
                 objPara.SourceVersion = DataRowVersion.Original;
+                // A new payment (no depositID yet) inserts the same columns, then takes its new id.
+                if (txtDepositID.Text == "") odda1.UpdateCommand.CommandText = "INSERT INTO futureDeposite (accountName,accountGroup,payeeName,categoryName,categorySplit,deposit,draw,sumtransaction,comment,dateone,dateEnd,enterAutomatic,numberofPayement,frequency,billType,reference,accountCurrency) VALUES (@accountName,@accountGroup,@payeeName,@categoryName,@categorySplit,@deposit,@draw,@sumtransaction,@comment,@dateone,@dateEnd,@enterAutomatic,@numberofPayement,@frequency,@billType,@reference,@accountCurrency)";
                 odda1.UpdateCommand.ExecuteNonQuery();
+                if (txtDepositID.Text == "") txtDepositID.Text = Convert.ToString(new OleDbCommand("SELECT MAX(depositID) FROM futureDeposite", objConnection).ExecuteScalar());
 
                 objConnection.Close();
 
@@ -1602,7 +1607,7 @@ namespace WindowsApplication2.futureDeposite
                 objConnection.Open();
 
                 strQuery = "INSERT INTO trans (accountName,accountGroup,payeeName, categoryName, categorySplit,deposit, draw, sumtransaction,comment,dateone,depositID,enterAutomatic,reference) " +
-                               "VALUES (@accountName,@accountGroup,@payeeName, @categoryName, @categorySplit,@deposit, @draw, @sumtransaction,@comment,@dateone,@depositID,enterAutomatic,@reference)";
+                               "VALUES (@accountName,@accountGroup,@payeeName, @categoryName, @categorySplit,@deposit, @draw, @sumtransaction,@comment,@dateone,@depositID,@enterAutomatic,@reference)";
 
                 cmInsert = null;
                 cmInsert = new OleDbCommand(strQuery, objConnection);

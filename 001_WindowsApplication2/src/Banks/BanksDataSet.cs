@@ -1,0 +1,58 @@
+using System.Data;
+using System.Data.OleDb;
+
+namespace WindowsApplication2.Banks
+{
+    /// <summary>
+    /// The banks table as the bank list binds it.
+    /// </summary>
+    public class BanksDataSet : DataSet
+    {
+        private banksDataTable tablebanks = new banksDataTable();
+
+        public BanksDataSet()
+        {
+            Tables.Add(tablebanks);
+        }
+
+        public banksDataTable banks
+        {
+            get { return tablebanks; }
+        }
+
+        public class banksDataTable : DataTable
+        {
+            public banksDataTable() : base("banks")
+            {
+                Columns.Add("bankID", typeof(int));
+                Columns.Add("bankNumber", typeof(int));
+                Columns.Add("bankName", typeof(string));
+                Columns.Add("address", typeof(string));
+                Columns.Add("webSite", typeof(string));
+                Columns.Add("comment", typeof(string));
+                Columns.Add("accountNumber", typeof(int));
+            }
+        }
+    }
+}
+
+namespace WindowsApplication2.Banks.BanksDataSetTableAdapters
+{
+    /// <summary>
+    /// Fills the banks table from the database.
+    /// </summary>
+    public class banksTableAdapter
+    {
+        public bool ClearBeforeFill;
+
+        public int Fill(BanksDataSet.banksDataTable dataTable)
+        {
+            if (ClearBeforeFill)
+            {
+                dataTable.Clear();
+            }
+            OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT bankID, bankNumber, bankName, address, webSite, comment, accountNumber FROM banks", new OleDbConnection(Program.AccessConnectionString));
+            return adapter.Fill(dataTable);
+        }
+    }
+}

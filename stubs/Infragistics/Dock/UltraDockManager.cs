@@ -1,0 +1,165 @@
+// Stands in for Infragistics.Win.UltraWinDock: the dock manager, its dock areas and panes, and the
+// host controls the designer places on the form. A docked window shows its pane's caption (Text)
+// above the pane's control; docking itself stays as the designer laid it out.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinDock
+{
+    public enum CaptionStyle { Default, Office2007 }
+    public enum WindowStyle { Default, Office2007 }
+    public enum DockedLocation { DockedLeft }
+
+    public class UltraDockManager : Component, ISupportInitialize
+    {
+        private readonly List<DockAreaPane> dockAreas = new List<DockAreaPane>();
+
+        public UltraDockManager() { }
+        public UltraDockManager(IContainer container) { if (container != null) container.Add(this); }
+
+        public CaptionStyle CaptionStyle { get; set; }
+        public WindowStyle WindowStyle { get; set; }
+        public Control HostControl { get; set; }
+        public DockAreasCollection DockAreas { get { return new DockAreasCollection(this); } }
+        public ControlPanesCollection ControlPanes { get { return new ControlPanesCollection(this); } }
+
+        internal List<DockAreaPane> AreaList { get { return dockAreas; } }
+
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+    }
+
+    public class DockAreasCollection
+    {
+        private readonly UltraDockManager manager;
+        internal DockAreasCollection(UltraDockManager manager) { this.manager = manager; }
+
+        public void AddRange(DockAreaPane[] areas)
+        {
+            foreach (DockAreaPane area in areas) area.Manager = manager;
+            manager.AreaList.AddRange(areas);
+        }
+    }
+
+    public class ControlPanesCollection : IEnumerable<DockableControlPane>
+    {
+        private readonly UltraDockManager manager;
+        internal ControlPanesCollection(UltraDockManager manager) { this.manager = manager; }
+
+        public DockableControlPane this[string key]
+        {
+            get
+            {
+                foreach (DockableControlPane pane in this)
+                    if (pane.Key == key) return pane;
+                throw new ArgumentException("Key not found: '" + key + "'", "key");
+            }
+        }
+
+        public IEnumerator<DockableControlPane> GetEnumerator()
+        {
+            foreach (DockAreaPane area in manager.AreaList)
+                foreach (DockablePaneBase pane in area.PaneList)
+                    if (pane is DockableControlPane) yield return (DockableControlPane)pane;
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public abstract class DockablePaneBase
+    {
+        public Size Size { get; set; }
+        internal DockAreaPane Area { get; set; }
+    }
+
+    public class DockAreaPane : DockablePaneBase
+    {
+        private readonly List<DockablePaneBase> panes = new List<DockablePaneBase>();
+
+        public DockAreaPane(DockedLocation location, Guid id) { }
+
+        public PanesCollection Panes { get { return new PanesCollection(this); } }
+        internal UltraDockManager Manager { get; set; }
+        internal List<DockablePaneBase> PaneList { get { return panes; } }
+    }
+
+    public class PanesCollection
+    {
+        private readonly DockAreaPane area;
+        internal PanesCollection(DockAreaPane area) { this.area = area; }
+
+        public void AddRange(DockablePaneBase[] panes)
+        {
+            foreach (DockablePaneBase pane in panes) pane.Area = area;
+            area.PaneList.AddRange(panes);
+        }
+    }
+
+    public class DockableControlPane : DockablePaneBase
+    {
+        private string text;
+
+        public DockableControlPane(Guid id, Guid floatingParentId, int floatingIndex, Guid dockedParentId, int dockedIndex) { }
+
+        public Control Control { get; set; }
+        public string Key { get; set; }
+        public Rectangle OriginalControlBounds { get; set; }
+
+        /// <summary>The caption shown above the pane's control.</summary>
+        public string Text
+        {
+            get { return text; }
+            set
+            {
+                text = value;
+                if (Control != null && Control.Parent != null) Control.Parent.Invalidate();
+            }
+        }
+    }
+
+    /// <summary>The docking host controls the designer adds; they lay out like plain panels.</summary>
+    public class DockHostControl : Control
+    {
+        public UltraDockManager Owner { get; set; }
+    }
+
+    public class WindowDockingArea : DockHostControl { }
+
+    /// <summary>Tabs and fly-outs of unpinned panes; no pane is unpinned here, so they stay hidden.</summary>
+    public class UnpinnedTabArea : DockHostControl
+    {
+        public UnpinnedTabArea() { Visible = false; }
+    }
+
+    public class AutoHideControl : DockHostControl
+    {
+        public AutoHideControl() { Visible = false; }
+    }
+
+    /// <summary>Holds a pane's control and paints the pane's caption above it.</summary>
+    public class DockableWindow : DockHostControl
+    {
+        public DockableWindow()
+        {
+            SetStyle(ControlStyles.ResizeRedraw, true);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (Owner == null) return;
+            foreach (DockableControlPane pane in Owner.ControlPanes)
+            {
+                if (pane.Control == null || pane.Control.Parent != this) continue;
+                Rectangle caption = new Rectangle(0, 0, Width, Math.Max(pane.Control.Top, Font.Height + 4));
+                e.Graphics.FillRectangle(SystemBrushes.ActiveCaption, caption);
+                TextRenderer.DrawText(e.Graphics, pane.Text, Font, caption, SystemColors.ActiveCaptionText,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+            }
+        }
+    }
+}

@@ -1,0 +1,517 @@
+// Stands in for Infragistics.Win.UltraWinGrid.UltraGrid (and its base UltraGridBase): a grid that
+// shows its DataSource through a composed DataGridView. Rows and cells read and write the bound
+// items; row/cell fore colours, column layout, the group-by prompt and band summaries are shown.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public abstract class UltraGridBase : UltraControlBase, ISupportInitialize
+    {
+        internal readonly DataGridView View = new DataGridView();
+        private readonly Label groupByBox = new Label();
+        private readonly Label footer = new Label();
+        private readonly UltraGridLayout layout;
+        private readonly RowsCollection rows;
+        private readonly Dictionary<object, UltraGridRow> rowsByItem = new Dictionary<object, UltraGridRow>();
+        private BindingContext ownContext;
+        private CurrencyManager listenedManager;
+        private object dataSource;
+        private string dataMember = "";
+        private bool initializing;
+
+        protected UltraGridBase()
+        {
+            layout = new UltraGridLayout(this);
+            rows = new RowsCollection(this);
+            View.Dock = DockStyle.Fill;
+            View.AutoGenerateColumns = false;
+            View.MultiSelect = true;
+            View.RowHeadersWidth = 24;
+            View.CellFormatting += View_CellFormatting;
+            View.DataBindingComplete += delegate { SyncColumns(); ApplyLayout(); };
+            View.CellDoubleClick += View_CellDoubleClick;
+            View.UserDeletedRow += delegate { OnAfterRowsDeleted(EventArgs.Empty); };
+            groupByBox.Dock = DockStyle.Top;
+            groupByBox.Height = 24;
+            groupByBox.TextAlign = ContentAlignment.MiddleLeft;
+            groupByBox.Visible = false;
+            footer.Dock = DockStyle.Bottom;
+            footer.Height = 20;
+            footer.Visible = false;
+            Controls.Add(View);
+            Controls.Add(groupByBox);
+            Controls.Add(footer);
+        }
+
+        public UltraGridLayout DisplayLayout { get { return layout; } }
+        public RowsCollection Rows { get { return rows; } }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; Bind(); }
+        }
+
+        public string DataMember
+        {
+            get { return dataMember; }
+            set { dataMember = value ?? ""; Bind(); }
+        }
+
+        /// <summary>The row at the bound list's current position; null when there is none.</summary>
+        public UltraGridRow ActiveRow
+        {
+            get
+            {
+                CurrencyManager manager = Manager;
+                if (manager == null || manager.Count == 0 || manager.Position < 0) return null;
+                return rows[manager.Position];
+            }
+            set
+            {
+                if (value != null && Manager != null) Manager.Position = value.Index;
+            }
+        }
+
+        /// <summary>Shows the data source's current contents again with the current layout.</summary>
+        public void DataBind()
+        {
+            SyncColumns();
+            ApplyLayout();
+            View.Invalidate();
+        }
+
+        /// <summary>Maps a row of a print or export copy back to this grid's row for the same item.</summary>
+        public UltraGridRow GetRowFromPrintRow(UltraGridRow printRow)
+        {
+            return RowFor(printRow.ListObject, printRow.Index);
+        }
+
+        void ISupportInitialize.BeginInit() { initializing = true; }
+        void ISupportInitialize.EndInit() { initializing = false; Bind(); }
+
+        internal CurrencyManager Manager
+        {
+            get
+            {
+                if (dataSource == null) return null;
+                BindingContext context = BindingContext;
+                if (context == null) context = ownContext ?? (ownContext = new BindingContext());
+                return (CurrencyManager)context[dataSource, dataMember];
+            }
+        }
+
+        internal UltraGridRow RowFor(object item, int index)
+        {
+            UltraGridRow row;
+            if (!rowsByItem.TryGetValue(item, out row))
+            {
+                row = new UltraGridRow(this, item);
+                rowsByItem.Add(item, row);
+            }
+            row.Index = index;
+            return row;
+        }
+
+        internal UltraGridBand Band0
+        {
+            get { return layout.Bands.Count > 0 ? layout.Bands[0] : null; }
+        }
+
+        /// <summary>Visible columns of band 0 in display order, for the print document and the exporter.</summary>
+        internal List<UltraGridColumn> VisibleColumns()
+        {
+            SyncColumns();
+            List<UltraGridColumn> list = new List<UltraGridColumn>();
+            if (Band0 == null) return list;
+            PropertyDescriptorCollection properties = Manager.GetItemProperties();
+            foreach (UltraGridColumn column in Band0.Columns)
+                if (!column.Hidden && properties.Find(column.Key, true) != null) list.Add(column);
+            return DisplayOrder(list);
+        }
+
+        /// <summary>Columns by header VisiblePosition; columns without one keep their band order after those.</summary>
+        private static List<UltraGridColumn> DisplayOrder(IEnumerable<UltraGridColumn> columns)
+        {
+            return columns.OrderBy(c => c.Header.VisiblePosition < 0 ? int.MaxValue : c.Header.VisiblePosition).ToList();
+        }
+
+        /// <summary>A value as the grid shows it (a column with an editor control uses its currency format).</summary>
+        internal string FormatValue(UltraGridColumn column, object value)
+        {
+            if (value == null || value == DBNull.Value) return "";
+            IFormatProvider provider = EditorFormat(column);
+            if (provider != null && IsNumber(value))
+                return Convert.ToDecimal(value).ToString("C", provider);
+            return Convert.ToString(value, CultureInfo.CurrentCulture);
+        }
+
+        private static bool IsNumber(object value)
+        {
+            return value is decimal || value is double || value is float || value is int || value is long || value is short;
+        }
+
+        private static IFormatProvider EditorFormat(UltraGridColumn column)
+        {
+            if (column == null || column.EditorControl == null) return null;
+            PropertyDescriptor format = TypeDescriptor.GetProperties(column.EditorControl)["FormatProvider"];
+            return (format == null ? null : format.GetValue(column.EditorControl) as IFormatProvider) ?? CultureInfo.CurrentCulture;
+        }
+
+        private void Bind()
+        {
+            if (initializing) return;
+            rowsByItem.Clear();
+            View.DataSource = null;
+            CurrencyManager manager = Manager;
+            if (listenedManager != null) listenedManager.ListChanged -= Manager_ListChanged;
+            listenedManager = manager;
+            if (manager != null) manager.ListChanged += Manager_ListChanged;
+            SyncColumns();
+            ApplyLayout();
+            if (View.DataSource != dataSource) BuildColumns(true);
+        }
+
+        private void Manager_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.Reset) rowsByItem.Clear();
+            UpdateFooter();
+        }
+
+        /// <summary>Gives band 0 a column for every bound field the designer layout lacks.</summary>
+        private void SyncColumns()
+        {
+            CurrencyManager manager = Manager;
+            if (manager == null) return;
+            if (Band0 == null) layout.Bands.Add(new UltraGridBand(ListBindingHelper.GetListName(dataSource, null), -1));
+            foreach (PropertyDescriptor property in manager.GetItemProperties())
+                if (Band0.Columns.Find(property.Name) == null) Band0.Columns.Add(new UltraGridColumn(property.Name));
+        }
+
+        internal void ApplyLayout()
+        {
+            if (initializing) return;
+            UltraGridOverride o = layout.Override;
+            View.ReadOnly = o.AllowUpdate == DefaultableBoolean.False;
+            View.AllowUserToAddRows = o.AllowAddNew == AllowAddNew.Yes;
+            View.AllowUserToDeleteRows = o.AllowDelete != DefaultableBoolean.False;
+            View.SelectionMode = o.CellClickAction == CellClickAction.RowSelect
+                ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+            if (o.RowAlternateAppearance != null && !o.RowAlternateAppearance.BackColor.IsEmpty)
+                View.AlternatingRowsDefaultCellStyle.BackColor = o.RowAlternateAppearance.BackColor;
+            if (o.SelectedRowAppearance != null && !o.SelectedRowAppearance.BackColor.IsEmpty)
+            {
+                View.DefaultCellStyle.SelectionBackColor = o.SelectedRowAppearance.BackColor;
+                View.DefaultCellStyle.SelectionForeColor = Color.Black;
+            }
+            View.AutoSizeColumnsMode = layout.AutoFitStyle == AutoFitStyle.ResizeAllColumns
+                ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            if (layout.Appearance != null && !layout.Appearance.BackColor.IsEmpty) View.BackgroundColor = layout.Appearance.BackColor;
+            groupByBox.Visible = layout.ViewStyleBand == ViewStyleBand.OutlookGroupBy;
+            groupByBox.Text = layout.GroupByBox.Prompt;
+
+            if (o.HeaderAppearance != null && !o.HeaderAppearance.BackColor.IsEmpty)
+            {
+                View.EnableHeadersVisualStyles = false;
+                View.ColumnHeadersDefaultCellStyle.BackColor = o.HeaderAppearance.BackColor;
+                View.ColumnHeadersDefaultCellStyle.ForeColor = o.HeaderAppearance.ForeColor.IsEmpty ? Color.Black : o.HeaderAppearance.ForeColor;
+            }
+            BuildColumns(false);
+            if (Band0 != null)
+            {
+                foreach (UltraGridColumn column in Band0.Columns)
+                {
+                    DataGridViewColumn shown = ViewColumn(column.Key);
+                    if (shown == null) continue;
+                    shown.HeaderText = column.Header.Caption;
+                    shown.Visible = !column.Hidden;
+                    if (column.Width > 0)
+                    {
+                        if (View.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) shown.FillWeight = column.Width;
+                        else shown.Width = column.Width;
+                    }
+                }
+            }
+            UpdateFooter();
+        }
+
+        /// <summary>Gives the view one column per bound band column, in display order, and binds it
+        /// (the view adds its rows when bound, so the columns are set up before).</summary>
+        private void BuildColumns(bool rebind)
+        {
+            CurrencyManager manager = Manager;
+            if (manager == null || Band0 == null) return;
+            PropertyDescriptorCollection properties = manager.GetItemProperties();
+            List<PropertyDescriptor> wanted = DisplayOrder(Band0.Columns).Select(c => properties.Find(c.Key, true)).Where(p => p != null).ToList();
+            if (RightToLeft == RightToLeft.Yes) wanted.Reverse();
+            if (!rebind && View.Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName).SequenceEqual(wanted.Select(p => p.Name))) return;
+            View.DataSource = null;
+            View.DataMember = "";
+            View.Columns.Clear();
+            foreach (PropertyDescriptor property in wanted)
+            {
+                DataGridViewColumn shown = property.PropertyType == typeof(bool)
+                    ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                shown.Name = shown.DataPropertyName = property.Name;
+                shown.ValueType = property.PropertyType;
+                View.Columns.Add(shown);
+            }
+            View.DataSource = dataSource;
+            View.DataMember = dataMember;
+            ApplyLayout();
+        }
+
+        internal DataGridViewColumn ViewColumn(string key)
+        {
+            foreach (DataGridViewColumn shown in View.Columns)
+                if (string.Equals(shown.DataPropertyName, key, StringComparison.OrdinalIgnoreCase)) return shown;
+            return null;
+        }
+
+        /// <summary>Shows the band's summaries (sum/count of a column over all rows) under the grid.</summary>
+        private void UpdateFooter()
+        {
+            UltraGridBand band = Band0;
+            CurrencyManager manager = Manager;
+            bool any = false;
+            StringBuilder text = new StringBuilder(band == null ? "" : band.SummaryFooterCaption);
+            if (band != null && manager != null)
+            {
+                foreach (SummarySettings summary in band.Summaries)
+                {
+                    UltraGridColumn column = band.Columns.Find(summary.SourceColumnKey);
+                    PropertyDescriptor field = manager.GetItemProperties().Find(summary.SourceColumnKey, true);
+                    if (column == null || field == null) continue;
+                    any = true;
+                    decimal sum = 0;
+                    for (int i = 0; summary.SummaryType == SummaryType.Sum && i < manager.Count; i++)
+                    {
+                        object value = field.GetValue(manager.List[i]);
+                        if (value != null && value != DBNull.Value) sum += Convert.ToDecimal(value);
+                    }
+                    text.Append("   ").Append(summary.SummaryType == SummaryType.Sum
+                        ? "Sum = " + FormatValue(column, sum) : "Count = " + manager.Count);
+                }
+            }
+            footer.Visible = any;
+            footer.Text = text.ToString();
+        }
+
+        private void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= View.Rows.Count) return;
+            string key = View.Columns[e.ColumnIndex].DataPropertyName;
+            UltraGridColumn column = Band0 == null ? null : Band0.Columns.Find(key);
+            if (EditorFormat(column) != null && e.Value != null && IsNumber(e.Value))
+            {
+                e.Value = FormatValue(column, e.Value);
+                e.FormattingApplied = true;
+            }
+            object item = View.Rows[e.RowIndex].DataBoundItem;
+            UltraGridRow row;
+            if (item == null || !rowsByItem.TryGetValue(item, out row)) return;
+            Color color = row.ForeColorOf(key);
+            if (!color.IsEmpty) e.CellStyle.ForeColor = color;
+        }
+
+        private void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            UltraGridRow row = rows[e.RowIndex];
+            ActiveRow = row;
+            OnDoubleClickCell(new DoubleClickCellEventArgs(row.Cells[View.Columns[e.ColumnIndex].DataPropertyName]));
+        }
+
+        /// <summary>Right-to-left shows the columns from right to left.</summary>
+        protected override void OnRightToLeftChanged(EventArgs e)
+        {
+            base.OnRightToLeftChanged(e);
+            ApplyLayout();
+        }
+
+        protected virtual void OnDoubleClickCell(DoubleClickCellEventArgs e) { }
+        protected virtual void OnAfterRowsDeleted(EventArgs e) { }
+    }
+
+    public class UltraGrid : UltraGridBase
+    {
+        public event DoubleClickCellEventHandler DoubleClickCell;
+        public event EventHandler AfterRowsDeleted;
+
+        protected override void OnDoubleClickCell(DoubleClickCellEventArgs e)
+        {
+            if (DoubleClickCell != null) DoubleClickCell(this, e);
+        }
+
+        protected override void OnAfterRowsDeleted(EventArgs e)
+        {
+            if (AfterRowsDeleted != null) AfterRowsDeleted(this, e);
+        }
+    }
+
+    public class RowsCollection : IEnumerable<UltraGridRow>
+    {
+        private readonly UltraGridBase grid;
+        internal RowsCollection(UltraGridBase grid) { this.grid = grid; }
+
+        public int Count
+        {
+            get { CurrencyManager manager = grid.Manager; return manager == null ? 0 : manager.Count; }
+        }
+
+        public UltraGridRow this[int index]
+        {
+            get
+            {
+                CurrencyManager manager = grid.Manager;
+                if (manager == null || index < 0 || index >= manager.Count) throw new ArgumentOutOfRangeException("index");
+                return grid.RowFor(manager.List[index], index);
+            }
+        }
+
+        public IEnumerator<UltraGridRow> GetEnumerator()
+        {
+            for (int i = 0; i < Count; i++) yield return this[i];
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public class UltraGridRow
+    {
+        private readonly UltraGridBase grid;
+        private readonly CellsCollection cells;
+        private bool selected;
+
+        internal UltraGridRow(UltraGridBase grid, object item)
+        {
+            this.grid = grid;
+            ListObject = item;
+            cells = new CellsCollection(this);
+        }
+
+        internal UltraGridBase Grid { get { return grid; } }
+        internal object ListObject { get; private set; }
+        internal int Index { get; set; }
+        public UltraGridBand Band { get { return grid.Band0; } }
+        public CellsCollection Cells { get { return cells; } }
+        public Appearance Appearance { get; } = new Appearance();
+        /// <summary>Left out of print and export.</summary>
+        public bool Hidden { get; set; }
+
+        /// <summary>Whether the user has this row selected in the grid.</summary>
+        public bool Selected
+        {
+            get { return Index < grid.View.Rows.Count ? grid.View.Rows[Index].Selected : selected; }
+            set
+            {
+                selected = value;
+                if (Index < grid.View.Rows.Count) grid.View.Rows[Index].Selected = value;
+            }
+        }
+
+        internal Color ForeColorOf(string key)
+        {
+            UltraGridCell cell = cells.Existing(key);
+            if (cell != null && !cell.Appearance.ForeColor.IsEmpty) return cell.Appearance.ForeColor;
+            return Appearance.ForeColor;
+        }
+
+        internal void Repaint()
+        {
+            if (Index < grid.View.Rows.Count) grid.View.InvalidateRow(Index);
+        }
+    }
+
+    public class CellsCollection
+    {
+        private readonly UltraGridRow row;
+        private readonly Dictionary<UltraGridColumn, UltraGridCell> cells = new Dictionary<UltraGridColumn, UltraGridCell>();
+        internal CellsCollection(UltraGridRow row) { this.row = row; }
+
+        public UltraGridCell this[int index] { get { return Get(row.Band.Columns[index]); } }
+        public UltraGridCell this[string key] { get { return Get(row.Band.Columns[key]); } }
+
+        private UltraGridCell Get(UltraGridColumn column)
+        {
+            UltraGridCell cell;
+            if (!cells.TryGetValue(column, out cell))
+            {
+                cell = new UltraGridCell(row, column);
+                cells.Add(column, cell);
+            }
+            return cell;
+        }
+
+        internal UltraGridCell Existing(string key)
+        {
+            UltraGridColumn column = row.Band == null ? null : row.Band.Columns.Find(key);
+            UltraGridCell cell;
+            return column != null && cells.TryGetValue(column, out cell) ? cell : null;
+        }
+    }
+
+    public class UltraGridCell
+    {
+        private readonly UltraGridRow row;
+        internal UltraGridCell(UltraGridRow row, UltraGridColumn column)
+        {
+            this.row = row;
+            Column = column;
+        }
+
+        public UltraGridColumn Column { get; private set; }
+        public Appearance Appearance { get; } = new Appearance();
+
+        /// <summary>The bound item's field; setting it writes into the data source.</summary>
+        public object Value
+        {
+            get
+            {
+                PropertyDescriptor field = Field();
+                return field == null ? null : field.GetValue(row.ListObject);
+            }
+            set
+            {
+                PropertyDescriptor field = Field();
+                if (field == null) throw new InvalidOperationException("Column '" + Column.Key + "' is not bound.");
+                field.SetValue(row.ListObject, value);
+                row.Repaint();
+            }
+        }
+
+        private PropertyDescriptor Field()
+        {
+            CurrencyManager manager = row.Grid.Manager;
+            return manager == null ? null : manager.GetItemProperties().Find(Column.Key, true);
+        }
+    }
+
+    public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
+
+    public class DoubleClickCellEventArgs : EventArgs
+    {
+        public DoubleClickCellEventArgs(UltraGridCell cell) { Cell = cell; }
+        public UltraGridCell Cell { get; private set; }
+    }
+
+    public class InitializeLayoutEventArgs : EventArgs
+    {
+        public InitializeLayoutEventArgs(UltraGridLayout layout) { Layout = layout; }
+        public UltraGridLayout Layout { get; private set; }
+    }
+
+    public class InitializeRowEventArgs : EventArgs
+    {
+        public InitializeRowEventArgs(UltraGridRow row) { Row = row; }
+        public UltraGridRow Row { get; private set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stands in for the shared setting enums of Infragistics.Win that the forms' designer code sets.
+namespace Infragistics.Win
+{
+    public enum DefaultableBoolean { Default, True, False }
+    public enum UIElementBorderStyle { Default, None, Raised }
+    public enum UIElementButtonStyle { Default, OfficeXPToolbarButton }
+    public enum EmbeddableElementDisplayStyle { Default, Office2007, Office12 }
+    public enum GradientStyle { Default, None, Vertical }
+    public enum Alpha { Default, Transparent }
+    public enum ShowInkButton { Default, Never }
+    public enum ButtonDisplayStyle { Always, OnMouseEnter }
+}

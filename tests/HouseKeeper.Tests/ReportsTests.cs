@@ -1,0 +1,104 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using WindowsApplication2.Reports;
+using Xunit;
+
+namespace HouseKeeper.Tests
+{
+    public class ReportsTests
+    {
+        // Two accounts, three transactions; the report opens from the main window for G1-A1 (starting balance 1000).
+        static Reports Open()
+        {
+            Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency, startingBalance) VALUES ('A1', 'G1', 'en-US', 1000), ('A2', 'G2', 'en-US', 0)");
+            Ui.Sql("INSERT INTO category (categoryName, categorySplit) VALUES ('Food', 'Bread'), ('Pay', 'Main')");
+            Ui.Sql("INSERT INTO trans (accountName, accountGroup, dateone, categoryName, categorySplit, sumtransaction, depositID, enterAutomatic) VALUES "
+                + "('A1', 'G1', '2020-01-05 00:00:00', 'Pay', 'Main', -200, 0, 0), ('A1', 'G1', '2020-02-05 00:00:00', 'Food', 'Bread', 500, 0, 0), ('A2', 'G2', '2020-03-05 00:00:00', 'Food', 'Bread', -50, 0, 0)");
+            MDIParent1 main = Ui.Show(new MDIParent1());
+            Ui.OnDialog = d => { ((ListBox)d.Controls[0]).SelectedIndex = 0; d.DialogResult = DialogResult.OK; };
+            foreach (ToolStripItem entry in main.screensMenu.DropDownItems)
+                if (entry.Text == "&Reports") entry.PerformClick();
+            Application.DoEvents();
+            return (Reports)main.MdiChildren[0];
+        }
+
+        static UltraGrid Grid(Reports r) { return Ui.Get<UltraGrid>(r, "ultraGrid1"); }
+
+        // Ticks one item of a filter dialog's list and presses OK.
+        static void Tick(Form d, string list, int item)
+        {
+            Ui.Get<CheckedListBox>(d, list).SetItemChecked(item, true);
+            Ui.Get<Button>(d, "btnOK").PerformClick();
+        }
+
+        [Fact]
+        public void ViewShowsTheAccountsTransactionsWithRunningBalanceAndTotal()
+        {
+            Ui.Run(() =>
+            {
+                Reports r = Open();
+                Assert.Equal(3, Grid(r).Rows.Count);
+                Ui.Call(r, "btnAcion_Click", null, EventArgs.Empty);
+                Assert.Equal(2, Grid(r).Rows.Count);
+                Assert.Equal(800.0, Grid(r).Rows[0].Cells["currentTotal"].Value);
+                Assert.Equal(1300.0, Grid(r).Rows[1].Cells["currentTotal"].Value);
+                Assert.Equal("1300", r.TransactionSum);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void EachFilterDialogReloadsOnlyMatchingRowsAndUntickingClearsIt()
+        {
+            Ui.Run(() =>
+            {
+                Reports r = Open();
+                Ui.OnDialog = d => Tick(d, "checkedListAccounts", 1);
+                Ui.Call(Ui.Get<CheckBox>(r, "checkBoxAccountName"), "OnClick", EventArgs.Empty);
+                Assert.Equal("A2", Grid(r).Rows[0].Cells["accountName"].Value);
+                Assert.Equal(1, Grid(r).Rows.Count);
+                Ui.Call(Ui.Get<CheckBox>(r, "checkBoxAccountName"), "OnClick", EventArgs.Empty);
+                Assert.Equal(3, Grid(r).Rows.Count);
+
+                Ui.OnDialog = d => Tick(d, "checkedListCategories", 0);
+                Ui.Call(r, "btnCategories_Click", null, EventArgs.Empty);
+                Assert.Equal(2, Grid(r).Rows.Count);
+                Ui.Call(Ui.Get<CheckBox>(r, "checkBoxByCategory"), "OnClick", EventArgs.Empty);
+
+                Ui.OnDialog = d =>
+                {
+                    Ui.Get<DateTimePicker>(d, "dateTimePickerFrom").Value = new DateTime(2020, 2, 1);
+                    Ui.Get<DateTimePicker>(d, "dateTimePickerUntil").Value = new DateTime(2020, 2, 29);
+                    Ui.Get<Button>(d, "btnOK").PerformClick();
+                };
+                Ui.Call(r, "btnDate_Click", null, EventArgs.Empty);
+                Assert.Equal(1, Grid(r).Rows.Count);
+                Assert.Equal(500.0, Grid(r).Rows[0].Cells["sumtransaction"].Value);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void PrintPreviewExportAndRightLeft()
+        {
+            Ui.Run(() =>
+            {
+                Reports r = Open();
+                Ui.Call(r, "ultraButton2_Click", null, EventArgs.Empty);
+                Assert.True(Ui.Get<Form>(r, "ultraPrintPreviewDialog1").Visible);
+                // under Mono c:\cydeno.xls is cydeno.xls in a folder "c:" of the working directory; opening it
+                // afterwards fails where no program opens .xls, and the test leaves that to the machine
+                Directory.CreateDirectory("c:");
+                File.Delete("c:/cydeno.xls");
+                Record.Exception(() => Ui.Call(r, "ultraButton1_Click", null, EventArgs.Empty));
+                Assert.True(new FileInfo("c:/cydeno.xls").Length > 0);
+                Ui.Call(r, "ultraButton3_Click", null, EventArgs.Empty);
+                Assert.Equal(RightToLeft.Yes, Grid(r).RightToLeft);
+                Ui.Call(r, "ultraButton4_Click", null, EventArgs.Empty);
+                Assert.Equal(RightToLeft.No, Grid(r).RightToLeft);
+            });
+        }
+    }
+}
