@@ -76,9 +76,7 @@ namespace HouseKeeper
             menu.DropDownItems.Insert(menu == fileMenu ? menu.DropDownItems.Count - 1 : menu.DropDownItems.Count, item);
             if (image != null)
             {
-                ToolStripButton button = new ToolStripButton(text, image, click);
-                button.DisplayStyle = ToolStripItemDisplayStyle.Image;
-                toolStrip.Items.Add(button);
+                toolStrip.Items.Add(new ToolStripButton(text.Replace("&", ""), image, click));
             }
             return item;
         }

@@ -45,6 +45,12 @@ namespace HouseKeeper.Tests
             d.DialogResult = DialogResult.Cancel;
         }
 
+        static void NewPayment(Transaction_Start register)
+        {
+            UltraExplorerBar bar = Ui.Get<UltraExplorerBar>(register, "Menu");
+            Ui.Call(register, "ultraExplorerBar1_ItemClick", bar, new ItemEventArgs(bar.Groups["Action"].Items["Open Future_transaction"]));
+        }
+
         static object Dates() { return Ui.Scalar("SELECT group_concat(substr(dateone, 1, 10)) FROM trans WHERE depositID = 1"); }
 
         [Fact]
@@ -64,9 +70,8 @@ namespace HouseKeeper.Tests
                     Fill(d, "Weekly", "End date", -40);
                     OK(d);
                 });
-                UltraExplorerBar bar = Ui.Get<UltraExplorerBar>(register, "Menu");
-                Ui.Call(register, "ultraExplorerBar1_ItemClick", bar, new ItemEventArgs(bar.Groups["Action"].Items["Open Future_transaction"]));
-                Assert.Equal("Cash Home Rent -40 Weekly", Ui.Scalar("SELECT accountName || ' ' || accountGroup || ' ' || payeeName || ' ' || sumtransaction || ' ' || frequency FROM futureDeposite WHERE depositID = 1"));
+                NewPayment(register);
+                Assert.Equal("Cash Home Rent -40.0 Weekly", Ui.Scalar("SELECT accountName || ' ' || accountGroup || ' ' || payeeName || ' ' || sumtransaction || ' ' || frequency FROM futureDeposite WHERE depositID = 1"));
                 Assert.Equal(Day(start) + "," + Day(start.AddDays(7)) + "," + Day(start.AddDays(14)), Dates());
                 Assert.Equal(3L, Ui.Scalar("SELECT COUNT(*) FROM trans WHERE accountName = 'Cash' AND sumtransaction = -40"));
                 UltraGrid grid = Ui.Get<UltraGrid>(register, "ultraGrid1");
@@ -94,7 +99,7 @@ namespace HouseKeeper.Tests
                 UltraGrid grid = Ui.Get<UltraGrid>(register, "ultraGrid1");
                 grid.ActiveRow = grid.Rows[2];
                 Ui.Call(register, "ultraGrid1_DoubleClickCell", grid, new DoubleClickCellEventArgs(grid.Rows[2].Cells["dateone"]));
-                Assert.Equal("-55 Monthly 2", Ui.Scalar("SELECT sumtransaction || ' ' || frequency || ' ' || numberofPayement FROM futureDeposite"));
+                Assert.Equal("-55.0 Monthly 2", Ui.Scalar("SELECT sumtransaction || ' ' || frequency || ' ' || numberofPayement FROM futureDeposite"));
                 Assert.Equal(Day(start) + "," + Day(start.AddMonths(1)), Dates());
                 Assert.Equal(2L, Ui.Scalar("SELECT COUNT(*) FROM trans WHERE sumtransaction = -55"));
             });
@@ -120,8 +125,7 @@ namespace HouseKeeper.Tests
                     Fill(d, "Once", "End date", 70);
                     OK(d);
                 });
-                UltraExplorerBar bar = Ui.Get<UltraExplorerBar>(register, "Menu");
-                Ui.Call(register, "ultraExplorerBar1_ItemClick", bar, new ItemEventArgs(bar.Groups["Action"].Items["Open Future_transaction"]));
+                NewPayment(register);
                 Assert.Equal("R1", Ui.Scalar("SELECT reference FROM futureDeposite"));
                 Assert.Equal("Bank Home R2 " + Day(start), Ui.Scalar("SELECT accountName || ' ' || accountGroup || ' ' || reference || ' ' || substr(dateone, 1, 10) FROM trans WHERE depositID = 1"));
             });

@@ -1,7 +1,15 @@
 using System;
+using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinExplorerBar;
+using Infragistics.Win.UltraWinListView;
+using Infragistics.Win.UltraWinSchedule;
 using MailClient;
+using WindowsApplication2.Time;
+using WindowsApplication2.Transaction;
 using Xunit;
 
 namespace HouseKeeper.Tests
@@ -40,6 +48,93 @@ namespace HouseKeeper.Tests
                 Directory.Delete(MailItem.OutboxFolder, true);
                 foreach (string part in new[] { "feedback@mail.example", "Bug: Crash", "On start", "Ann Lee" })
                     Assert.Contains(part, mail);
+            });
+        }
+    
+        static readonly string Appointments = Path.Combine(Path.Combine(Application.StartupPath, "App_Data"), "Appointments.sav");
+
+        static TimeForm Calendar()
+        {
+            return (TimeForm)Click("C&alendar").MdiChildren.Last();
+        }
+
+        static string[] Listed(TimeForm calendar, string radio)
+        {
+            Ui.Get<RadioButton>(calendar, radio).PerformClick();
+            return Ui.Get<UltraListView>(calendar, "ultraListView1").Items.Select(i => i.Text.Split('\t')[1]).ToArray();
+        }
+
+        [Fact]
+        public void CalendarListsTheRemindersOfTheChosenPeriod()
+        {
+            Ui.Run(() =>
+            {
+                UltraCalendarInfo info = new UltraCalendarInfo(new Container());
+                foreach (int days in new[] { -5, 10, 45, 200 })
+                    info.Appointments.Add(DateTime.Now.AddDays(days), "In " + days);
+                using (FileStream file = File.Create(Appointments)) info.Save(file, CalendarInfoCategories.Appointments);
+                Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency, startingBalance) VALUES ('Cash', 'Home', 'en-US', 100)");
+                Ui.OnDialog = d =>
+                {
+                    if (d.Controls[0] is ListBox) { ((ListBox)d.Controls[0]).SelectedIndex = 0; d.DialogResult = DialogResult.OK; return; }
+                    Ui.Get<UltraCurrencyEditor>(d, "ultraCurrencyEditor1").Value = 150;
+                    Ui.Get<UltraCalendarCombo>(d, "ultraCalendarCombo1").Value = DateTime.Today.AddDays(20);
+                    Ui.Get<CheckBox>(d, "checkReminder").Checked = true;
+                    Ui.Get<Button>(d, "btnOK").PerformClick();
+                    d.DialogResult = DialogResult.Cancel;
+                };
+                MDIParent1 main = Ui.Show(new MDIParent1());
+                foreach (ToolStripItem entry in main.screensMenu.DropDownItems)
+                    if (entry.Text == "Account &Register") entry.PerformClick();
+                Application.DoEvents();
+                UltraExplorerBar bar = Ui.Get<UltraExplorerBar>(main.MdiChildren[0], "Menu");
+                Ui.Call(main.MdiChildren[0], "ultraExplorerBar1_ItemClick", bar, new ItemEventArgs(bar.Groups["Action"].Items["Add"]));
+
+                TimeForm calendar = Calendar();
+                string[] month = Listed(calendar, "radioButton1");
+                Assert.Equal(2, month.Length);
+                Assert.Contains("In 10", month);
+                Assert.Contains(DateTime.Today.AddDays(20).ToShortDateString(), month);
+                Assert.Equal(3, Listed(calendar, "radioButton2").Length);
+                Assert.Equal(4, Listed(calendar, "radioButton3").Length);
+                File.Delete(Appointments);
+            });
+        }
+    
+        [Fact]
+        public void DayWeekAndMonthButtonsSwitchTheView()
+        {
+            Ui.Run(() =>
+            {
+                TimeForm calendar = Calendar();
+                string[] keys = { "btnMenuDay", "btnMenuWeek", "btnMenuMonth" };
+                string[] views = { "ultraDayView1", "ultraWeekView1", "ultraMonthViewSingle1" };
+                Assert.Equal(new[] { false, false, true }, views.Select(v => Ui.Get<Control>(calendar, v).Visible));
+                foreach (string key in keys)
+                {
+                    ((Button)calendar.Controls.Find(key, true)[0]).PerformClick();
+                    Assert.Equal(keys.Select(k => k == key), views.Select(v => Ui.Get<Control>(calendar, v).Visible));
+                }
+            });
+        }
+
+        [Fact]
+        public void AddingOrRemovingAnAppointmentSavesTheFile()
+        {
+            Ui.Run(() =>
+            {
+                File.Delete(Appointments);
+                Control view = Ui.Get<Control>(Calendar(), "ultraMonthViewSingle1");
+                ((DateTimePicker)view.Controls.Find("date", true)[0]).Value = DateTime.Now.AddDays(1);
+                view.Controls.Find("subject", true)[0].Text = "Dentist";
+                ((Button)view.Controls.Find("add", true)[0]).PerformClick();
+                view.Controls.Find("subject", true)[0].Text = "Tax";
+                ((Button)view.Controls.Find("add", true)[0]).PerformClick();
+                Assert.Equal(new[] { "Dentist", "Tax" }, Ui.Get<UltraCalendarInfo>(Calendar(), "ultraCalendarInfo1").Appointments.Select(a => a.Subject));
+                ((ListView)view.Controls.Find("list", true)[0]).Items[0].Selected = true;
+                ((Button)view.Controls.Find("remove", true)[0]).PerformClick();
+                Assert.Equal(new[] { "Tax" }, Ui.Get<UltraCalendarInfo>(Calendar(), "ultraCalendarInfo1").Appointments.Select(a => a.Subject));
+                File.Delete(Appointments);
             });
         }
     }

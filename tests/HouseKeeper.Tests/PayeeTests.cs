@@ -39,7 +39,7 @@ namespace HouseKeeper.Tests
         {
             Ui.Run(() =>
             {
-                Ui.Sql("INSERT INTO payee (payeeName, city) VALUES ('Grocer', 'Springfield')");
+                Ui.Sql("INSERT INTO payee (payeeName, city, email) VALUES ('Grocer', 'Springfield', 'shop@grocer.example')");
                 string loaded = null;
                 Ui.OnDialog = dialog =>
                 {
@@ -55,7 +55,7 @@ namespace HouseKeeper.Tests
                 };
                 Click("Edit Pa&yee...");
                 Assert.Equal("Grocer", loaded);
-                Assert.Equal("Grocer|Shelbyville", Ui.Scalar("SELECT payeeName || '|' || city FROM payee"));
+                Assert.Equal("Grocer|Shelbyville|shop@grocer.example", Ui.Scalar("SELECT payeeName || '|' || city || '|' || email FROM payee"));
             });
         }
     }

@@ -100,6 +100,10 @@ namespace HouseKeeper.Tests
                 if (form.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)Field(form, "msgbox_text"));
+                    // as a window manager would, the dialog under the box is active again when it closes
+                    Form under = null;
+                    foreach (Form f in OpenForms()) if (f != form && f.Modal && f.Visible && f.GetType().Name != "MessageBoxForm") under = f;
+                    if (under != null) Focus(under);
                     form.DialogResult = MessageAnswer;
                 }
                 // posted, not called in this tick: Mono fires no timer while its tick runs, so a

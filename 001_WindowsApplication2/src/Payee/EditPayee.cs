@@ -624,7 +624,7 @@ namespace WindowsApplication2.Payee
 				pAdapter.UpdateCommand.Parameters.Add(new OleDbParameter("@workPhone", OleDbType.VarWChar, 10, "workPhone"));
 				pAdapter.UpdateCommand.Parameters.Add(new OleDbParameter("@fax", OleDbType.VarWChar, 10, "fax"));
 				pAdapter.UpdateCommand.Parameters.Add(new OleDbParameter("@mobilePhone", OleDbType.VarWChar, 10, "mobilePhone"));
-				pAdapter.UpdateCommand.Parameters.Add(new OleDbParameter("@email", OleDbType.VarWChar, 15, "email"));
+				pAdapter.UpdateCommand.Parameters.Add(new OleDbParameter("@email", OleDbType.VarWChar, 50, "email"));
 				pAdapter.UpdateCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.Variant, 255, "comment"));
 				pAdapter.UpdateCommand.Parameters["@payeeName"].Value=txtpayeeName.Text;
 				pAdapter.UpdateCommand.Parameters["@address"].Value=txtaddress.Text;

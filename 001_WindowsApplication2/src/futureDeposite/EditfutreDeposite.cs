@@ -799,7 +799,7 @@ namespace WindowsApplication2.futureDeposite
                 labelnumberofPayement.Enabled = false;
                 // Runs after the combos are filled and the default frequency and bill type are
                 // set. The record's bound values then replace those defaults.
-                if (txtDepositID.Text != "") LoadData(); else comboAccountName.Text = account;
+                if (txtDepositID.Text != "") LoadData(); else if (account != "-") comboAccountName.Text = account;
 
             }
             catch (Exception err)

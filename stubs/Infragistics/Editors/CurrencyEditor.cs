@@ -33,7 +33,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             buttonsRight = new EditorButtonsCollection(this);
             Controls.Add(box);
-            box.GotFocus += delegate { box.Text = value.ToString(); box.Modified = false; };
+            box.GotFocus += delegate { ShowValue(); box.Modified = false; };
             box.LostFocus += delegate { if (box.Modified) Text = box.Text; else ShowValue(); };
             Size = new Size(100, 21);
             ShowValue();
@@ -106,9 +106,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         private void ShowValue()
         {
-            if (box.Focused) return;
             int digits = Digits;
-            box.Text = value.ToString(digits >= 0 ? "C" + digits : "C", Culture);
+            box.Text = box.Focused ? value.ToString() : value.ToString(digits >= 0 ? "C" + digits : "C", Culture);
         }
 
         protected override void OnForeColorChanged(EventArgs e)
@@ -119,7 +118,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         internal void AddButton(DropDownEditorButton button)
         {
-            Button b = new Button { Dock = DockStyle.Right, Width = 18, Text = "▾", TabStop = false };
+            Button b = new Button { Dock = DockStyle.Right, Width = 18, TabStop = false };
+            b.Paint += (s, e) => ControlPaint.DrawComboButton(e.Graphics, b.ClientRectangle, ButtonState.Normal);
             b.Click += delegate { DropDown(button.Control); };
             Controls.Add(b);
         }
