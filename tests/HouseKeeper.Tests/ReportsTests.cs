@@ -55,14 +55,14 @@ namespace HouseKeeper.Tests
             Ui.Run(() =>
             {
                 Reports r = Open();
-                Ui.OnDialog = d => Tick(d, "checkedListAccounts", 1);
+                Ui.OnDialog = d => Tick(d, "checkedList", 1);
                 Ui.Call(Ui.Get<CheckBox>(r, "checkBoxAccountName"), "OnClick", EventArgs.Empty);
                 Assert.Equal("A2", Grid(r).Rows[0].Cells["accountName"].Value);
                 Assert.Equal(1, Grid(r).Rows.Count);
                 Ui.Call(Ui.Get<CheckBox>(r, "checkBoxAccountName"), "OnClick", EventArgs.Empty);
                 Assert.Equal(3, Grid(r).Rows.Count);
 
-                Ui.OnDialog = d => Tick(d, "checkedListCategories", 0);
+                Ui.OnDialog = d => Tick(d, "checkedList", 0);
                 Ui.Call(r, "btnCategories_Click", null, EventArgs.Empty);
                 Assert.Equal(2, Grid(r).Rows.Count);
                 Ui.Call(Ui.Get<CheckBox>(r, "checkBoxByCategory"), "OnClick", EventArgs.Empty);
