@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 
 namespace WindowsApplication2.Transaction
@@ -11,16 +10,7 @@ namespace WindowsApplication2.Transaction
     {
         public TransDataSet()
         {
-            DataTable trans = Tables.Add("trans");
-            trans.Columns.Add("transactiontID", typeof(int));
-            foreach (string name in new string[] { "accountName", "accountGroup", "payeeName", "categoryName", "categorySplit", "SymbolName", "Comment", "reference" })
-                trans.Columns.Add(name);
-            trans.Columns.Add("dateone", typeof(DateTime));
-            foreach (string name in new string[] { "transfer", "deposit", "draw", "enterAutomatic" })
-                trans.Columns.Add(name, typeof(bool));
-            foreach (string name in new string[] { "sumtransaction", "currentTotal", "total" })
-                trans.Columns.Add(name, typeof(double));
-            trans.Columns.Add("depositID", typeof(int));
+            Tables.Add(new DLL.DataSet_HouseKeeper.transDataTable());
         }
     }
 }
