@@ -1,5 +1,5 @@
-// Stands in for the desktop mail client that the program's OutlookMail helper reaches over COM
-// (no such client here): a message placed in its outbox lands as a text file in the outbox folder.
+// Stands in for the desktop mail client (none here) in whose outbox the program's OutlookMail helper
+// puts a message, called directly with no COM: the message lands as a text file in the outbox folder.
 using System;
 using System.IO;
 using System.Windows.Forms;

@@ -71,8 +71,9 @@ namespace System.Data.OleDb
 
         /// <summary>
         /// Rewrites the Jet SQL for SQLite and binds the parameters by position, as OleDb does:
-        /// every "?" or "@name" takes the next parameter, whatever its name; text inside quotes
-        /// stays as written; "a &amp; b" joins text with Null as ""; "#MM/dd/yyyy#" is a date.
+        /// every "?" or "@name" takes the next parameter, whatever its name, and so does a name in
+        /// an INSERT's VALUES list; text inside quotes stays as written; "a &amp; b" joins text with
+        /// Null as ""; "#MM/dd/yyyy#" is a date; BETWEEN takes its two bounds in either order.
         /// </summary>
         SqliteCommand Translate()
         {
@@ -98,10 +99,14 @@ namespace System.Data.OleDb
                 tokens.Add(sql.Substring(start, i - start));
             }
             SqliteCommand command = new SqliteCommand(null, Connection.Inner);
+            bool values = false;
             for (int i = 0; i < tokens.Count; i++)
             {
                 string token = tokens[i];
-                if (token == "?" || token[0] == '@')
+                values |= token.Equals("VALUES", StringComparison.OrdinalIgnoreCase) && tokens[Next(tokens, -1)].Equals("INSERT", StringComparison.OrdinalIgnoreCase);
+                bool name = values && (char.IsLetter(token[0]) || token[0] == '_') && Array.IndexOf(Constants, token.ToUpperInvariant()) < 0
+                    && (Next(tokens, i) == tokens.Count || tokens[Next(tokens, i)] != "(");
+                if (token == "?" || token[0] == '@' || name)
                 {
                     if (command.Parameters.Count == parameters.Count)
                         throw new OleDbException("No value given for one or more required parameters.", null);
@@ -122,6 +127,14 @@ namespace System.Data.OleDb
                     if (after < tokens.Count) tokens[after] = NullAsEmpty(tokens[after]);
                 }
             }
+            for (int i = 0; i < tokens.Count; i++)
+            {
+                int low = Next(tokens, i), and = Next(tokens, low), high = Next(tokens, and);
+                if (!tokens[i].Equals("BETWEEN", StringComparison.OrdinalIgnoreCase) || high == tokens.Count || tokens[low] == "?" || tokens[high] == "?") continue;
+                string bounds = tokens[low] + "," + tokens[high];
+                tokens[low] = "min(" + bounds + ")";
+                tokens[high] = "max(" + bounds + ")";
+            }
             string text = string.Concat(tokens);
             int order = text.ToUpperInvariant().LastIndexOf("ORDER BY");
             if (order >= 0)
@@ -134,6 +147,16 @@ namespace System.Data.OleDb
             }
             command.CommandText = text;
             return command;
+        }
+
+        static readonly string[] Constants = { "NULL", "TRUE", "FALSE" };
+
+        /// <summary>The index of the first token after <paramref name="index"/> that is not blank
+        /// (from the start for -1, the first token itself), or the count when there is none.</summary>
+        static int Next(List<string> tokens, int index)
+        {
+            do index++; while (index < tokens.Count && tokens[index].Trim() == "");
+            return index;
         }
 
         static string NullAsEmpty(string operand)

@@ -8,21 +8,12 @@ namespace HouseKeeper.Tests
 {
     public class AccountsTests
     {
-        static void Click(string text)
-        {
-            MDIParent1 main = Ui.Show(new MDIParent1());
-            foreach (ToolStripItem entry in main.screensMenu.DropDownItems)
-                if (entry.Text == text) entry.PerformClick();
-        }
-
         // Answers the account picker with the first account, then hands the edit screen on.
         static Action<Form> PickFirst(Action<EditAccount> edit)
         {
             return dialog =>
             {
-                if (dialog is EditAccount) { edit((EditAccount)dialog); return; }
-                ((ListBox)dialog.Controls[0]).SelectedIndex = 0;
-                dialog.DialogResult = DialogResult.OK;
+                if (dialog is EditAccount) edit((EditAccount)dialog); else Ui.PickFirst(dialog);
             };
         }
 
@@ -46,7 +37,7 @@ namespace HouseKeeper.Tests
                     Ui.Get<UltraCurrencyEditor>(dialog, "ultraCurrencyEditor1").Value = 250.5m;
                     Ui.Call(dialog, "btnOK_Click", null, EventArgs.Empty);
                 };
-                Click("&New Account...");
+                Ui.Click("&New Account...");
                 Assert.Equal("Enter an account name.\nChoose a currency.\n", errors);
                 Assert.Equal("Cash|Home|Leumi, 12, 3456|12|3456|250.5|250.5|en-GB", Ui.Scalar(
                     "SELECT accountName || '|' || accountGroup || '|' || bankName || '|' || bankNumber || '|' || accountNumber || '|' || startingBalance || '|' || EndingBalance || '|' || accountCurrency FROM accounts"));
@@ -82,7 +73,7 @@ namespace HouseKeeper.Tests
                     Assert.Equal(1, list.Items.Count);
                     dialog.DialogResult = DialogResult.Cancel;
                 };
-                Click("&New Account...");
+                Ui.Click("&New Account...");
                 Assert.Equal("Savings", Ui.Scalar("SELECT group_concat(groupName) FROM groups"));
                 Assert.Equal(1, groups.Items.Count);
                 Assert.Equal("Savings", groups.Text);
@@ -103,7 +94,7 @@ namespace HouseKeeper.Tests
                     Ui.Get<UltraCurrencyEditor>(edit, "ultraCurrencyEditor1").Value = 15;
                     Ui.Call(edit, "btnOK_Click", null, EventArgs.Empty);
                 });
-                Click("&Edit Account...");
+                Ui.Click("&Edit Account...");
                 Assert.Equal("Cash|wallet|10.00", loaded);
                 Assert.Equal("Purse|Home|15.0|en-US|wallet", Ui.Scalar("SELECT accountName || '|' || accountGroup || '|' || startingBalance || '|' || accountCurrency || '|' || Comment FROM accounts"));
             });
@@ -130,7 +121,7 @@ namespace HouseKeeper.Tests
                     balance = Ui.Get<UltraCurrencyEditor>(edit, "ultraCurrencyEditor1").Value;
                     edit.DialogResult = DialogResult.Cancel;
                 });
-                Click("&Edit Account...");
+                Ui.Click("&Edit Account...");
                 Assert.Equal(37m, balance);
                 Assert.Equal("74.0,94.0", Ui.Scalar("SELECT group_concat(printf('%.1f', sumtransaction)) FROM trans"));
                 Assert.Equal("7.4|en-GB", Ui.Scalar("SELECT printf('%.1f', sumtransaction) || '|' || accountCurrency FROM futureDeposite"));

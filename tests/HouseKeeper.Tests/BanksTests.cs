@@ -14,11 +14,7 @@ namespace HouseKeeper.Tests
         {
             Ui.Sql("INSERT INTO banks (bankNumber, bankName, accountNumber, address) VALUES (12, 'Leumi', 3456, 'Herzl 1')");
             Ui.Sql("INSERT INTO banks (bankNumber, bankName, accountNumber) VALUES (7, 'Discount', 99)");
-            MDIParent1 main = Ui.Show(new MDIParent1());
-            foreach (ToolStripItem entry in main.screensMenu.DropDownItems)
-                if (entry.Text == "&Banks") entry.PerformClick();
-            Application.DoEvents();
-            return (Bank_Start)main.ActiveMdiChild;
+            return (Bank_Start)Ui.Click("&Banks").ActiveMdiChild;
         }
 
         // Presses an item of the screen's menu bar, found by key.

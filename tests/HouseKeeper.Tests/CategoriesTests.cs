@@ -9,11 +9,7 @@ namespace HouseKeeper.Tests
     {
         static Category_Start Open()
         {
-            MDIParent1 main = Ui.Show(new MDIParent1());
-            foreach (ToolStripItem entry in main.screensMenu.DropDownItems)
-                if (entry.Text == "&Categories") entry.PerformClick();
-            Application.DoEvents();
-            return (Category_Start)main.MdiChildren[0];
+            return (Category_Start)Ui.Click("&Categories").MdiChildren[0];
         }
 
         static void ClickRow(Category_Start screen, int row)

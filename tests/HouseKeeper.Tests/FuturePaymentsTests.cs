@@ -22,11 +22,8 @@ namespace HouseKeeper.Tests
         {
             Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency) VALUES ('Cash', 'Home', 'en-US')");
             Ui.Sql("INSERT INTO trans (accountName, accountGroup, dateone, sumtransaction) VALUES ('Cash', 'Home', '" + Day(DateTime.Today.AddDays(-9)) + "', 5)");
-            MDIParent1 main = Ui.Show(new MDIParent1());
-            Ui.OnDialog = d => { ((ListBox)d.Controls[0]).SelectedIndex = 0; d.DialogResult = DialogResult.OK; };
-            foreach (ToolStripItem entry in main.screensMenu.DropDownItems)
-                if (entry.Text == "Account &Register") entry.PerformClick();
-            Application.DoEvents();
+            Ui.OnDialog = d => Ui.PickFirst(d);
+            MDIParent1 main = Ui.Click("Account &Register");
             Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency) VALUES ('Bank', 'Home', 'en-US')");
             Ui.OnDialog = fill;
             return (Transaction_Start)main.MdiChildren[0];
@@ -47,11 +44,10 @@ namespace HouseKeeper.Tests
 
         static void NewPayment(Transaction_Start register)
         {
-            UltraExplorerBar bar = Ui.Get<UltraExplorerBar>(register, "Menu");
-            Ui.Call(register, "ultraExplorerBar1_ItemClick", bar, new ItemEventArgs(bar.Groups["Action"].Items["Open Future_transaction"]));
+            Ui.ClickItem(register, "Action", "Open Future_transaction");
         }
 
-        static object Dates() { return Ui.Scalar("SELECT group_concat(substr(dateone, 1, 10)) FROM trans WHERE depositID = 1"); }
+        static object Dates() { return Ui.Scalar("SELECT group_concat(substr(dateone, 1, 10)) FROM trans WHERE depositID = 2"); }
 
         [Fact]
         public void NewPaymentRefusesZeroThenAddsOneTransactionPerWeekUntilTheEndDate()
@@ -70,13 +66,16 @@ namespace HouseKeeper.Tests
                     Fill(d, "Weekly", "End date", -40);
                     OK(d);
                 });
+                // a single future-dated entry keeps depositID 1, which a new payment leaves alone
+                Ui.Sql("INSERT INTO trans (accountName, accountGroup, dateone, sumtransaction, depositID) VALUES ('Cash', 'Home', '" + Day(start) + "', 9, 1)");
                 NewPayment(register);
-                Assert.Equal("Cash Home Rent -40.0 Weekly", Ui.Scalar("SELECT accountName || ' ' || accountGroup || ' ' || payeeName || ' ' || sumtransaction || ' ' || frequency FROM futureDeposite WHERE depositID = 1"));
+                Assert.Equal(1L, Ui.Scalar("SELECT COUNT(*) FROM trans WHERE depositID = 1"));
+                Assert.Equal("Cash Home Rent -40.0 Weekly", Ui.Scalar("SELECT accountName || ' ' || accountGroup || ' ' || payeeName || ' ' || sumtransaction || ' ' || frequency FROM futureDeposite WHERE depositID = 2"));
                 Assert.Equal(Day(start) + "," + Day(start.AddDays(7)) + "," + Day(start.AddDays(14)), Dates());
                 Assert.Equal(3L, Ui.Scalar("SELECT COUNT(*) FROM trans WHERE accountName = 'Cash' AND sumtransaction = -40"));
                 UltraGrid grid = Ui.Get<UltraGrid>(register, "ultraGrid1");
-                Assert.Equal(4, grid.Rows.Count);
-                Assert.Equal(Color.LightGray, grid.Rows[3].Appearance.ForeColor);
+                Assert.Equal(5, grid.Rows.Count);
+                Assert.Equal(Color.LightGray, grid.Rows[4].Appearance.ForeColor);
             });
         }
 
@@ -88,7 +87,7 @@ namespace HouseKeeper.Tests
                 Ui.Sql("INSERT INTO futureDeposite (accountName, accountGroup, dateone, dateEnd, sumtransaction, frequency, billType, numberofPayement) VALUES ('Cash', 'Home', '"
                     + Day(start) + "', '" + Day(start.AddDays(14)) + "', -40, 'Weekly', 'End date', 1)");
                 foreach (int days in new[] { 0, 7 })
-                    Ui.Sql("INSERT INTO trans (accountName, accountGroup, dateone, sumtransaction, depositID) VALUES ('Cash', 'Home', '" + Day(start.AddDays(days)) + "', -40, 1)");
+                    Ui.Sql("INSERT INTO trans (accountName, accountGroup, dateone, sumtransaction, depositID) VALUES ('Cash', 'Home', '" + Day(start.AddDays(days)) + "', -40, 2)");
                 Transaction_Start register = Open(d =>
                 {
                     Assert.Equal("Cash-Home", Ui.Get<ComboBox>(d, "comboAccountName").Text);
@@ -127,7 +126,7 @@ namespace HouseKeeper.Tests
                 });
                 NewPayment(register);
                 Assert.Equal("R1", Ui.Scalar("SELECT reference FROM futureDeposite"));
-                Assert.Equal("Bank Home R2 " + Day(start), Ui.Scalar("SELECT accountName || ' ' || accountGroup || ' ' || reference || ' ' || substr(dateone, 1, 10) FROM trans WHERE depositID = 1"));
+                Assert.Equal("Bank Home R2 " + Day(start), Ui.Scalar("SELECT accountName || ' ' || accountGroup || ' ' || reference || ' ' || substr(dateone, 1, 10) FROM trans WHERE depositID = 2"));
             });
         }
     }

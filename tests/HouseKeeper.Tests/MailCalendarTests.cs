@@ -16,15 +16,6 @@ namespace HouseKeeper.Tests
 {
     public class MailCalendarTests
     {
-        static MDIParent1 Click(string text)
-        {
-            MDIParent1 main = Ui.Show(new MDIParent1());
-            foreach (ToolStripItem entry in main.toolsMenu.DropDownItems)
-                if (entry.Text == text) entry.PerformClick();
-            Application.DoEvents();
-            return main;
-        }
-
         [Fact]
         public void FeedbackLandsInTheOutboxOnlyWithSubjectAndDescription()
         {
@@ -43,7 +34,7 @@ namespace HouseKeeper.Tests
                     Ui.Call(dialog, "btnSubmit_Click", null, EventArgs.Empty);
                     dialog.DialogResult = DialogResult.Cancel;
                 };
-                Click("Send &Feedback...");
+                Ui.Click("Send &Feedback...");
                 string mail = File.ReadAllText(Assert.Single(Directory.GetFiles(MailItem.OutboxFolder)));
                 Directory.Delete(MailItem.OutboxFolder, true);
                 foreach (string part in new[] { "feedback@mail.example", "Bug: Crash", "On start", "Ann Lee" })
@@ -55,7 +46,7 @@ namespace HouseKeeper.Tests
 
         static TimeForm Calendar()
         {
-            return (TimeForm)Click("C&alendar").MdiChildren.Last();
+            return (TimeForm)Ui.Click("C&alendar").MdiChildren.Last();
         }
 
         static string[] Listed(TimeForm calendar, string radio)
@@ -76,19 +67,15 @@ namespace HouseKeeper.Tests
                 Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency, startingBalance) VALUES ('Cash', 'Home', 'en-US', 100)");
                 Ui.OnDialog = d =>
                 {
-                    if (d.Controls[0] is ListBox) { ((ListBox)d.Controls[0]).SelectedIndex = 0; d.DialogResult = DialogResult.OK; return; }
+                    if (Ui.PickFirst(d)) return;
                     Ui.Get<UltraCurrencyEditor>(d, "ultraCurrencyEditor1").Value = 150;
                     Ui.Get<UltraCalendarCombo>(d, "ultraCalendarCombo1").Value = DateTime.Today.AddDays(20);
                     Ui.Get<CheckBox>(d, "checkReminder").Checked = true;
                     Ui.Get<Button>(d, "btnOK").PerformClick();
                     d.DialogResult = DialogResult.Cancel;
                 };
-                MDIParent1 main = Ui.Show(new MDIParent1());
-                foreach (ToolStripItem entry in main.screensMenu.DropDownItems)
-                    if (entry.Text == "Account &Register") entry.PerformClick();
-                Application.DoEvents();
-                UltraExplorerBar bar = Ui.Get<UltraExplorerBar>(main.MdiChildren[0], "Menu");
-                Ui.Call(main.MdiChildren[0], "ultraExplorerBar1_ItemClick", bar, new ItemEventArgs(bar.Groups["Action"].Items["Add"]));
+                MDIParent1 main = Ui.Click("Account &Register");
+                Ui.ClickItem(main.MdiChildren[0], "Action", "Add");
 
                 TimeForm calendar = Calendar();
                 string[] month = Listed(calendar, "radioButton1");

@@ -7,13 +7,6 @@ namespace HouseKeeper.Tests
 {
     public class PayeeTests
     {
-        static void Click(string text)
-        {
-            MDIParent1 main = Ui.Show(new MDIParent1());
-            foreach (ToolStripItem entry in main.screensMenu.DropDownItems)
-                if (entry.Text == text) entry.PerformClick();
-        }
-
         [Fact]
         public void AddAPayeeOnlyWithAName()
         {
@@ -29,7 +22,7 @@ namespace HouseKeeper.Tests
                     Ui.Get<TextBox>(dialog, "txtemail").Text = "shop@grocer.example";
                     Ui.Call(dialog, "btnOK_Click", null, EventArgs.Empty);
                 };
-                Click("New &Payee...");
+                Ui.Click("New &Payee...");
                 Assert.Equal("Grocer|Springfield|shop@grocer.example", Ui.Scalar("SELECT payeeName || '|' || city || '|' || email FROM payee"));
             });
         }
@@ -43,17 +36,12 @@ namespace HouseKeeper.Tests
                 string loaded = null;
                 Ui.OnDialog = dialog =>
                 {
-                    if (!(dialog is EditPayee))
-                    {
-                        ((ListBox)dialog.Controls[0]).SelectedIndex = 0;
-                        dialog.DialogResult = DialogResult.OK;
-                        return;
-                    }
+                    if (!(dialog is EditPayee) && Ui.PickFirst(dialog)) return;
                     loaded = Ui.Get<TextBox>(dialog, "txtpayeeName").Text;
                     Ui.Get<TextBox>(dialog, "txtcity").Text = "Shelbyville";
                     Ui.Call(dialog, "btnOK_Click", null, EventArgs.Empty);
                 };
-                Click("Edit Pa&yee...");
+                Ui.Click("Edit Pa&yee...");
                 Assert.Equal("Grocer", loaded);
                 Assert.Equal("Grocer|Shelbyville|shop@grocer.example", Ui.Scalar("SELECT payeeName || '|' || city || '|' || email FROM payee"));
             });

@@ -16,15 +16,14 @@ namespace HouseKeeper.Tests
             Ui.Sql("INSERT INTO category (categoryName, categorySplit) VALUES ('Food', 'Bread'), ('Pay', 'Main')");
             Ui.Sql("INSERT INTO trans (accountName, accountGroup, dateone, categoryName, categorySplit, sumtransaction, depositID, enterAutomatic) VALUES "
                 + "('A1', 'G1', '2020-01-05 00:00:00', 'Pay', 'Main', -200, 0, 0), ('A1', 'G1', '2020-02-05 00:00:00', 'Food', 'Bread', 500, 0, 0), ('A2', 'G2', '2020-03-05 00:00:00', 'Food', 'Bread', -50, 0, 0)");
-            MDIParent1 main = Ui.Show(new MDIParent1());
-            Ui.OnDialog = d => { ((ListBox)d.Controls[0]).SelectedIndex = 0; d.DialogResult = DialogResult.OK; };
-            foreach (ToolStripItem entry in main.screensMenu.DropDownItems)
-                if (entry.Text == "&Reports") entry.PerformClick();
-            Application.DoEvents();
-            return (Reports)main.MdiChildren[0];
+            Ui.OnDialog = d => Ui.PickFirst(d);
+            return (Reports)Ui.Click("&Reports").MdiChildren[0];
         }
 
         static UltraGrid Grid(Reports r) { return Ui.Get<UltraGrid>(r, "ultraGrid1"); }
+
+        // The large report grid, which the view button and the filters refill.
+        static DataGridViewRowCollection Report(Reports r) { return Ui.Get<DataGridView>(r, "dataGridView1").Rows; }
 
         // Ticks one item of a filter dialog's list and presses OK.
         static void Tick(Form d, string list, int item)
@@ -40,11 +39,12 @@ namespace HouseKeeper.Tests
             {
                 Reports r = Open();
                 Assert.Equal(3, Grid(r).Rows.Count);
-                Ui.Call(r, "btnAcion_Click", null, EventArgs.Empty);
-                Assert.Equal(2, Grid(r).Rows.Count);
                 Assert.Equal(800.0, Grid(r).Rows[0].Cells["currentTotal"].Value);
-                Assert.Equal(1300.0, Grid(r).Rows[1].Cells["currentTotal"].Value);
-                Assert.Equal("1300", r.TransactionSum);
+                Assert.Equal("1250", r.TransactionSum);
+                Ui.Call(r, "btnAcion_Click", null, EventArgs.Empty);
+                Assert.Equal(2, Report(r).Count);
+                Assert.Equal(-200.0, Report(r)[0].Cells["Fabruary"].Value);
+                Assert.Equal(300.0, Report(r)[1].Cells["Fabruary"].Value);
                 Assert.Empty(Ui.Messages);
             });
         }
@@ -57,14 +57,14 @@ namespace HouseKeeper.Tests
                 Reports r = Open();
                 Ui.OnDialog = d => Tick(d, "checkedList", 1);
                 Ui.Call(Ui.Get<CheckBox>(r, "checkBoxAccountName"), "OnClick", EventArgs.Empty);
-                Assert.Equal("A2", Grid(r).Rows[0].Cells["accountName"].Value);
-                Assert.Equal(1, Grid(r).Rows.Count);
+                Assert.Equal("A2", Report(r)[0].Cells["accountName"].Value);
+                Assert.Equal(1, Report(r).Count);
                 Ui.Call(Ui.Get<CheckBox>(r, "checkBoxAccountName"), "OnClick", EventArgs.Empty);
-                Assert.Equal(3, Grid(r).Rows.Count);
+                Assert.Equal(3, Report(r).Count);
 
                 Ui.OnDialog = d => Tick(d, "checkedList", 0);
                 Ui.Call(r, "btnCategories_Click", null, EventArgs.Empty);
-                Assert.Equal(2, Grid(r).Rows.Count);
+                Assert.Equal(2, Report(r).Count);
                 Ui.Call(Ui.Get<CheckBox>(r, "checkBoxByCategory"), "OnClick", EventArgs.Empty);
 
                 Ui.OnDialog = d =>
@@ -74,8 +74,8 @@ namespace HouseKeeper.Tests
                     Ui.Get<Button>(d, "btnOK").PerformClick();
                 };
                 Ui.Call(r, "btnDate_Click", null, EventArgs.Empty);
-                Assert.Equal(1, Grid(r).Rows.Count);
-                Assert.Equal(500.0, Grid(r).Rows[0].Cells["sumtransaction"].Value);
+                Assert.Equal(1, Report(r).Count);
+                Assert.Equal(500.0, Report(r)[0].Cells["sumtransaction"].Value);
                 Assert.Empty(Ui.Messages);
             });
         }
@@ -88,12 +88,12 @@ namespace HouseKeeper.Tests
                 Reports r = Open();
                 Ui.Call(r, "ultraButton2_Click", null, EventArgs.Empty);
                 Assert.True(Ui.Get<Form>(r, "ultraPrintPreviewDialog1").Visible);
-                // under Mono c:\cydeno.xls is cydeno.xls in a folder "c:" of the working directory; opening it
-                // afterwards fails where no program opens .xls, and the test leaves that to the machine
-                Directory.CreateDirectory("c:");
-                File.Delete("c:/cydeno.xls");
+                // the export lands beside the program; opening it afterwards fails where no program
+                // opens .xls, and the test leaves that to the machine
+                string export = Path.Combine(Application.StartupPath, "cydeno.xls");
+                File.Delete(export);
                 Record.Exception(() => Ui.Call(r, "ultraButton1_Click", null, EventArgs.Empty));
-                Assert.True(new FileInfo("c:/cydeno.xls").Length > 0);
+                Assert.True(new FileInfo(export).Length > 0);
                 Ui.Call(r, "ultraButton3_Click", null, EventArgs.Empty);
                 Assert.Equal(RightToLeft.Yes, Grid(r).RightToLeft);
                 Ui.Call(r, "ultraButton4_Click", null, EventArgs.Empty);

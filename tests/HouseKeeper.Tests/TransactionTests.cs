@@ -25,19 +25,15 @@ namespace HouseKeeper.Tests
         static Transaction_Start Open()
         {
             Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency, startingBalance) VALUES ('Cash', 'Home', 'en-US', 100)");
-            MDIParent1 main = Ui.Show(new MDIParent1());
-            Ui.OnDialog = d => { ((ListBox)d.Controls[0]).SelectedIndex = 0; d.DialogResult = DialogResult.OK; };
-            foreach (ToolStripItem entry in main.screensMenu.DropDownItems)
-                if (entry.Text == "Account &Register") entry.PerformClick();
-            Application.DoEvents();
+            Ui.OnDialog = d => Ui.PickFirst(d);
+            MDIParent1 main = Ui.Click("Account &Register");
             Ui.OnDialog = null;
             return (Transaction_Start)main.MdiChildren[0];
         }
 
         static void Menu(Transaction_Start register, string group, string key)
         {
-            UltraExplorerBar bar = Ui.Get<UltraExplorerBar>(register, "Menu");
-            Ui.Call(register, "ultraExplorerBar1_ItemClick", bar, new ItemEventArgs(bar.Groups[group].Items[key]));
+            Ui.ClickItem(register, group, key);
         }
 
         static UltraGrid Grid(Transaction_Start register) { return Ui.Get<UltraGrid>(register, "ultraGrid1"); }

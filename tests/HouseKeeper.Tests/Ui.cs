@@ -2,9 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
+using HouseKeeper;
+using Infragistics.Win.UltraWinExplorerBar;
 using Mono.Data.Sqlite;
 using WindowsApplication2;
 
@@ -68,20 +69,6 @@ namespace HouseKeeper.Tests
 
         static readonly HashSet<Form> answered = new HashSet<Form>();
 
-        [DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
-        [DllImport("libX11")] static extern int XSync(IntPtr display, bool discard);
-        static IntPtr display;
-
-        // Xvfb runs no window manager, so no dialog becomes the active window by itself; dialogs close
-        // themselves through Form.ActiveForm, which Mono reads from the X input focus.
-        static void Focus(Form form)
-        {
-            if (display == IntPtr.Zero) display = XOpenDisplay(IntPtr.Zero);
-            XSetInputFocus(display, form.Handle, 1, IntPtr.Zero);
-            XSync(display, false);
-        }
-
         // a failure in a dialog's answer closes the dialog and fails the test, instead of hanging it
         static Exception dialogFailure;
 
@@ -100,17 +87,42 @@ namespace HouseKeeper.Tests
                 if (form.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)Field(form, "msgbox_text"));
-                    // as a window manager would, the dialog under the box is active again when it closes
-                    Form under = null;
-                    foreach (Form f in OpenForms()) if (f != form && f.Modal && f.Visible && f.GetType().Name != "MessageBoxForm") under = f;
-                    if (under != null) Focus(under);
                     form.DialogResult = MessageAnswer;
                 }
                 // posted, not called in this tick: Mono fires no timer while its tick runs, so a
                 // message box the dialog's handlers raise would otherwise go unanswered
-                else if (OnDialog != null) { Form dialog = form; Action<Form> on = OnDialog; Focus(dialog); dialog.BeginInvoke((Action)(() => Answer(on, dialog))); }
+                else if (OnDialog != null) { Form dialog = form; Action<Form> on = OnDialog; dialog.BeginInvoke((Action)(() => Answer(on, dialog))); }
                 else form.DialogResult = DialogResult.Cancel;
             }
+        }
+
+        /// <summary>Shows the main window and clicks the entry of its Screens or Tools menu with that text.</summary>
+        public static MDIParent1 Click(string text)
+        {
+            MDIParent1 main = Show(new MDIParent1());
+            foreach (ToolStripMenuItem menu in new[] { main.screensMenu, main.toolsMenu })
+                foreach (ToolStripItem entry in menu.DropDownItems)
+                    if (entry.Text == text) entry.PerformClick();
+            Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>Answers the account picker (a list as its first control) with its first account;
+        /// false for any other dialog.</summary>
+        public static bool PickFirst(Form dialog)
+        {
+            ListBox list = dialog.Controls.Count > 0 ? dialog.Controls[0] as ListBox : null;
+            if (list == null) return false;
+            list.SelectedIndex = 0;
+            dialog.DialogResult = DialogResult.OK;
+            return true;
+        }
+
+        /// <summary>Clicks an item of a screen's explorer bar, as the screen's ItemClick handler gets it.</summary>
+        public static void ClickItem(Form screen, string group, string key)
+        {
+            UltraExplorerBar bar = Get<UltraExplorerBar>(screen, "Menu");
+            Call(screen, "ultraExplorerBar1_ItemClick", bar, new ItemEventArgs(bar.Groups[group].Items[key]));
         }
 
         /// <summary>Reads a private field of a screen, such as one of its controls.</summary>

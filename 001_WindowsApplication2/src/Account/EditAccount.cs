@@ -420,7 +420,7 @@ namespace WindowsApplication2.Account
                     // Update the data
                     UpdateData();
                     MessageBox.Show(LocRM.GetString("String_Message_saveDATA"), messeage_nameProgram.ToString());
-                    Form.ActiveForm.Close();
+                    this.Close();
 
                 }
 			}

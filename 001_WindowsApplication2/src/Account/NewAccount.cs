@@ -706,7 +706,7 @@ namespace WindowsApplication2.Account
 					{
 						//(localization) redefined strings
 						MessageBox.Show(LocRM.GetString("String_Message_saveDATA"), messeage_nameProgram.ToString());	
-						Form.ActiveForm.Close();
+						this.Close();
 					}
 				}		
 			}

@@ -116,3 +116,5 @@ INSERT INTO globalcurrency (currencyName, currencyDisplayName, SymbolName, excha
     ('fr-FR', 'Euro', '€', 4),
     ('ja-JP', 'Japanese Yen', '¥', 0.025);
 INSERT INTO userconfiguration (idConfiguration, firstName, lastName) VALUES (2, '', '');
+-- depositID 1 marks a single future-dated transaction (NewTransaction), so payments begin at 2.
+INSERT INTO sqlite_sequence (name, seq) VALUES ('futureDeposite', 1);

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.OleDb;
 
 namespace WindowsApplication2.Banks
 {
@@ -41,18 +40,11 @@ namespace WindowsApplication2.Banks.BanksDataSetTableAdapters
     /// <summary>
     /// Fills the banks table from the database.
     /// </summary>
-    public class banksTableAdapter
+    public class banksTableAdapter : TableAdapter
     {
-        public bool ClearBeforeFill;
-
         public int Fill(BanksDataSet.banksDataTable dataTable)
         {
-            if (ClearBeforeFill)
-            {
-                dataTable.Clear();
-            }
-            OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT bankID, bankNumber, bankName, address, webSite, comment, accountNumber FROM banks", new OleDbConnection(Program.AccessConnectionString));
-            return adapter.Fill(dataTable);
+            return Fill(dataTable, "SELECT bankID, bankNumber, bankName, address, webSite, comment, accountNumber FROM banks");
         }
     }
 }

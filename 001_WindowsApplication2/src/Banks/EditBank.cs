@@ -566,8 +566,7 @@ namespace WindowsApplication2.Banks
 				{
 					UpdateData();
 					System.Windows.Forms.MessageBox.Show(LocRM.GetString("String_Message_saveDATA"),messeage_nameProgram.ToString());
-					// This closes whichever form is active once the confirmation box is dismissed.
-					System.Windows.Forms.Form.ActiveForm.Close();
+					this.Close();
 				}
 			}
 			catch(System.Exception err)

@@ -243,7 +243,7 @@ namespace WindowsApplication2.Banks
                     if (InsertData())
                     {
                         MessageBox.Show(LocRM.GetString("String_Message_saveDATA"), messeage_nameProgram.ToString());
-                        Form.ActiveForm.Close();
+                        this.Close();
                     }
                 }
 

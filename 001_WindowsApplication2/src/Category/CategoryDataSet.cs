@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.OleDb;
 
 namespace WindowsApplication2.Category
 {
@@ -38,18 +37,11 @@ namespace WindowsApplication2.Category.CategoryDataSetTableAdapters
     /// <summary>
     /// Fills the category table from the database.
     /// </summary>
-    public class categoryTableAdapter
+    public class categoryTableAdapter : TableAdapter
     {
-        public bool ClearBeforeFill;
-
         public int Fill(CategoryDataSet.categoryDataTable dataTable)
         {
-            if (ClearBeforeFill)
-            {
-                dataTable.Clear();
-            }
-            OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT categoryID, categoryName, categorySplit, Comment FROM category", new OleDbConnection(Program.AccessConnectionString));
-            return adapter.Fill(dataTable);
+            return Fill(dataTable, "SELECT categoryID, categoryName, categorySplit, Comment FROM category");
         }
     }
 }

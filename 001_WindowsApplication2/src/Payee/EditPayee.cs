@@ -706,7 +706,7 @@ namespace WindowsApplication2.Payee
 				{
 					UpdateData();
 					MessageBox.Show(LocRM.GetString("String_Message_saveDATA"),messeage_nameProgram.ToString());
-					ActiveForm.Close();
+					this.Close();
 				}
 				
 			}

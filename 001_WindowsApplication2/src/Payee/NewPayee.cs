@@ -606,9 +606,7 @@ namespace WindowsApplication2.Payee
 					// its own errors.
 					MessageBox.Show(LocRM.GetString("String_Message_saveDATA"),messeage_nameProgram.ToString()); // Data saved
 					
-					// This closes whichever form is active once the message box is dismissed,
-					// normally this dialog.
-					Form.ActiveForm.Close();
+					this.Close();
 				}
 			}
 			catch(Exception af)

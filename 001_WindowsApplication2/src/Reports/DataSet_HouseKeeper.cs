@@ -2,7 +2,6 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Data.OleDb;
 
 namespace WindowsApplication2.DLL
 {
@@ -49,17 +48,11 @@ namespace WindowsApplication2.DLL
 
 namespace WindowsApplication2.DLL.DataSet_HouseKeeperTableAdapters
 {
-    public class transTableAdapter : Component
+    public class transTableAdapter : TableAdapter
     {
-        public bool ClearBeforeFill;
-
         public int Fill(DataSet_HouseKeeper.transDataTable dataTable)
         {
-            if (ClearBeforeFill)
-            {
-                dataTable.Clear();
-            }
-            return new OleDbDataAdapter("SELECT * FROM trans", new OleDbConnection(Program.AccessConnectionString)).Fill(dataTable);
+            return Fill(dataTable, "SELECT * FROM trans");
         }
     }
 }

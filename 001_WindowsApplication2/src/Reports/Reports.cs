@@ -291,8 +291,7 @@ namespace WindowsApplication2.Reports
 
                 
                 DataSet myDataSet;
-                myDataSet = dataSet_HouseKeeper;
-                myDataSet.Clear();
+                myDataSet = new DataSet("trans");
                 myDataAdapter.Fill(myDataSet, "trans");
 
                 dataGridView1.DataSource = myDataSet.Tables["trans"];
@@ -535,7 +534,6 @@ namespace WindowsApplication2.Reports
             strQuery_getSQL += "(dateone BETWEEN #" + fromdate + "# AND #" + untildate + "#)";
             }
             LoadData();
-            Order_Columns();
         }
 
         private void FilterByAccountName_Click(object sender, EventArgs e)
@@ -649,7 +647,7 @@ namespace WindowsApplication2.Reports
 
         private void ultraButton1_Click(object sender, EventArgs e)
         {
-            ultraGridExcelExporter1.Export(this.ultraGrid1, @"c:\cydeno.xls");
+            ultraGridExcelExporter1.Export(this.ultraGrid1, Application.StartupPath + "\\cydeno.xls");
             // Opens the exported file with the program the shell associates with .xls.
             System.Diagnostics.Process.Start(@"c:\cydeno.xls");
         }

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.OleDb;
 
 namespace WindowsApplication2.SendMail
 {
@@ -37,18 +36,11 @@ namespace WindowsApplication2.SendMail.SendMailDataSetTableAdapters
     /// <summary>
     /// Fills the user configuration table from the database.
     /// </summary>
-    public class userconfigurationTableAdapter
+    public class userconfigurationTableAdapter : TableAdapter
     {
-        public bool ClearBeforeFill;
-
         public int Fill(SendMailDataSet.userconfigurationDataTable dataTable)
         {
-            if (ClearBeforeFill)
-            {
-                dataTable.Clear();
-            }
-            OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT idConfiguration, firstName, lastName FROM userconfiguration", new OleDbConnection(Program.AccessConnectionString));
-            return adapter.Fill(dataTable);
+            return Fill(dataTable, "SELECT idConfiguration, firstName, lastName FROM userconfiguration");
         }
     }
 }

@@ -776,7 +776,7 @@ namespace WindowsApplication2.Transaction
 
 					MessageBox.Show(LocRM.GetString("String_Message_saveDATA"),messeage_nameProgram.ToString());
 
-					Form.ActiveForm.Close();
+					this.Close();
 
 
 

@@ -2070,7 +2070,7 @@ namespace WindowsApplication2.Transaction
                     string dt2_final = dt2.ToString(Program.USAdateTime);
 
                     
-                        strQuery_getSQL = strQuery_getSQL + " AND dateone BETWEEN #" + dt2_final + "# AND #" + dt1_final + "#";
+                        strQuery_getSQL = strQuery_getSQL + " AND dateone BETWEEN #" + dt1_final + "# AND #" + dt2_final + "#";
                     
                 }
 
@@ -2238,6 +2238,8 @@ namespace WindowsApplication2.Transaction
                     NewTrans.ParamAccountGroup = txtAccountGroup.Text;
                     NewTrans.Paramacurrency = txtCurrency.Text;
                     NewTrans.ShowDialog();
+                    // disposed here, or Mono finalizes it at exit, after its owner is gone, and the program dies
+                    NewTrans.Dispose();
                     Refersh_dataGrid();
 
 

@@ -798,8 +798,16 @@ namespace WindowsApplication2.futureDeposite
             combobillType.Text = LocRM.GetString("String_item_billType_1");
                 labelnumberofPayement.Enabled = false;
                 // Runs after the combos are filled and the default frequency and bill type are
-                // set. The record's bound values then replace those defaults.
-                if (txtDepositID.Text != "") LoadData(); else if (account != "-") comboAccountName.Text = account;
+                // set. The record's bound values then replace those defaults; a new payment
+                // (no depositID) keeps them and takes the caller's account.
+                if (txtDepositID.Text != "")
+                {
+                    LoadData();
+                }
+                else if (account != "-")
+                {
+                    comboAccountName.Text = account;
+                }
 
             }
             catch (Exception err)
@@ -1102,7 +1110,8 @@ namespace WindowsApplication2.futureDeposite
         }
 
         /// <summary>
-        /// Writes the edited record back to futureDeposite, then rebuilds its trans rows. The
+        /// Writes the edited record back to futureDeposite (a new payment is inserted first), then
+        /// rebuilds its trans rows. The
         /// UPDATE has to run before InsertToTransaction. That loop walks ultraCalendarCombo1.Text
         /// forward one period per generated row. Afterwards the control shows the date after the
         /// last row, not the start date that was just stored.
@@ -1167,24 +1176,39 @@ namespace WindowsApplication2.futureDeposite
                     odda1.UpdateCommand.Parameters["@reference"].Value = "0";
                 }
 
+                // A new payment (no depositID yet) first inserts the same values, in the order of
+                // the SET list, and takes the id of its new row, which the UPDATE below then finds.
+                bool newPayment = txtDepositID.Text == "";
+                if (newPayment)
+                {
+                    OleDbCommand cmNew = new OleDbCommand("INSERT INTO futureDeposite (accountName,accountGroup,payeeName,categoryName,categorySplit,deposit,draw,sumtransaction,comment,dateone,dateEnd,enterAutomatic,numberofPayement,frequency,billType,reference,accountCurrency) " +
+                               "VALUES (@accountName,@accountGroup,@payeeName,@categoryName,@categorySplit,@deposit,@draw,@sumtransaction,@comment,@dateone,@dateEnd,@enterAutomatic,@numberofPayement,@frequency,@billType,@reference,@accountCurrency)", objConnection);
+                    foreach (OleDbParameter para in odda1.UpdateCommand.Parameters)
+                    {
+                        cmNew.Parameters.Add(para.ParameterName, para.OleDbType, para.Size).Value = para.Value;
+                    }
+                    cmNew.ExecuteNonQuery();
+                    txtDepositID.Text = Convert.ToString(new OleDbCommand("SELECT MAX(depositID) FROM futureDeposite", objConnection).ExecuteScalar());
+                }
+
                 // OLE DB binds parameters by position, not by name. @depositID is added last to
                 // match the WHERE clause that ends the UPDATE text.
                 OleDbParameter objPara = odda1.UpdateCommand.Parameters.Add("@depositID", OleDbType.Integer);
                 objPara.Value = txtDepositID.Text;
                 objPara.SourceColumn = "depositID";
                 objPara.SourceVersion = DataRowVersion.Original;
-                // A new payment (no depositID yet) inserts the same columns, then takes its new id.
-                if (txtDepositID.Text == "") odda1.UpdateCommand.CommandText = "INSERT INTO futureDeposite (accountName,accountGroup,payeeName,categoryName,categorySplit,deposit,draw,sumtransaction,comment,dateone,dateEnd,enterAutomatic,numberofPayement,frequency,billType,reference,accountCurrency) VALUES (@accountName,@accountGroup,@payeeName,@categoryName,@categorySplit,@deposit,@draw,@sumtransaction,@comment,@dateone,@dateEnd,@enterAutomatic,@numberofPayement,@frequency,@billType,@reference,@accountCurrency)";
                 odda1.UpdateCommand.ExecuteNonQuery();
-                if (txtDepositID.Text == "") txtDepositID.Text = Convert.ToString(new OleDbCommand("SELECT MAX(depositID) FROM futureDeposite", objConnection).ExecuteScalar());
 
                 objConnection.Close();
 
                 // The linked trans rows are rebuilt rather than edited. Every row for this
-                // depositID is removed, then the schedule is inserted again from the current form
-                // fields. DeleteTransaction catches its own errors, so the insert step runs
-                // whether or not the delete completed.
-                DeleteTransaction();
+                // depositID is removed (a new payment has none), then the schedule is inserted
+                // again from the current form fields. DeleteTransaction catches its own errors, so
+                // the insert step runs whether or not the delete completed.
+                if (!newPayment)
+                {
+                    DeleteTransaction();
+                }
                 InsertToTransaction();
                 // The reference dialog opens only after the trans rows exist again, and it gets
                 // the same depositID.
@@ -1607,7 +1631,7 @@ namespace WindowsApplication2.futureDeposite
                 objConnection.Open();
 
                 strQuery = "INSERT INTO trans (accountName,accountGroup,payeeName, categoryName, categorySplit,deposit, draw, sumtransaction,comment,dateone,depositID,enterAutomatic,reference) " +
-                               "VALUES (@accountName,@accountGroup,@payeeName, @categoryName, @categorySplit,@deposit, @draw, @sumtransaction,@comment,@dateone,@depositID,@enterAutomatic,@reference)";
+                               "VALUES (@accountName,@accountGroup,@payeeName, @categoryName, @categorySplit,@deposit, @draw, @sumtransaction,@comment,@dateone,@depositID,enterAutomatic,@reference)";
 
                 cmInsert = null;
                 cmInsert = new OleDbCommand(strQuery, objConnection);
@@ -1861,8 +1885,7 @@ namespace WindowsApplication2.futureDeposite
                 {
                     UpdateData();
                     MessageBox.Show(LocRM.GetString("String_Message_saveDATA"), messeage_nameProgram.ToString());
-                    System.Windows.Forms.Form activeform = System.Windows.Forms.Form.ActiveForm;
-                    activeform.Close();
+                    this.Close();
                 }
             }
             catch (Exception err)
