@@ -300,7 +300,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
                 this.ultraDataSourceDesignerControl.BringToFront();
                 this.ultraDataSourceDesignerControl.Dock = DockStyle.Fill;
 
-                this.ultraDataSourceDesignerControl.Mode = UltraDataSourceDesignerControlMode.ShowTreeWithTypes;
+                this.ultraDataSourceDesignerControl.Mode = UltraDataSourceDesignerControlMode.Schema;
                 this.ultraDataSourceDesignerControl.ShowNavigationTree = false;
             }
 

@@ -2380,7 +2380,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
                 this.ultraDataSourceDesignerControl.BringToFront();
                 this.ultraDataSourceDesignerControl.Dock = DockStyle.Fill;
 
-                this.ultraDataSourceDesignerControl.Mode = Infragistics.Win.UltraWinDataSource.Design.UltraDataSourceDesignerControlMode.EditMode;
+                this.ultraDataSourceDesignerControl.Mode = Infragistics.Win.UltraWinDataSource.Design.UltraDataSourceDesignerControlMode.Schema;
                 this.ultraDataSourceDesignerControl.ShowNavigationTree = false;
 
                 this.ultraDataSourceDesignerControl.InitializeFrom( this.ultraDataSource, null );

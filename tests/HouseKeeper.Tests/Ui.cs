@@ -125,6 +125,24 @@ namespace HouseKeeper.Tests
             Call(screen, "ultraExplorerBar1_ItemClick", bar, new ItemEventArgs(bar.Groups[group].Items[key]));
         }
 
+        /// <summary>The designer host example with the vendor component of that name on its designed form.</summary>
+        public static DesignerHost.HostForm Design(string component)
+        {
+            return Show(new DesignerHost.HostForm(DesignerHost.Program.ComponentType(component)));
+        }
+
+        /// <summary>Opens a menu of the designer host (so it lists what the designer offers now) and clicks an entry.</summary>
+        public static void Click(ToolStripMenuItem menu, string text)
+        {
+            menu.ShowDropDown();
+            ToolStripItem entry = null;
+            foreach (ToolStripItem item in menu.DropDownItems) if (item.Text == text) entry = item;
+            menu.HideDropDown();
+            if (entry == null) throw new ArgumentException("No entry '" + text + "' in " + menu.Text);
+            entry.PerformClick();
+            Application.DoEvents();
+        }
+
         /// <summary>Reads a private field of a screen, such as one of its controls.</summary>
         public static object Field(object owner, string name)
         {

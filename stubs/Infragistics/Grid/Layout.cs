@@ -11,7 +11,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridLayout
     {
-        internal readonly UltraGridBase Grid;
+        public UltraGridBase Grid { get; private set; }
         private readonly BandsCollection bands;
         private readonly UltraGridOverride overrides;
         private readonly GroupByBox groupByBox;
@@ -103,7 +103,7 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly List<UltraGridBand> list = new List<UltraGridBand>();
         internal BandsCollection(UltraGridLayout layout) { this.layout = layout; }
 
-        internal int Count { get { return list.Count; } }
+        public int Count { get { return list.Count; } }
         public UltraGridBand this[int index] { get { return list[index]; } }
 
         public void Add(UltraGridBand band)
@@ -132,6 +132,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal string Key { get; private set; }
         public UltraGridLayout Layout { get; internal set; }
+        public BandHeader Header { get { return header ?? (header = new BandHeader(this)); } }
+        private BandHeader header;
         public ColumnsCollection Columns { get { return columns; } }
         public SummariesCollection Summaries { get { return summaries; } }
         public string SummaryFooterCaption { get { return summaryFooterCaption; } set { summaryFooterCaption = value; Changed(); } }
@@ -151,6 +153,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal ColumnsCollection(UltraGridBand band) { this.band = band; }
 
         internal UltraGridColumn this[int index] { get { return list[index]; } }
+        public int Count { get { return list.Count; } }
 
         /// <summary>A key that names no column of the band throws.</summary>
         public UltraGridColumn this[string key]
@@ -207,6 +210,20 @@ namespace Infragistics.Win.UltraWinGrid
         public string Key { get; private set; }
         public UltraGridBand Band { get; internal set; }
         public GridColumnHeader Header { get { return header; } }
+
+        /// <summary>Whether the bound field holds a list of child rows rather than a value.</summary>
+        public bool IsChaptered { get { return typeof(IList).IsAssignableFrom(DataType); } }
+
+        /// <summary>The type of the bound field; text when the column is not bound.</summary>
+        public Type DataType
+        {
+            get
+            {
+                System.ComponentModel.PropertyDescriptor field = Band == null || Band.Layout == null || Band.Layout.Grid.Manager == null
+                    ? null : Band.Layout.Grid.Manager.GetItemProperties().Find(Key, true);
+                return field == null ? typeof(string) : field.PropertyType;
+            }
+        }
         public bool Hidden { get { return hidden; } set { hidden = value; Changed(); } }
         public int Width { get { return width; } set { width = value; Changed(); } }
         /// <summary>The control whose format shows this column's values (a currency editor here).</summary>
@@ -238,6 +255,23 @@ namespace Infragistics.Win.UltraWinGrid
 
         public string Caption { get { return caption ?? column.Key; } set { caption = value; column.Changed(); } }
         public int VisiblePosition { get { return visiblePosition; } set { visiblePosition = value; column.Changed(); } }
+    }
+
+    /// <summary>The header over a band's columns: the band's caption.</summary>
+    public class BandHeader
+    {
+        private readonly UltraGridBand band;
+        private string caption;
+        internal BandHeader(UltraGridBand band) { this.band = band; }
+
+        public string Caption { get { return caption ?? band.Key; } set { caption = value; band.Changed(); } }
+        public Appearance Appearance { get; set; }
+
+        /// <summary>Fills what the header's appearance sets into what the data has not set yet.</summary>
+        public void ResolveAppearance(ref AppearanceData appearance, AppearancePropFlags requestedProps)
+        {
+            if (Appearance != null) Appearance.MergeInto(ref appearance);
+        }
     }
 
     public class RowLayoutColumnInfo

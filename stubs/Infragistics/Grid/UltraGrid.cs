@@ -18,6 +18,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal readonly DataGridView View = new DataGridView();
         private readonly Label groupByBox = new Label();
         private readonly Label footer = new Label();
+        private readonly Label filterText = new Label();
+        private IUIElementCreationFilter creationFilter;
         private readonly UltraGridLayout layout;
         private readonly RowsCollection rows;
         private readonly Dictionary<object, UltraGridRow> rowsByItem = new Dictionary<object, UltraGridRow>();
@@ -46,12 +48,23 @@ namespace Infragistics.Win.UltraWinGrid
             footer.Dock = DockStyle.Bottom;
             footer.Height = 20;
             footer.Visible = false;
+            filterText.Dock = DockStyle.Fill;
+            filterText.TextAlign = ContentAlignment.MiddleCenter;
+            filterText.Visible = false;
+            Controls.Add(filterText);
             Controls.Add(View);
             Controls.Add(groupByBox);
             Controls.Add(footer);
         }
 
         public UltraGridLayout DisplayLayout { get { return layout; } }
+
+        /// <summary>May replace what the grid shows: a text element put in place of its children is shown instead of the rows.</summary>
+        public IUIElementCreationFilter CreationFilter
+        {
+            get { return creationFilter; }
+            set { creationFilter = value; ApplyLayout(); }
+        }
         public RowsCollection Rows { get { return rows; } }
 
         public object DataSource
@@ -87,6 +100,13 @@ namespace Infragistics.Win.UltraWinGrid
             SyncColumns();
             ApplyLayout();
             View.Invalidate();
+        }
+
+        /// <summary>Writes the edit in progress into the data source.</summary>
+        public void UpdateData()
+        {
+            View.EndEdit();
+            if (Manager != null) Manager.EndCurrentEdit();
         }
 
         /// <summary>Maps a row of a print or export copy back to this grid's row for the same item.</summary>
@@ -241,6 +261,21 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
             UpdateFooter();
+            RunCreationFilter();
+        }
+
+        private void RunCreationFilter()
+        {
+            TextUIElement text = null;
+            if (creationFilter != null && Band0 != null)
+            {
+                UltraGridUIElement element = new UltraGridUIElement(this) { Rect = ClientRectangle };
+                if (creationFilter.BeforeCreateChildElements(element)) text = element.ChildElements.OfType<TextUIElement>().FirstOrDefault();
+                else creationFilter.AfterCreateChildElements(element);
+            }
+            filterText.Text = text == null ? "" : text.Text;
+            filterText.Visible = text != null;
+            View.Visible = text == null;
         }
 
         /// <summary>Gives the view one column per bound band column, in display order, and binds it
@@ -357,6 +392,19 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
+    /// <summary>The element a grid is drawn from.</summary>
+    public class UltraGridUIElement : UIElement
+    {
+        public UltraGridUIElement(UltraGridBase grid) : base(grid) { }
+    }
+
+    /// <summary>The element of a band's column headers.</summary>
+    public class BandHeadersUIElement : UIElement
+    {
+        public BandHeadersUIElement(UIElement parent, UltraGridBand band) : base(parent) { Band = band; }
+        public UltraGridBand Band { get; private set; }
+    }
+
     public class RowsCollection : IEnumerable<UltraGridRow>
     {
         private readonly UltraGridBase grid;
@@ -400,7 +448,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal UltraGridBase Grid { get { return grid; } }
         internal object ListObject { get; private set; }
-        internal int Index { get; set; }
+        public int Index { get; internal set; }
         public UltraGridBand Band { get { return grid.Band0; } }
         public CellsCollection Cells { get { return cells; } }
         public Appearance Appearance { get; } = new Appearance();

@@ -1,11 +1,11 @@
 // Stands in for Infragistics.Win.Misc.UltraButton: a push button (a composed Button) whose press
-// raises Click.
+// raises Click; as a form's button its DialogResult closes the form.
 using System;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraButton : UltraControlBase
+    public class UltraButton : UltraControlBase, IButtonControl
     {
         private readonly Button button = new Button();
 
@@ -15,6 +15,16 @@ namespace Infragistics.Win.Misc
             button.Click += delegate { OnClick(EventArgs.Empty); };
             Controls.Add(button);
         }
+
+        /// <summary>Set on the form when the button is pressed, before Click is raised, as a Button does.</summary>
+        public DialogResult DialogResult
+        {
+            get { return button.DialogResult; }
+            set { button.DialogResult = value; }
+        }
+
+        public void NotifyDefault(bool value) { button.NotifyDefault(value); }
+        public void PerformClick() { button.PerformClick(); }
 
         protected override void OnTextChanged(EventArgs e)
         {

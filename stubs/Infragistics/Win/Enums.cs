@@ -9,4 +9,6 @@ namespace Infragistics.Win
     public enum Alpha { Default, Transparent }
     public enum ShowInkButton { Default, Never }
     public enum ButtonDisplayStyle { Always, OnMouseEnter }
+    public enum HAlign { Default, Left, Center, Right }
+    public enum VAlign { Default, Top, Middle, Bottom }
 }

@@ -1,0 +1,178 @@
+// The designer host example. The forms designer that loads the design-time library is not rebuilt:
+// Mono's DesignSurface does the host's part. The vendor component named on the command line is put
+// on a designed form; its designer's verbs and smart-tag items are on the menu, the component is
+// in a PropertyGrid (whose UI type editors open the library's editors), and a cancelled designer
+// transaction puts back what the component held when the transaction first changed it.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DesignerHost
+{
+    public class HostForm : Form
+    {
+        public readonly DesignSurface Surface = new DesignSurface();
+        public readonly IDesignerHost Host;
+        public readonly IComponent Component;
+        public readonly PropertyGrid Properties = new PropertyGrid { Dock = DockStyle.Fill };
+        public readonly ToolStripMenuItem Verbs = new ToolStripMenuItem("&Verbs");
+        public readonly ToolStripMenuItem SmartTag = new ToolStripMenuItem("&Smart Tag");
+
+        public HostForm(Type componentType)
+        {
+            Surface.BeginLoad(typeof(Form));
+            Host = (IDesignerHost)Surface.GetService(typeof(IDesignerHost));
+            new TransactionUndo(Host);
+            Component = Host.CreateComponent(componentType, char.ToLower(componentType.Name[0]) + componentType.Name.Substring(1) + "1");
+            Properties.SelectedObject = Component;
+            Verbs.DropDownOpening += delegate { FillVerbs(); };
+            SmartTag.DropDownOpening += delegate { FillSmartTag(); };
+            FillVerbs();
+            FillSmartTag();
+            MenuStrip menu = new MenuStrip();
+            menu.Items.AddRange(new ToolStripItem[] { Verbs, SmartTag });
+            Controls.Add(Properties);
+            Controls.Add(menu);
+            MainMenuStrip = menu;
+            Text = "Designer host - " + Component.Site.Name;
+            Size = new System.Drawing.Size(800, 600);
+        }
+
+        public IDesigner Designer { get { return Host.GetDesigner(Component); } }
+
+        private void FillVerbs()
+        {
+            Verbs.DropDownItems.Clear();
+            foreach (DesignerVerb verb in ((ComponentDesigner)Designer).Verbs)
+            {
+                DesignerVerb v = verb;
+                Verbs.DropDownItems.Add(verb.Text, null, delegate { v.Invoke(); Properties.Refresh(); });
+            }
+        }
+
+        // Method items run (Mono's DesignerActionMethodItem.Invoke is not implemented, so the host
+        // calls the list's method); a true/false property item is ticked; any other property item
+        // shows its list in the property grid.
+        private void FillSmartTag()
+        {
+            SmartTag.DropDownItems.Clear();
+            foreach (DesignerActionList list in ((ComponentDesigner)Designer).ActionLists)
+            {
+                foreach (DesignerActionItem item in list.GetSortedActionItems())
+                {
+                    DesignerActionList owner = list;
+                    DesignerActionMethodItem method = item as DesignerActionMethodItem;
+                    DesignerActionPropertyItem property = item as DesignerActionPropertyItem;
+                    if (method != null)
+                        SmartTag.DropDownItems.Add(item.DisplayName, null, delegate
+                        {
+                            owner.GetType().GetMethod(method.MemberName).Invoke(owner, null);
+                            Properties.Refresh();
+                        });
+                    else if (property != null)
+                    {
+                        PropertyDescriptor descriptor = TypeDescriptor.GetProperties(owner)[property.MemberName];
+                        ToolStripMenuItem entry = new ToolStripMenuItem(item.DisplayName);
+                        if (descriptor.PropertyType == typeof(bool))
+                        {
+                            entry.Checked = (bool)descriptor.GetValue(owner);
+                            entry.Click += delegate { descriptor.SetValue(owner, !entry.Checked); Properties.Refresh(); };
+                        }
+                        else entry.Click += delegate { Properties.SelectedObject = owner; };
+                        SmartTag.DropDownItems.Add(entry);
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The host's undo of a cancelled transaction. The first change of a component inside the
+    /// outermost transaction records what a designer persists of it: the values of its visible
+    /// properties, and through its content properties the same of the objects they hold, lists with
+    /// their items. Cancelling the transaction puts those back; committing forgets them.
+    /// </summary>
+    public class TransactionUndo
+    {
+        private readonly Dictionary<object, Snapshot> recorded = new Dictionary<object, Snapshot>();
+
+        public TransactionUndo(IDesignerHost host)
+        {
+            IComponentChangeService changes = (IComponentChangeService)host.GetService(typeof(IComponentChangeService));
+            changes.ComponentChanging += (sender, e) =>
+            {
+                if (host.InTransaction && !recorded.ContainsKey(e.Component)) recorded.Add(e.Component, new Snapshot(e.Component, null));
+            };
+            host.TransactionClosed += (sender, e) =>
+            {
+                if (!e.LastTransaction) return;
+                if (!e.TransactionCommitted)
+                    foreach (Snapshot snapshot in recorded.Values) snapshot.Restore();
+                recorded.Clear();
+            };
+        }
+
+        private class Snapshot
+        {
+            private readonly object owner;
+            private readonly List<KeyValuePair<PropertyDescriptor, object>> values = new List<KeyValuePair<PropertyDescriptor, object>>();
+            private readonly List<Snapshot> contents = new List<Snapshot>();
+            private readonly List<Snapshot> items = new List<Snapshot>();
+
+            // A list's items take their fields from the list when it describes them (ITypedList).
+            public Snapshot(object owner, PropertyDescriptorCollection properties)
+            {
+                this.owner = owner;
+                foreach (PropertyDescriptor property in properties ?? TypeDescriptor.GetProperties(owner))
+                {
+                    if (property.SerializationVisibility == DesignerSerializationVisibility.Content)
+                    {
+                        object content = property.GetValue(owner);
+                        if (content != null) contents.Add(new Snapshot(content, null));
+                    }
+                    else if (property.SerializationVisibility == DesignerSerializationVisibility.Visible && !property.IsReadOnly)
+                        values.Add(new KeyValuePair<PropertyDescriptor, object>(property, property.GetValue(owner)));
+                }
+                IList list = owner as IList;
+                if (list == null) return;
+                ITypedList typed = owner as ITypedList;
+                foreach (object item in list) items.Add(new Snapshot(item, typed == null ? null : typed.GetItemProperties(null)));
+            }
+
+            public void Restore()
+            {
+                foreach (KeyValuePair<PropertyDescriptor, object> value in values) value.Key.SetValue(owner, value.Value);
+                foreach (Snapshot content in contents) content.Restore();
+                IList list = owner as IList;
+                if (list == null) return;
+                list.Clear();
+                foreach (Snapshot item in items)
+                {
+                    list.Add(item.owner);
+                    item.Restore();
+                }
+            }
+        }
+    }
+
+    public static class Program
+    {
+        /// <summary>The vendor component type of that name (or full name).</summary>
+        public static Type ComponentType(string name)
+        {
+            return typeof(Infragistics.Win.UltraControlBase).Assembly.GetTypes()
+                .First(t => (t.Name == name || t.FullName == name) && typeof(IComponent).IsAssignableFrom(t));
+        }
+
+        [STAThread]
+        public static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.Run(new HostForm(ComponentType(args.Length > 0 ? args[0] : "UltraDataSource")));
+        }
+    }
+}
