@@ -1,6 +1,5 @@
 // The typed dataset of the reports screen: the trans table its grid band lists, and the adapter that fills it.
 using System;
-using System.ComponentModel;
 using System.Data;
 
 namespace WindowsApplication2.DLL
