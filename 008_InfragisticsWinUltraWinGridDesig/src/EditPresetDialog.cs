@@ -573,7 +573,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 				presetFolder, this.txtName.Text, this.txtDescription.Text, 
 				presetsFileExistsOption, PresetsFileExistsOption.Prompt,
 				this.chMakeReadOnly.Checked ? 
-				PresetsFileReadOnlyOption.MarkFileReadOnly : PresetsFileReadOnlyOption.RemoveReadOnly, 
+				PresetsFileReadOnlyOption.MakeReadOnly : PresetsFileReadOnlyOption.DontMakeReadOnly, 
 				true );
 			// ----------------------------------------------------------------------------------
 

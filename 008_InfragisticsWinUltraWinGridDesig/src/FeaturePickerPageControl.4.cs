@@ -71,7 +71,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 					// Call on Property changed
 					//
 					if (this.fireDirtyStateChangedInOnPropertyChangedDeferred)
-						this.f(this, EventArgs.Empty);
+						this.dirtyStateChangedHandler(this, EventArgs.Empty);
 
 					// A changed band structure needs the band nodes rebuilt; the expanded state
 					// captured above is reapplied so the user's open branches survive the rebuild.

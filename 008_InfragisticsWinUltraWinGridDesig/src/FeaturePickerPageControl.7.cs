@@ -1126,7 +1126,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// also skipped while dontSetDirtyOnTreeCheck is set, which lets check states be
 			// changed without marking the page as changed.
 			if ( !dontSetDirtyOnTreeCheck )
-				this.PropertyChanged(this, EventArgs.Empty);
+				this.dirtyStateChangedHandler(this, EventArgs.Empty);
 		}
         #endregion //AfterCheck_CheckHandler
 	}

@@ -29,8 +29,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 		#region DirtyStateChanged
 		public event System.EventHandler DirtyStateChanged
 		{
-			add { this.f += value; }
-			remove { this.f -= value; }
+			add { this.dirtyStateChangedHandler += value; }
+			remove { this.dirtyStateChangedHandler -= value; }
 		}
 		#endregion DirtyStateChanged 
 		#endregion //Events 

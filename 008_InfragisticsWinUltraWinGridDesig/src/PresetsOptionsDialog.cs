@@ -1024,7 +1024,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 				this.txtPresetDescription.Text, 
 				PresetsFileExistsOption.Prompt,
 				PresetsFileExistsOption.Prompt,
-				(this.chMakeReadOnly.Checked ? PresetsFileReadOnlyOption.ReadOnly : PresetsFileReadOnlyOption.ReadWrite),
+				(this.chMakeReadOnly.Checked ? PresetsFileReadOnlyOption.MakeReadOnly : PresetsFileReadOnlyOption.DontMakeReadOnly),
 				true);
 
 			if (presetInfo != null)

@@ -14,7 +14,6 @@ namespace Infragistics.Win.UltraWinGrid.Design
     #endregion Enumerations
 
     #region Delegates
-    public delegate void FinderControlEventHandler(object sender, FinderControlEventArgs e);
     #endregion Delegates
 
 

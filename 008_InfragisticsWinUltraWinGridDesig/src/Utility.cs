@@ -16,6 +16,9 @@ namespace Infragistics.Win.UltraWinGrid.Design
 {
     internal class Utility
     {
+        /// <summary>Help topic names of the designer pages.</summary>
+        internal static class UltraGridHelpTopics { internal const string DesignWindowsEditor_HierarchyLayoutsEditorDialog_NavPane_Layouts_RowSelectors_ImageButton_OptionsDialog_AppearanceTab = "RowSelectorsAppearanceTab"; }
+
         private Utility()
         {
         }

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinDock
 {
     public enum CaptionStyle { Default, Office2007 }
-    public enum WindowStyle { Default, Office2007 }
+    public enum WindowStyle { Default, Office2007, Office2003 }
     public enum DockedLocation { DockedLeft }
 
     public class UltraDockManager : Component, ISupportInitialize
@@ -31,6 +31,8 @@ namespace Infragistics.Win.UltraWinDock
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
+        public bool CompressUnpinnedTabs { get; set; }
+        public bool ShowDisabledButtons { get; set; }
     }
 
     public class DockAreasCollection
@@ -119,6 +121,10 @@ namespace Infragistics.Win.UltraWinDock
                 if (Control != null && Control.Parent != null) Control.Parent.Invalidate();
             }
         }
+        public Size FlyoutSize { get; set; }
+        public string TextTab { get; set; }
+        public string ToolTipCaption { get; set; }
+        public string ToolTipTab { get; set; }
     }
 
     /// <summary>The docking host controls the designer adds; they lay out like plain panels.</summary>

@@ -4,19 +4,19 @@ using System;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public enum AllowAddNew { Default, No, Yes }
-    public enum AllowRowSummaries { Default, False, True, SingleSummary }
-    public enum AutoFitStyle { None, ResizeAllColumns }
+    public enum AllowAddNew { Default, No, Yes, FixedAddRowOnBottom, FixedAddRowOnTop, TabRepeat, TemplateOnBottom, TemplateOnTop, TemplateOnTopWithTabRepeat }
+    public enum AllowRowSummaries { Default, False, True, SingleSummary, BasedOnDataType, SingleSummaryBasedOnDataType }
+    public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
     public enum CellClickAction { Default, RowSelect, EditAndSelectText }
-    public enum ColumnSizingArea { Default, EntireColumn }
+    public enum ColumnSizingArea { Default, EntireColumn, CellsOnly, HeadersOnly }
     public enum ColumnStyle { Default, CurrencyNonNegative }
     public enum ExcludeFromColumnChooser { Default, False, True }
-    public enum HeaderClickAction { Default, SortMulti }
-    public enum RowSelectorHeaderStyle { Default, ColumnChooserButton }
-    public enum RowSizing { Default, Fixed }
+    public enum HeaderClickAction { Default, SortMulti, Select, SortSingle }
+    public enum RowSelectorHeaderStyle { Default, ColumnChooserButton, ExtendFirstColumn, None, SeparateElement }
+    public enum RowSizing { Default, Fixed, AutoFixed, AutoFree, Free, Synchronized }
     public enum ScrollBounds { ScrollToLastItem, ScrollToFill }
     public enum ScrollStyle { Deferred, Immediate }
-    public enum SelectType { Default, ExtendedAutoDrag }
+    public enum SelectType { Default, ExtendedAutoDrag, Extended, None, Single, SingleAutoDrag }
     public enum SortIndicator { None, Ascending, Descending }
     [Flags] public enum SummaryDisplayAreas { Default = 0, BottomFixed = 1, GroupByRowsFooter = 2 }
     public enum SummaryPosition { UseSummaryPositionColumn, Right }

@@ -60,7 +60,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridLayout DisplayLayout { get { return layout; } }
 
         /// <summary>May replace what the grid shows: a text element put in place of its children is shown instead of the rows.</summary>
-        public IUIElementCreationFilter CreationFilter
+        public override IUIElementCreationFilter CreationFilter
         {
             get { return creationFilter; }
             set { creationFilter = value; ApplyLayout(); }

@@ -8,7 +8,7 @@ using System.Windows.Forms.VisualStyles;
 
 namespace Infragistics.Win.Misc
 {
-    public enum GroupBoxViewStyle { Default, Office2007 }
+    public enum GroupBoxViewStyle { Default, Office2007, Office2003 }
 
     public class UltraGroupBox : UltraControlBase, ISupportInitialize
     {
@@ -25,6 +25,7 @@ namespace Infragistics.Win.Misc
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
+        public bool SupportThemes { get; set; }
     }
 
     public class UltraExpandableGroupBoxPanel : Panel { }

@@ -73,5 +73,6 @@ namespace Infragistics.Win.Misc
             public LabelElement(UltraLabel owner) : base(owner) { this.owner = owner; }
             public override void DirtyChildElements(bool invalidate) { owner.ApplyLook(); }
         }
+        public DefaultableBoolean UseOsThemes { get; set; }
     }
 }

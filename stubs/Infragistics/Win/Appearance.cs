@@ -33,6 +33,8 @@ namespace Infragistics.Win
             if (fontData.Name != null && data.FontName == null) data.FontName = fontData.Name;
             if (fontData.SizeInPoints > 0 && data.FontSize == 0) data.FontSize = fontData.SizeInPoints;
         }
+        public Color BackColorDisabled { get; set; }
+        public Color ForeColorDisabled { get; set; }
     }
 
     public class FontData
@@ -75,5 +77,8 @@ namespace Infragistics.Win
             if (FontName == null && FontSize == 0) return null;
             return new Font(FontName ?? baseFont.FontFamily.Name, FontSize > 0 ? FontSize : baseFont.SizeInPoints, baseFont.Style);
         }
+        public Color BorderColor { get; set; }
+        public HAlign TextHAlign { get; set; }
+        public VAlign TextVAlign { get; set; }
     }
 }

@@ -2,10 +2,10 @@
 namespace Infragistics.Win
 {
     public enum DefaultableBoolean { Default, True, False }
-    public enum UIElementBorderStyle { Default, None, Raised }
-    public enum UIElementButtonStyle { Default, OfficeXPToolbarButton }
+    public enum UIElementBorderStyle { Default, None, Raised, Inset, Solid }
+    public enum UIElementButtonStyle { Default, OfficeXPToolbarButton, Flat, FlatBorderless, Office2003Button, Office2003ToolbarButton, VisualStudio2005Button, VisualStudio2005ToolbarButton, WindowsVistaButton }
     public enum EmbeddableElementDisplayStyle { Default, Office2007, Office12 }
-    public enum GradientStyle { Default, None, Vertical }
+    public enum GradientStyle { Default, None, Vertical, Horizontal, HorizontalReverse }
     public enum Alpha { Default, Transparent }
     public enum ShowInkButton { Default, Never }
     public enum ButtonDisplayStyle { Always, OnMouseEnter }

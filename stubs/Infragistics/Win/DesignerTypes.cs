@@ -1,0 +1,142 @@
+// Stands in for Infragistics.Win's tooltip, value-list item, defaultable integer, property-change
+// notification, theme event, control designer base and small enums the designers use.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Windows.Forms.Design;
+using Infragistics.Shared;
+
+namespace Infragistics.Win
+{
+    public enum Case { Unchanged, Lower, Upper }
+    public enum DropDownStyle { Default, DropDown, DropDownList }
+    public enum SortType { None, Ascending, Descending }
+    public enum ValueListSortStyle { None, Ascending, Descending }
+    public enum PropertyIds { Hidden, OriginX, OriginY, SpanX, SpanY, Appearance, Override, Layout }
+
+    /// <summary>An integer that may be left at its default.</summary>
+    public class DefaultableInteger
+    {
+        public static readonly DefaultableInteger Default = new DefaultableInteger();
+
+        private DefaultableInteger() { IsDefault = true; }
+        public DefaultableInteger(int value) { Value = value; }
+
+        public bool IsDefault { get; private set; }
+        public int Value { get; private set; }
+    }
+
+    /// <summary>Implemented by what supplies the tooltip of an element.</summary>
+    public interface IToolTipItem
+    {
+        ToolTipInfo GetToolTipInfo(Point mousePosition, UIElement element, UIElement previousToolTipElement, ToolTipInfo toolTipInfoDefault);
+    }
+
+    public class ToolTipInfo
+    {
+        public string ToolTipText { get; set; }
+    }
+
+    /// <summary>A tooltip window shown at a point over a control.</summary>
+    public class ToolTip
+    {
+        private readonly Control owner;
+        private Label label;
+
+        public ToolTip(Control owner)
+        {
+            this.owner = owner;
+            Font = owner == null ? SystemFonts.DefaultFont : owner.Font;
+        }
+
+        public Font Font { get; set; }
+        public string ToolTipText { get; set; }
+        /// <summary>The window showing the tip while it shows, else null.</summary>
+        public Control Control { get { return label; } }
+
+        /// <summary>Shows the text at the screen point, over the owner's form.</summary>
+        public void Show(Point screenPoint, int autoPopDelay, bool displayShadow, bool displayBorder, bool preventOverlap, Rectangle exclusionRect, bool useTimer, bool preventShowingOffScreen)
+        {
+            var form = owner == null ? null : owner.FindForm();
+            if (form == null) return;
+            if (label == null)
+            {
+                label = new Label { AutoSize = true, BackColor = SystemColors.Info, ForeColor = SystemColors.InfoText, BorderStyle = displayBorder ? BorderStyle.FixedSingle : BorderStyle.None };
+                form.Controls.Add(label);
+            }
+            label.Font = Font;
+            label.Text = ToolTipText ?? "";
+            label.Location = form.PointToClient(screenPoint);
+            label.Visible = true;
+            label.BringToFront();
+        }
+
+        public void Hide()
+        {
+            if (label == null) return;
+            if (label.Parent != null) label.Parent.Controls.Remove(label);
+            label.Dispose();
+            label = null;
+        }
+    }
+
+    public static class Utilities
+    {
+        /// <summary>A new WinForms timer.</summary>
+        public static Timer CreateTimer() { return new Timer(); }
+
+        /// <summary>The height of one line of text in the font.</summary>
+        public static int GetTextHeight(Control control, ContentAlignment alignment, Font font)
+        {
+            return TextRenderer.MeasureText("Wg", font ?? control.Font).Height;
+        }
+    }
+
+    /// <summary>An item of a value list: a value and the text shown for it.</summary>
+    public class ValueListItem
+    {
+        public ValueListItem() { Appearance = new Appearance(); }
+        public ValueListItem(object dataValue, string displayText) : this() { DataValue = dataValue; DisplayText = displayText; }
+
+        public object DataValue { get; set; }
+        public string DisplayText { get; set; }
+        public Appearance Appearance { get; set; }
+        public object Tag { get; set; }
+
+        public override string ToString() { return DisplayText ?? (DataValue == null ? "" : DataValue.ToString()); }
+    }
+
+    public class PropertyChangedEventArgs : EventArgs
+    {
+        public PropertyChangedEventArgs(PropChangeInfo changeInfo) { ChangeInfo = changeInfo; }
+        /// <summary>What changed, with the change that triggered it.</summary>
+        public PropChangeInfo ChangeInfo { get; private set; }
+    }
+
+    public delegate void PropertyChangedEventHandler(object sender, PropertyChangedEventArgs e);
+
+    /// <summary>Raised when the Windows theme changes.</summary>
+    public static class XPThemes
+    {
+        public static event EventHandler ThemeChanged;
+
+        static XPThemes()
+        {
+            Microsoft.Win32.SystemEvents.UserPreferenceChanged += delegate { if (ThemeChanged != null) ThemeChanged(null, EventArgs.Empty); };
+        }
+    }
+
+    /// <summary>The base of the vendor controls' designers.</summary>
+    public class UltraControlDesigner : ControlDesigner
+    {
+        /// <summary>Whether the designer offers its own property pages.</summary>
+        public virtual bool AllowCustomPropertyPages { get { return false; } }
+
+        /// <summary>Set while the designer changes the control itself, so change handlers skip it.</summary>
+        public bool DesignerChangeNotificationsDisabled { get; set; }
+
+        /// <summary>The text baseline snap lines align to.</summary>
+        protected virtual DefaultableInteger GetTextBaseLine() { return DefaultableInteger.Default; }
+    }
+}
