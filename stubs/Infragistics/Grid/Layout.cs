@@ -5,7 +5,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
+using Infragistics.Win.Layout;
 
 namespace Infragistics.Win.UltraWinGrid
 {
@@ -23,6 +25,69 @@ namespace Infragistics.Win.UltraWinGrid
             overrides = new UltraGridOverride(this);
             groupByBox = new GroupByBox(this);
         }
+
+        /// <summary>A layout of no grid (an entry of a grid's Layouts, or one loaded from a file).</summary>
+        public UltraGridLayout() : this((UltraGridBase)null) { }
+        public UltraGridLayout(string key) : this((UltraGridBase)null) { Key = key; }
+
+        public string Key { get; set; }
+        public bool HasOverride { get { return true; } }
+        public EmptyRowSettings EmptyRowSettings { get; } = new EmptyRowSettings();
+        public ScrollBarLook ScrollBarLook { get; } = new ScrollBarLook();
+        public bool UseFixedHeaders { get; set; }
+        public ViewStyle ViewStyle { get; set; }
+        /// <summary>The grid's main element.</summary>
+        public ControlUIElementBase UIElement { get { return Grid == null ? null : Grid.UIElement; } }
+
+        /// <summary>Writes the settings of the categories to the stream.</summary>
+        public void Save(Stream stream, PropertyCategories categories) { LayoutSerializer.Save(this, stream, categories); }
+        public void Save(Stream stream) { Save(stream, PropertyCategories.All); }
+
+        /// <summary>Reads settings written by Save; only the categories given are applied.</summary>
+        public void Load(Stream stream, PropertyCategories categories) { LayoutSerializer.Load(this, stream, categories); }
+        public void Load(Stream stream) { Load(stream, PropertyCategories.All); }
+
+        /// <summary>Takes the settings of the categories from the other layout.</summary>
+        public void CopyFrom(UltraGridLayout source, PropertyCategories categories)
+        {
+            var stream = new MemoryStream();
+            source.Save(stream, categories);
+            stream.Position = 0;
+            Load(stream, categories);
+        }
+
+        public void Load(UltraGridLayout source, PropertyCategories categories) { CopyFrom(source, categories); }
+
+        public UltraGridLayout Clone() { return Clone(PropertyCategories.All); }
+
+        /// <summary>A new layout of no grid with this layout's bands, columns and the settings of the categories.</summary>
+        public UltraGridLayout Clone(PropertyCategories categories)
+        {
+            var copy = new UltraGridLayout(Key);
+            foreach (UltraGridBand band in bands)
+            {
+                var b = new UltraGridBand(band.Key, band.ParentIndex);
+                foreach (UltraGridColumn c in band.Columns) b.Columns.Add(c.Key);
+                copy.Bands.Add(b);
+            }
+            copy.CopyFrom(this, categories);
+            return copy;
+        }
+
+        /// <summary>Puts every setting of the layout, its override, bands and columns back to its default.</summary>
+        public void Reset()
+        {
+            LayoutSerializer.ResetTo(this, new UltraGridLayout(Key));
+            LayoutSerializer.ResetTo(overrides, new UltraGridOverride(new UltraGridLayout()));
+            foreach (UltraGridBand band in bands) band.Reset();
+            Changed();
+        }
+
+        public void ResetMaxColScrollRegions() { MaxColScrollRegions = 0; }
+        public void ResetMaxRowScrollRegions() { MaxRowScrollRegions = 0; }
+
+        /// <summary>Drops the bands of a layout no longer used.</summary>
+        public void Dispose() { bands.Clear(); }
 
         public BandsCollection Bands { get { return bands; } }
         public BandsCollection BandsSerializer { get { return bands; } }
@@ -47,12 +112,14 @@ namespace Infragistics.Win.UltraWinGrid
         internal void Changed()
         {
             if (Grid != null) Grid.ApplyLayout();
+            if (Grid != null) Grid.RaisePropertyChanged(this);
         }
     }
 
     public class AddNewBox
     {
         public UIElementBorderStyle BorderStyle { get; set; }
+        public bool Hidden { get; set; } = true;
     }
 
     public class GroupByBox
@@ -61,6 +128,8 @@ namespace Infragistics.Win.UltraWinGrid
         private string prompt;
         internal GroupByBox(UltraGridLayout layout) { this.layout = layout; }
         public string Prompt { get { return prompt; } set { prompt = value; layout.Changed(); } }
+        private bool hidden;
+        public bool Hidden { get { return hidden; } set { hidden = value; layout.Changed(); } }
     }
 
     public class UltraGridOverride
@@ -95,6 +164,33 @@ namespace Infragistics.Win.UltraWinGrid
         public SelectType SelectTypeCol { get; set; }
         public SelectType SelectTypeRow { get; set; }
         public SummaryDisplayAreas SummaryDisplayArea { get; set; }
+        public AllowColMoving AllowColMoving { get; set; }
+        public AllowColSizing AllowColSizing { get; set; }
+        public AllowColSwapping AllowColSwapping { get; set; }
+        public DefaultableBoolean AllowRowFiltering { get; set; }
+        public RowLayoutSizing AllowRowLayoutCellSizing { get; set; }
+        public GridBagLayoutAllowSpanSizing AllowRowLayoutCellSpanSizing { get; set; }
+        public GridBagLayoutAllowMoving AllowRowLayoutColMoving { get; set; }
+        public RowLayoutSizing AllowRowLayoutLabelSizing { get; set; }
+        public GridBagLayoutAllowSpanSizing AllowRowLayoutLabelSpanSizing { get; set; }
+        public int CardSpacing { get; set; } = -1;
+        public FilterClearButtonLocation FilterClearButtonLocation { get; set; }
+        public FilterEvaluationTrigger FilterEvaluationTrigger { get; set; }
+        public FilterOperandStyle FilterOperandStyle { get; set; }
+        public FilterOperatorDefaultValue FilterOperatorDefaultValue { get; set; }
+        public FilterOperatorLocation FilterOperatorLocation { get; set; }
+        public FilterUIType FilterUIType { get; set; }
+        public FixedRowIndicator FixedRowIndicator { get; set; }
+        public FixedRowSortOrder FixedRowSortOrder { get; set; }
+        public FixedRowStyle FixedRowStyle { get; set; }
+        public GroupBySummaryDisplayStyle GroupBySummaryDisplayStyle { get; set; }
+        public MergedCellContentArea MergedCellContentArea { get; set; }
+        public MergedCellStyle MergedCellStyle { get; set; }
+        public RowFilterAction RowFilterAction { get; set; }
+        public RowFilterMode RowFilterMode { get; set; }
+        public RowSizingArea RowSizingArea { get; set; }
+        public SupportDataErrorInfo SupportDataErrorInfo { get; set; }
+        public TipStyle TipStyleScroll { get; set; }
     }
 
     public class BandsCollection : IEnumerable<UltraGridBand>
@@ -113,6 +209,10 @@ namespace Infragistics.Win.UltraWinGrid
             layout.Changed();
         }
 
+        public bool Exists(string key) { return list.Exists(b => b.Key == key); }
+        internal void Clear() { list.Clear(); }
+        internal int IndexOf(UltraGridBand band) { return list.IndexOf(band); }
+
         public IEnumerator<UltraGridBand> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
     }
@@ -125,12 +225,13 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridBand(string key, int parentIndex)
         {
+            ParentIndex = parentIndex;
             Key = key;
             columns = new ColumnsCollection(this);
             summaries = new SummariesCollection(this);
         }
 
-        internal string Key { get; private set; }
+        public string Key { get; private set; }
         public UltraGridLayout Layout { get; internal set; }
         public BandHeader Header { get { return header ?? (header = new BandHeader(this)); } }
         private BandHeader header;
@@ -139,6 +240,68 @@ namespace Infragistics.Win.UltraWinGrid
         public string SummaryFooterCaption { get { return summaryFooterCaption; } set { summaryFooterCaption = value; Changed(); } }
         public bool AutoPreviewEnabled { get; set; }
         public bool UseRowLayout { get; set; }
+
+        internal int ParentIndex { get; private set; }
+        private UltraGridOverride bandOverride;
+        private GroupsCollection groups;
+        private RowLayoutsCollection rowLayouts;
+        public UltraGridOverride Override { get { return bandOverride ?? (bandOverride = new UltraGridOverride(Layout ?? new UltraGridLayout())); } }
+        public bool HasOverride { get { return bandOverride != null; } }
+        public GroupsCollection Groups { get { return groups ?? (groups = new GroupsCollection(this)); } }
+        public RowLayoutsCollection RowLayouts { get { return rowLayouts ?? (rowLayouts = new RowLayoutsCollection(this)); } }
+        public CardSettings CardSettings { get; } = new CardSettings();
+        public bool CardView { get; set; }
+        public bool HeaderVisible { get; set; }
+        public bool Hidden { get; set; }
+        public int LevelCount { get; set; } = 1;
+        public LabelPosition RowLayoutLabelPosition { get; set; }
+        public RowLayoutLabelStyle RowLayoutLabelStyle { get; set; }
+        public string ScrollTipField { get; set; }
+        public int Index { get { return Layout == null ? 0 : Layout.Bands.IndexOf(this); } }
+        public UltraGridBand ParentBand { get { return Layout == null || ParentIndex < 0 || ParentIndex >= Layout.Bands.Count ? null : Layout.Bands[ParentIndex]; } }
+
+        private DefaultableBoolean RowSelectorsResolved
+        {
+            get { return HasOverride && Override.RowSelectors != DefaultableBoolean.Default ? Override.RowSelectors : Layout == null ? DefaultableBoolean.Default : Layout.Override.RowSelectors; }
+        }
+
+        public RowSelectorHeaderStyle RowSelectorHeaderStyleResolved
+        {
+            get { return HasOverride && Override.RowSelectorHeaderStyle != RowSelectorHeaderStyle.Default ? Override.RowSelectorHeaderStyle : Layout == null ? RowSelectorHeaderStyle.Default : Layout.Override.RowSelectorHeaderStyle; }
+        }
+
+        /// <summary>The width of the row selectors (0 when they are off).</summary>
+        public int RowSelectorWidthResolved { get { return RowSelectorsResolved == DefaultableBoolean.False ? 0 : 18; } }
+
+        /// <summary>The height of the band header (when shown) plus the column headers.</summary>
+        public int TotalHeaderHeight
+        {
+            get
+            {
+                int rows = 1;
+                if (UseRowLayout) foreach (UltraGridColumn c in columns) rows = Math.Max(rows, c.RowLayoutColumnInfo.OriginYResolved + c.RowLayoutColumnInfo.SpanYResolved);
+                return (HeaderVisible ? Header.Height : 0) + rows * 20;
+            }
+        }
+
+        /// <summary>The width of the band's visible columns, from the origin given.</summary>
+        public int GetExtent(BandOrigin origin)
+        {
+            int width = 0;
+            foreach (UltraGridColumn c in columns) if (!c.Hidden) width += c.Width > 0 ? c.Width : 100;
+            return width + (origin == BandOrigin.RowSelector ? RowSelectorWidthResolved : 0);
+        }
+
+        public int CardWidthResolved { get { return CardSettings.Width > 0 ? CardSettings.Width : 150; } }
+        public int CardLabelWidthResolved { get { return 80; } }
+
+        /// <summary>Puts the band's settings, override and columns back to their defaults.</summary>
+        internal void Reset()
+        {
+            LayoutSerializer.ResetTo(this, new UltraGridBand(Key, ParentIndex));
+            bandOverride = null;
+            foreach (UltraGridColumn c in columns) c.Reset();
+        }
 
         internal void Changed()
         {
@@ -152,7 +315,40 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly List<UltraGridColumn> list = new List<UltraGridColumn>();
         internal ColumnsCollection(UltraGridBand band) { this.band = band; }
 
-        internal UltraGridColumn this[int index] { get { return list[index]; } }
+        public UltraGridColumn this[int index] { get { return list[index]; } }
+        public UltraGridBand Band { get { return band; } }
+        public UltraGridColumn[] All { get { return list.ToArray(); } }
+        public bool Exists(string key) { return Find(key) != null; }
+
+        /// <summary>Adds an unbound column with the key (a new unique key when none is given).</summary>
+        public UltraGridColumn Add(string key)
+        {
+            var column = new UltraGridColumn(key) { IsBound = false };
+            Add(column);
+            band.Changed();
+            return column;
+        }
+
+        public UltraGridColumn Add()
+        {
+            int n = list.Count;
+            while (Exists("Column " + n)) n++;
+            return Add("Column " + n);
+        }
+
+        public UltraGridColumn Add(string key, string caption)
+        {
+            var column = Add(key);
+            column.Header.Caption = caption;
+            return column;
+        }
+
+        public void Remove(UltraGridColumn column)
+        {
+            if (list.Remove(column)) band.Changed();
+        }
+
+        internal int IndexOf(UltraGridColumn column) { return list.IndexOf(column); }
         public int Count { get { return list.Count; } }
 
         /// <summary>A key that names no column of the band throws.</summary>
@@ -188,9 +384,9 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
     }
 
-    public class UltraGridColumn
+    public class UltraGridColumn : ILayoutItem
     {
-        private readonly GridColumnHeader header;
+        private readonly ColumnHeader header;
         private bool hidden;
         private int width;
         private Control editorControl;
@@ -198,7 +394,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn(string key)
         {
             Key = key;
-            header = new GridColumnHeader(this);
+            header = new ColumnHeader(this);
+            RowLayoutColumnInfo.Column = this;
         }
 
         public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden)
@@ -209,7 +406,30 @@ namespace Infragistics.Win.UltraWinGrid
 
         public string Key { get; private set; }
         public UltraGridBand Band { get; internal set; }
-        public GridColumnHeader Header { get { return header; } }
+        public ColumnHeader Header { get { return header; } }
+        public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
+        public bool IsBound { get; internal set; } = true;
+        public Case Case { get; set; }
+        public UltraGridGroup Group { get; set; }
+        public int Level { get; set; }
+        /// <summary>Whether the column shows in the band's layout (not hidden).</summary>
+        public bool IsVisibleInLayout { get { return !Hidden && (Group == null || !Group.Hidden); } }
+        bool ILayoutItem.IsVisible { get { return IsVisibleInLayout; } }
+        Size ILayoutItem.PreferredSize { get { var s = RowLayoutColumnInfo.PreferredCellSize; return new Size(s.Width > 0 ? s.Width : (Width > 0 ? Width : 100), s.Height > 0 ? s.Height : 20); } }
+        Size ILayoutItem.MinimumSize { get { return new Size(10, 10); } }
+
+        /// <summary>Puts the column's row-layout settings back to their defaults.</summary>
+        public void ResetRowLayoutColumnInfo()
+        {
+            LayoutSerializer.ResetTo(RowLayoutColumnInfo, new RowLayoutColumnInfo());
+            Changed();
+        }
+
+        internal void Reset()
+        {
+            LayoutSerializer.ResetTo(this, new UltraGridColumn(Key));
+            ResetRowLayoutColumnInfo();
+        }
 
         /// <summary>Whether the bound field holds a list of child rows rather than a value.</summary>
         public bool IsChaptered { get { return typeof(IList).IsAssignableFrom(DataType); } }
@@ -246,15 +466,20 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public class GridColumnHeader
+    public class ColumnHeader : HeaderBase, ILayoutItem
     {
         private readonly UltraGridColumn column;
-        private string caption;
         private int visiblePosition = -1;
-        internal GridColumnHeader(UltraGridColumn column) { this.column = column; }
+        internal ColumnHeader(UltraGridColumn column) { this.column = column; }
 
-        public string Caption { get { return caption ?? column.Key; } set { caption = value; column.Changed(); } }
-        public int VisiblePosition { get { return visiblePosition; } set { visiblePosition = value; column.Changed(); } }
+        public override int VisiblePosition { get { return visiblePosition; } set { visiblePosition = value; column.Changed(); } }
+        public override UltraGridColumn Column { get { return column; } }
+        public override UltraGridBand Band { get { return column.Band; } }
+        protected override string DefaultCaption { get { return column.Key; } }
+        protected override void OnChanged() { column.Changed(); }
+        bool ILayoutItem.IsVisible { get { return column.IsVisibleInLayout; } }
+        Size ILayoutItem.PreferredSize { get { var s = column.RowLayoutColumnInfo.PreferredLabelSize; return new Size(s.Width > 0 ? s.Width : 100, s.Height > 0 ? s.Height : Height); } }
+        Size ILayoutItem.MinimumSize { get { return new Size(10, 10); } }
     }
 
     /// <summary>The header over a band's columns: the band's caption.</summary>
@@ -266,6 +491,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public string Caption { get { return caption ?? band.Key; } set { caption = value; band.Changed(); } }
         public Appearance Appearance { get; set; }
+        public bool Fixed { get; set; }
+        public int Height { get; set; } = 20;
 
         /// <summary>Fills what the header's appearance sets into what the data has not set yet.</summary>
         public void ResolveAppearance(ref AppearanceData appearance, AppearancePropFlags requestedProps)
@@ -284,6 +511,49 @@ namespace Infragistics.Win.UltraWinGrid
         public int OriginY { get; set; }
         public int SpanX { get; set; }
         public int SpanY { get; set; }
+
+        public UltraGridColumn Column { get; internal set; }
+        public LabelPosition LabelPosition { get; set; }
+        public int LabelSpan { get; set; }
+
+        /// <summary>Sets the column's place in the row layout.</summary>
+        public void Initialize(int originX, int originY, int spanX, int spanY)
+        {
+            OriginX = originX;
+            OriginY = originY;
+            SpanX = spanX;
+            SpanY = spanY;
+            if (Column != null) Column.Changed();
+        }
+
+        /// <summary>The origin: as set, or after the band's previous visible column.</summary>
+        public int OriginXResolved
+        {
+            get
+            {
+                if (OriginX > 0 || Column == null || Column.Band == null) return Math.Max(0, OriginX);
+                int x = 0;
+                foreach (UltraGridColumn c in Column.Band.Columns)
+                {
+                    if (c == Column) break;
+                    if (c.IsVisibleInLayout && c.RowLayoutColumnInfo.OriginX <= 0 && c.RowLayoutColumnInfo.OriginY <= 0) x += c.RowLayoutColumnInfo.SpanXResolved;
+                }
+                return OriginY > 0 ? 0 : x;
+            }
+        }
+        public int OriginYResolved { get { return Math.Max(0, OriginY); } }
+        public int SpanXResolved { get { return SpanX > 0 ? SpanX : 2; } }
+        public int SpanYResolved { get { return SpanY > 0 ? SpanY : 2; } }
+        public int LabelSpanResolved { get { return LabelSpan > 0 ? LabelSpan : 1; } }
+        public LabelPosition LabelPositionResolved
+        {
+            get
+            {
+                if (LabelPosition != LabelPosition.Default) return LabelPosition;
+                var band = Column == null ? null : Column.Band;
+                return band != null && band.RowLayoutLabelPosition != LabelPosition.Default ? band.RowLayoutLabelPosition : LabelPosition.Top;
+            }
+        }
     }
 
     public class SummariesCollection : IEnumerable<SummarySettings>

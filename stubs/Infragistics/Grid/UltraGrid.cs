@@ -10,10 +10,11 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using Infragistics.Win.Layout;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public abstract class UltraGridBase : UltraControlBase, ISupportInitialize
+    public abstract class UltraGridBase : UltraControlBase, ISupportInitialize, IGridDesignInfo, ISupportPresets
     {
         internal readonly DataGridView View = new DataGridView();
         private readonly Label groupByBox = new Label();
@@ -114,6 +115,104 @@ namespace Infragistics.Win.UltraWinGrid
         {
             return RowFor(printRow.ListObject, printRow.Index);
         }
+
+        private readonly LayoutsCollection layouts = new LayoutsCollection();
+        private int updateCount;
+
+        /// <summary>The grid's extra named layouts.</summary>
+        public LayoutsCollection Layouts { get { return layouts; } }
+        public Infragistics.Win.CalcEngine.IUltraCalcManager CalcManager { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public ColScrollRegion ActiveColScrollRegion { get; } = new ColScrollRegion();
+        public RowScrollRegion ActiveRowScrollRegion { get; } = new RowScrollRegion();
+
+        /// <summary>Binds to the member of the data source in one step.</summary>
+        public void SetDataBinding(object dataSource, string dataMember)
+        {
+            this.dataSource = dataSource;
+            this.dataMember = dataMember ?? "";
+            Bind();
+        }
+
+        /// <summary>Holds back redrawing until EndUpdate.</summary>
+        public void BeginUpdate() { if (updateCount++ == 0) View.SuspendLayout(); }
+        public void EndUpdate()
+        {
+            if (updateCount == 0 || --updateCount > 0) return;
+            View.ResumeLayout();
+            View.Invalidate();
+        }
+
+        /// <summary>Applies the preset in the XML file (after clearing the preset's settings when asked).</summary>
+        public void ApplyPresetFromXml(string fileName, bool clearExisting)
+        {
+            var preset = PresetSerializer.FromXml(fileName);
+            if (preset != null) preset.Apply(this, clearExisting);
+        }
+
+        /// <summary>Applies a preset file; the stand-in writes presets as XML only, so this reads the same format.</summary>
+        public void ApplyPresetFromBinary(string fileName, bool clearExisting) { ApplyPresetFromXml(fileName, clearExisting); }
+
+        internal void RaisePropertyChanged(object source)
+        {
+            OnPropertyChanged(new PropertyChangedEventArgs(new Infragistics.Shared.PropChangeInfo(source, PropertyIds.Layout, null)));
+        }
+
+        bool IGridDesignInfo.DesignMode { get; set; }
+
+        /// <summary>Builds band 0 (and a band per child list) with a column per field, without binding.</summary>
+        void IGridDesignInfo.ExtractDataStructure(object dataSource, string dataMember)
+        {
+            layout.Bands.Clear();
+            if (dataSource == null) { layout.Changed(); return; }
+            AddBand(ListBindingHelper.GetListItemProperties(dataSource, dataMember, null), ListBindingHelper.GetListName(dataSource, null), -1);
+            layout.Changed();
+        }
+
+        private void AddBand(PropertyDescriptorCollection fields, string key, int parentIndex)
+        {
+            var band = new UltraGridBand(key, parentIndex);
+            layout.Bands.Add(band);
+            int index = layout.Bands.Count - 1;
+            foreach (PropertyDescriptor field in fields)
+            {
+                if (typeof(IList).IsAssignableFrom(field.PropertyType) && field.PropertyType != typeof(byte[]))
+                    AddBand(ListBindingHelper.GetListItemProperties(field.PropertyType), field.Name, index);
+                else band.Columns.Add(new UltraGridColumn(field.Name));
+            }
+        }
+
+        /// <summary>The band's visible columns placed by their row-layout infos.</summary>
+        GridBagLayoutManager IGridDesignInfo.GetCellAreaGridBagLayoutManager(UltraGridBand band)
+        {
+            var manager = new GridBagLayoutManager();
+            foreach (UltraGridColumn c in band.Columns)
+            {
+                var i = c.RowLayoutColumnInfo;
+                manager.Add(c, new GridBagConstraint(i.OriginXResolved, i.OriginYResolved, i.SpanXResolved, i.SpanYResolved));
+            }
+            return manager;
+        }
+
+        /// <summary>The band's column headers placed by their row-layout infos.</summary>
+        GridBagLayoutManager IGridDesignInfo.GetHeaderAreaGridBagLayoutManager(UltraGridBand band)
+        {
+            var manager = new GridBagLayoutManager();
+            foreach (UltraGridColumn c in band.Columns)
+            {
+                var i = c.RowLayoutColumnInfo;
+                manager.Add(c.Header, new GridBagConstraint(i.OriginXResolved, i.OriginYResolved, i.SpanXResolved, i.LabelSpanResolved));
+            }
+            return manager;
+        }
+
+        /// <summary>Column widths are read when needed here; nothing is computed ahead.</summary>
+        void IGridDesignInfo.EnsureColScrollRegionMetricsInitialized() { }
+
+        /// <summary>The names of the settings a preset of the type holds.</summary>
+        IEnumerable ISupportPresets.GetPresetProperties(PresetType presetType) { return PresetSerializer.PropertyNames(this, presetType); }
+
+        string ISupportPresets.GetPresetTargetTypeName() { return "UltraGrid"; }
 
         void ISupportInitialize.BeginInit() { initializing = true; }
         void ISupportInitialize.EndInit() { initializing = false; Bind(); }
@@ -380,6 +479,22 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public event DoubleClickCellEventHandler DoubleClickCell;
         public event EventHandler AfterRowsDeleted;
+        public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+        public event CancelableRowEventHandler BeforeRowUpdate;
+        public event BeforeSelectChangeEventHandler BeforeSelectChange;
+
+        private Selected selected;
+        /// <summary>The selected rows, cells and columns.</summary>
+        public Selected Selected { get { return selected ?? (selected = new Selected(this)); } }
+
+        /// <summary>Asks BeforeSelectChange; true when a handler cancels.</summary>
+        internal bool RaiseBeforeSelectChange(Type type)
+        {
+            if (BeforeSelectChange == null) return false;
+            var e = new BeforeSelectChangeEventArgs(type);
+            BeforeSelectChange(this, e);
+            return e.Cancel;
+        }
 
         protected override void OnDoubleClickCell(DoubleClickCellEventArgs e)
         {
@@ -402,6 +517,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class BandHeadersUIElement : UIElement
     {
         public BandHeadersUIElement(UIElement parent, UltraGridBand band) : base(parent) { Band = band; }
+        public BandHeadersUIElement(UIElement parent, UltraGridBand band, bool includeBandHeader, object context) : base(parent) { Band = band; PrimaryContext = band; }
         public UltraGridBand Band { get; private set; }
     }
 
@@ -430,6 +546,9 @@ namespace Infragistics.Win.UltraWinGrid
             for (int i = 0; i < Count; i++) yield return this[i];
         }
 
+        /// <summary>The height of the area the cards of these rows take.</summary>
+        public int CardAreaHeight { get { return grid.Band0 == null ? 0 : grid.Band0.TotalHeaderHeight + 40; } }
+
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
@@ -454,6 +573,13 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance Appearance { get; } = new Appearance();
         /// <summary>Left out of print and export.</summary>
         public bool Hidden { get; set; }
+        public int Height { get; set; } = 20;
+        public bool AutoPreviewEnabled { get; set; }
+        public int AutoPreviewHeight { get; set; }
+        /// <summary>The collection the row is in.</summary>
+        public RowsCollection ParentCollection { get { return grid.Rows; } }
+        /// <summary>The row's child bands (the stand-in shows band 0's rows only: none).</summary>
+        public ChildBandsCollection ChildBands { get; } = new ChildBandsCollection();
 
         /// <summary>Whether the user has this row selected in the grid.</summary>
         public bool Selected
@@ -519,6 +645,12 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn Column { get; private set; }
         public Appearance Appearance { get; } = new Appearance();
 
+        /// <summary>Fills what the cell's appearance sets into what the data has not set yet.</summary>
+        public void ResolveAppearance(ref AppearanceData appearance, AppearancePropFlags requestedProps)
+        {
+            Appearance.MergeInto(ref appearance);
+        }
+
         /// <summary>The bound item's field; setting it writes into the data source.</summary>
         public object Value
         {
@@ -541,6 +673,21 @@ namespace Infragistics.Win.UltraWinGrid
             CurrencyManager manager = row.Grid.Manager;
             return manager == null ? null : manager.GetItemProperties().Find(Column.Key, true);
         }
+    }
+
+    public class ChildBandsCollection : IEnumerable<UltraGridChildBand>
+    {
+        private readonly List<UltraGridChildBand> list = new List<UltraGridChildBand>();
+        public int Count { get { return list.Count; } }
+        public UltraGridChildBand this[int index] { get { return list[index]; } }
+        public IEnumerator<UltraGridChildBand> GetEnumerator() { return list.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    /// <summary>The rows of one child band under a row.</summary>
+    public class UltraGridChildBand
+    {
+        public RowsCollection Rows { get; internal set; }
     }
 
     public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
