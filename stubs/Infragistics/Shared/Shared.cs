@@ -83,3 +83,27 @@ namespace Infragistics.Shared.Serialization
     /// <summary>The designers name this namespace in a using only; a namespace needs a type to exist.</summary>
     public static class UsingAnchor { }
 }
+
+namespace Infragistics.Win.UltraWinGridLayouts
+{
+    /// <summary>The designers name this namespace in a using only; a namespace needs a type to exist.</summary>
+    public static class UsingAnchor { }
+}
+
+namespace Infragistics.Win.UltraWinGrid.DataSourceSupport
+{
+    /// <summary>The designers name this namespace in a using only; a namespace needs a type to exist.</summary>
+    public static class UsingAnchor { }
+}
+
+namespace Infragistics.Win.AppStyling
+{
+    /// <summary>The designers name this namespace in a using only; a namespace needs a type to exist.</summary>
+    public static class UsingAnchor { }
+}
+
+namespace Infragistics.Win.AppStyling.Runtime
+{
+    /// <summary>The designers name this namespace in a using only; a namespace needs a type to exist.</summary>
+    public static class UsingAnchor { }
+}
