@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinDock
@@ -33,6 +34,72 @@ namespace Infragistics.Win.UltraWinDock
         void ISupportInitialize.EndInit() { }
         public bool CompressUnpinnedTabs { get; set; }
         public bool ShowDisabledButtons { get; set; }
+        public DockGroupSettings DefaultGroupSettings { get; } = new DockGroupSettings();
+        public DockPaneSettings DefaultPaneSettings { get; } = new DockPaneSettings();
+
+        /// <summary>The control pane with the key, or null.</summary>
+        public DockablePaneBase PaneFromKey(string key)
+        {
+            foreach (DockableControlPane pane in ControlPanes) if (pane.Key == key) return pane;
+            return null;
+        }
+
+        /// <summary>Writes each control pane's key and sizes to the stream.</summary>
+        public void SaveAsBinary(Stream stream)
+        {
+            var writer = new BinaryWriter(stream);
+            var panes = new List<DockableControlPane>(ControlPanes);
+            writer.Write(panes.Count);
+            foreach (var pane in panes)
+            {
+                writer.Write(pane.Key ?? "");
+                writer.Write(pane.Size.Width); writer.Write(pane.Size.Height);
+                writer.Write(pane.FlyoutSize.Width); writer.Write(pane.FlyoutSize.Height);
+            }
+            writer.Flush();
+        }
+
+        /// <summary>Gives the panes with the keys written by SaveAsBinary their sizes back.</summary>
+        public void LoadFromBinary(Stream stream)
+        {
+            var reader = new BinaryReader(stream);
+            int count = reader.ReadInt32();
+            for (int i = 0; i < count; i++)
+            {
+                string key = reader.ReadString();
+                var size = new Size(reader.ReadInt32(), reader.ReadInt32());
+                var flyout = new Size(reader.ReadInt32(), reader.ReadInt32());
+                var pane = PaneFromKey(key) as DockableControlPane;
+                if (pane == null) continue;
+                pane.Size = size;
+                pane.FlyoutSize = flyout;
+            }
+        }
+    }
+
+    /// <summary>Settings panes of groups take unless they set their own.</summary>
+    public class DockGroupSettings
+    {
+        public Infragistics.Win.UltraWinTabs.TabSizing TabSizing { get; set; }
+    }
+
+    public class DockPaneSettings
+    {
+        public DefaultableBoolean AllowClose { get; set; }
+    }
+
+    public enum ChildPaneStyle { Default, TabGroup, HorizontalSplit, VerticalSplit }
+
+    /// <summary>A pane holding other panes (as tabs or split).</summary>
+    public class DockableGroupPane : DockablePaneBase
+    {
+        private readonly List<DockablePaneBase> panes = new List<DockablePaneBase>();
+
+        public DockableGroupPane(Guid id, Guid floatingParentId, int floatingIndex, Guid dockedParentId, int dockedIndex) { }
+
+        public ChildPaneStyle ChildPaneStyle { get; set; }
+        public PanesCollection Panes { get { return new PanesCollection(panes); } }
+        internal List<DockablePaneBase> PaneList { get { return panes; } }
     }
 
     public class DockAreasCollection
@@ -67,6 +134,9 @@ namespace Infragistics.Win.UltraWinDock
             foreach (DockAreaPane area in manager.AreaList)
                 foreach (DockablePaneBase pane in area.PaneList)
                     if (pane is DockableControlPane) yield return (DockableControlPane)pane;
+                    else if (pane is DockableGroupPane)
+                        foreach (DockablePaneBase child in ((DockableGroupPane)pane).PaneList)
+                            if (child is DockableControlPane) yield return (DockableControlPane)child;
         }
 
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
@@ -93,9 +163,12 @@ namespace Infragistics.Win.UltraWinDock
     {
         private readonly DockAreaPane area;
         internal PanesCollection(DockAreaPane area) { this.area = area; }
+        private readonly List<DockablePaneBase> group;
+        internal PanesCollection(List<DockablePaneBase> group) { this.group = group; }
 
         public void AddRange(DockablePaneBase[] panes)
         {
+            if (group != null) { group.AddRange(panes); return; }
             foreach (DockablePaneBase pane in panes) pane.Area = area;
             area.PaneList.AddRange(panes);
         }
@@ -106,6 +179,14 @@ namespace Infragistics.Win.UltraWinDock
         private string text;
 
         public DockableControlPane(Guid id, Guid floatingParentId, int floatingIndex, Guid dockedParentId, int dockedIndex) { }
+
+        /// <summary>Brings the pane's control to the front and focuses it.</summary>
+        public void Activate()
+        {
+            if (Control == null) return;
+            Control.BringToFront();
+            Control.Focus();
+        }
 
         public Control Control { get; set; }
         public string Key { get; set; }

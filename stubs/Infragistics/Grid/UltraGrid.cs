@@ -518,6 +518,17 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public BandHeadersUIElement(UIElement parent, UltraGridBand band) : base(parent) { Band = band; }
         public BandHeadersUIElement(UIElement parent, UltraGridBand band, bool includeBandHeader, object context) : base(parent) { Band = band; PrimaryContext = band; }
+
+        /// <summary>A header element per visible column, placed by the band's row layout.</summary>
+        protected override void PositionChildElements()
+        {
+            ChildElements.Clear();
+            if (Band == null || Band.Layout == null || Band.Layout.Grid == null) return;
+            var r = RectInsideBorders;
+            var dims = ElementLayoutContainer.Place(Band, true, new Rectangle(r.X + Band.RowSelectorWidthResolved, r.Y, r.Width, r.Height));
+            foreach (UltraGridColumn c in Band.Columns)
+                if (dims.Exists(c.Header)) ChildElements.Add(new HeaderUIElement(this, c.Header) { Rect = dims[c.Header].Bounds });
+        }
         public UltraGridBand Band { get; private set; }
     }
 
