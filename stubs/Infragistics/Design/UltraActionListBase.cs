@@ -42,6 +42,33 @@ namespace Infragistics.Win.Design
             return (V)Property(propertyName).GetValue(Component);
         }
 
+        protected V GetReferenceTypeValue<V>(string propertyName) where V : class
+        {
+            return Property(propertyName).GetValue(Component) as V;
+        }
+
+        /// <summary>Adds an item editing the component's property (the list's property of the name).</summary>
+        protected void AddActionPropertyItem(DesignerActionItemCollection items, string memberName, string displayName, string category)
+        {
+            AddActionPropertyItem(items, memberName, displayName, category, null, true);
+        }
+
+        protected void AddActionPropertyItem(DesignerActionItemCollection items, string memberName, string displayName, string category, string description)
+        {
+            AddActionPropertyItem(items, memberName, displayName, category, description, true);
+        }
+
+        protected void AddActionPropertyItem(DesignerActionItemCollection items, string memberName, string displayName, string category, string description, bool specialAttributeCategory)
+        {
+            items.Add(new DesignerActionPropertyItem(memberName, displayName, category, description));
+        }
+
+        /// <summary>Adds an item running the method of the name on the list given.</summary>
+        protected void AddActionMethodItem(DesignerActionItemCollection items, DesignerActionList actionList, string memberName, string displayName, string category, string description)
+        {
+            items.Add(new DesignerActionMethodItem(actionList, memberName, displayName, category, description, true));
+        }
+
         /// <summary>Sets the component's property through its descriptor, which tells the host of the change.</summary>
         protected void SetValue(string propertyName, object value)
         {

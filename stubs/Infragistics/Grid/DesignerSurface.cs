@@ -47,8 +47,13 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>The common part of column, group and band headers.</summary>
-    public abstract class HeaderBase
+    public abstract class HeaderBase : IGridBagConstraint
     {
+        int IGridBagConstraint.OriginX { get { return Column == null ? 0 : Column.RowLayoutColumnInfo.OriginXResolved; } }
+        int IGridBagConstraint.OriginY { get { return Column == null ? 0 : Column.RowLayoutColumnInfo.OriginYResolved; } }
+        int IGridBagConstraint.SpanX { get { return Column == null ? 1 : Column.RowLayoutColumnInfo.SpanXResolved; } }
+        int IGridBagConstraint.SpanY { get { return Column == null ? 1 : Column.RowLayoutColumnInfo.LabelSpanResolved; } }
+
         private string caption;
         public string Caption { get { return caption ?? DefaultCaption; } set { caption = value; OnChanged(); } }
         public bool Fixed { get; set; }
@@ -258,6 +263,12 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public bool ShowEmptyRows { get; set; }
         public EmptyRowStyle Style { get; set; }
+    }
+
+    /// <summary>A row standing for a group of rows with the same value.</summary>
+    public class UltraGridGroupByRow : UltraGridRow
+    {
+        internal UltraGridGroupByRow(UltraGridBase grid, object value) : base(grid, value) { }
     }
 
     public class CardSettings

@@ -217,7 +217,7 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
     }
 
-    public class UltraGridBand
+    public class UltraGridBand : Infragistics.Shared.KeyedSubObjectBase
     {
         private readonly ColumnsCollection columns;
         private readonly SummariesCollection summaries;
@@ -231,7 +231,6 @@ namespace Infragistics.Win.UltraWinGrid
             summaries = new SummariesCollection(this);
         }
 
-        public string Key { get; private set; }
         public UltraGridLayout Layout { get; internal set; }
         public BandHeader Header { get { return header ?? (header = new BandHeader(this)); } }
         private BandHeader header;
@@ -242,6 +241,15 @@ namespace Infragistics.Win.UltraWinGrid
         public bool UseRowLayout { get; set; }
 
         internal int ParentIndex { get; private set; }
+
+        /// <summary>Orders columns by their header's visible position.</summary>
+        public class ColumnVisiblePositionComparer : IComparer
+        {
+            public int Compare(object x, object y)
+            {
+                return ((UltraGridColumn)x).Header.VisiblePosition.CompareTo(((UltraGridColumn)y).Header.VisiblePosition);
+            }
+        }
         private UltraGridOverride bandOverride;
         private GroupsCollection groups;
         private RowLayoutsCollection rowLayouts;
@@ -384,7 +392,7 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
     }
 
-    public class UltraGridColumn : ILayoutItem
+    public class UltraGridColumn : Infragistics.Shared.KeyedSubObjectBase, ILayoutItem
     {
         private readonly ColumnHeader header;
         private bool hidden;
@@ -404,7 +412,6 @@ namespace Infragistics.Win.UltraWinGrid
             this.hidden = hidden;
         }
 
-        public string Key { get; private set; }
         public UltraGridBand Band { get; internal set; }
         public ColumnHeader Header { get { return header; } }
         public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }

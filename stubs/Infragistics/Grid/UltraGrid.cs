@@ -624,6 +624,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridCell this[int index] { get { return Get(row.Band.Columns[index]); } }
         public UltraGridCell this[string key] { get { return Get(row.Band.Columns[key]); } }
+        public UltraGridCell this[UltraGridColumn column] { get { return Get(column); } }
 
         private UltraGridCell Get(UltraGridColumn column)
         {

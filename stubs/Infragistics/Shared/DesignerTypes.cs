@@ -10,7 +10,7 @@ namespace Infragistics.Shared
     /// <summary>An object with a key, held in a keyed collection.</summary>
     public class KeyedSubObjectBase
     {
-        public string Key { get; set; }
+        public virtual string Key { get; set; }
         public object Tag { get; set; }
     }
 
@@ -52,36 +52,11 @@ namespace Infragistics.Shared
     }
 
     /// <summary>A property grid page with a toolbar look, as the designer pages show it.</summary>
-    public class UltraPropPagePropertyGrid : UserControl
+    public class UltraPropPagePropertyGrid : PropertyGrid
     {
-        private readonly PropertyGrid grid = new PropertyGrid();
-
-        public UltraPropPagePropertyGrid()
-        {
-            grid.Dock = DockStyle.Fill;
-            grid.PropertyValueChanged += delegate(object s, PropertyValueChangedEventArgs e) { if (PropertyValueChanged != null) PropertyValueChanged(this, e); };
-            grid.SelectedObjectsChanged += delegate(object s, EventArgs e) { if (SelectedObjectsChanged != null) SelectedObjectsChanged(this, e); };
-            Controls.Add(grid);
-        }
-
-        public event PropertyValueChangedEventHandler PropertyValueChanged;
-        public event EventHandler SelectedObjectsChanged;
-
         /// <summary>The grid whose objects the page edits.</summary>
         public object Grid { get; private set; }
         public void Initialize(object grid) { Grid = grid; }
-
-        public object SelectedObject { get { return grid.SelectedObject; } set { grid.SelectedObject = value; } }
-        public object[] SelectedObjects { get { return grid.SelectedObjects; } set { grid.SelectedObjects = value; } }
-        public Color CommandsBackColor { get { return grid.CommandsBackColor; } set { grid.CommandsBackColor = value; } }
-        public bool CommandsVisibleIfAvailable { get { return grid.CommandsVisibleIfAvailable; } set { grid.CommandsVisibleIfAvailable = value; } }
-        public bool HelpVisible { get { return grid.HelpVisible; } set { grid.HelpVisible = value; } }
-        public bool LargeButtons { get { return grid.LargeButtons; } set { grid.LargeButtons = value; } }
-        public Color LineColor { get { return grid.LineColor; } set { grid.LineColor = value; } }
-        public PropertySort PropertySort { get { return grid.PropertySort; } set { grid.PropertySort = value; } }
-        public bool ToolbarVisible { get { return grid.ToolbarVisible; } set { grid.ToolbarVisible = value; } }
-        public Color ViewBackColor { get { return grid.ViewBackColor; } set { grid.ViewBackColor = value; } }
-        public Color ViewForeColor { get { return grid.ViewForeColor; } set { grid.ViewForeColor = value; } }
     }
 
     /// <summary>A property page over one object (the grid): a property grid that tells when it edits.</summary>

@@ -10,6 +10,7 @@ namespace Infragistics.Win.UltraWinTree
     public enum NodeStyle { Default, Standard, CheckBox, ListBoxItem, OptionButton }
     public enum TipStyleNode { Default, Show, Hide }
     public enum NodePosition { First, Last, Next, Previous }
+    public enum SelectType { Default, None, Single, SingleAutoDrag, Extended, ExtendedAutoDrag }
 
     public delegate void AfterNodeChangedEventHandler(object sender, NodeEventArgs e);
     public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
@@ -45,7 +46,8 @@ namespace Infragistics.Win.UltraWinTree
         public Appearance NodeAppearance { get; set; }
         public Appearance SelectedNodeAppearance { get; set; }
         public int NodeSpacingBefore { get; set; }
-        public Infragistics.Win.UltraWinGrid.SelectType SelectionType { get; set; }
+        public SelectType SelectionType { get; set; }
+        public Infragistics.Win.SortType Sort { get; set; }
         public TipStyleNode TipStyleNode { get; set; }
     }
 
@@ -151,7 +153,7 @@ namespace Infragistics.Win.UltraWinTree
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
-    public class UltraTreeNode
+    public class UltraTreeNode : Infragistics.Shared.KeyedSubObjectBase
     {
         private readonly TreeNodesCollection nodes;
         private TreeNodesCollection parentCollection;
@@ -170,8 +172,6 @@ namespace Infragistics.Win.UltraWinTree
             Override = new Override();
         }
 
-        public string Key { get; set; }
-        public object Tag { get; set; }
         public Override Override { get; private set; }
         public TreeNodesCollection Nodes { get { return nodes; } }
         public UltraTreeNode Parent { get; private set; }

@@ -45,7 +45,7 @@ namespace Infragistics.Win.UltraWinTree
 
         public TreeNodesCollection Nodes { get { return nodes; } }
         public SelectedNodesCollection SelectedNodes { get { return selected; } }
-        public Override Override { get; private set; }
+        public Override Override { get; set; }
         public TreeEventManager EventManager { get; private set; }
         public TreeColumnSettings ColumnSettings { get; private set; }
         public bool HideSelection { get { return View.HideSelection; } set { View.HideSelection = value; } }

@@ -23,6 +23,16 @@ namespace Infragistics.Win
         private readonly FontData fontData = new FontData();
         public FontData FontData { get { return fontData; } }
 
+        /// <summary>A font with the appearance's font settings over the given font, or null when none are set.</summary>
+        public Font CreateFont(Font baseFont)
+        {
+            if (fontData.Name == null && fontData.SizeInPoints <= 0 && fontData.Bold == DefaultableBoolean.Default && fontData.Italic == DefaultableBoolean.Default) return null;
+            var style = baseFont.Style;
+            if (fontData.Bold != DefaultableBoolean.Default) style = fontData.Bold == DefaultableBoolean.True ? style | FontStyle.Bold : style & ~FontStyle.Bold;
+            if (fontData.Italic != DefaultableBoolean.Default) style = fontData.Italic == DefaultableBoolean.True ? style | FontStyle.Italic : style & ~FontStyle.Italic;
+            return new Font(fontData.Name ?? baseFont.FontFamily.Name, fontData.SizeInPoints > 0 ? fontData.SizeInPoints : baseFont.SizeInPoints, style);
+        }
+
         /// <summary>Copies what is set here into what the data has not set yet.</summary>
         internal void MergeInto(ref AppearanceData data)
         {
@@ -39,6 +49,20 @@ namespace Infragistics.Win
 
     public class FontData
     {
+        public DefaultableBoolean Bold { get; set; }
+        public DefaultableBoolean Italic { get; set; }
+        public DefaultableBoolean Underline { get; set; }
+        public DefaultableBoolean Strikeout { get; set; }
+        public string ItalicAsString { get { return Italic.ToString(); } set { Italic = Parse(value); } }
+        public string UnderlineAsString { get { return Underline.ToString(); } set { Underline = Parse(value); } }
+        public string StrikeoutAsString { get { return Strikeout.ToString(); } set { Strikeout = Parse(value); } }
+
+        private static DefaultableBoolean Parse(string value)
+        {
+            DefaultableBoolean b;
+            return System.Enum.TryParse(value, true, out b) ? b : DefaultableBoolean.Default;
+        }
+
         public string BoldAsString { get; set; }
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
@@ -52,7 +76,11 @@ namespace Infragistics.Win
         BackGradientStyle = 4,
         ForeColor = 8,
         FontData = 16,
-        AllRender = BackColor | BackColor2 | BackGradientStyle | ForeColor | FontData
+        BorderColor = 32,
+        TextHAlign = 64,
+        TextVAlign = 128,
+        BackHatchStyle = 256,
+        AllRender = BackColor | BackColor2 | BackGradientStyle | ForeColor | FontData | BorderColor | TextHAlign | TextVAlign | BackHatchStyle
     }
 
     /// <summary>A resolved look: each property remembers that it was set.</summary>
@@ -68,6 +96,10 @@ namespace Infragistics.Win
         public Color ForeColor { get { return foreColor; } set { foreColor = value; set |= AppearancePropFlags.ForeColor; } }
         internal string FontName { get; set; }
         internal float FontSize { get; set; }
+
+        /// <summary>The resolved font settings.</summary>
+        public FontData FontData { get { return fontData ?? (fontData = new FontData()); } }
+        private FontData fontData;
 
         public bool HasPropertyBeenSet(AppearancePropFlags property) { return (set & property) != 0; }
 

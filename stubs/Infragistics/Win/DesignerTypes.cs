@@ -72,6 +72,18 @@ namespace Infragistics.Win
             label.BringToFront();
         }
 
+        private System.Windows.Forms.ToolTip hoverTips;
+
+        /// <summary>Shows the text when the mouse rests on the control.</summary>
+        public void SetToolTip(Control control, string text)
+        {
+            if (hoverTips == null) hoverTips = new System.Windows.Forms.ToolTip();
+            hoverTips.SetToolTip(control, text);
+        }
+
+        public ToolTip() : this((Control)null) { }
+        public ToolTip(IContainer container) : this((Control)null) { }
+
         public void Hide()
         {
             if (label == null) return;

@@ -37,6 +37,7 @@ namespace Infragistics.Win
         public void DirtyChildElements() { childrenDirty = true; DirtyChildElements(true); }
 
         public UIElement Parent { get { return parent; } }
+        public bool HasChildElements { get { return childElements.Count > 0; } }
         /// <summary>The control the element draws on.</summary>
         public virtual Control Control { get { return control; } }
         /// <summary>The object the element shows (a band, column, row...).</summary>
@@ -228,6 +229,7 @@ namespace Infragistics.Win
         public void Add(UIElement element) { list.Add(element); }
         public void Clear() { list.Clear(); }
         public UIElement this[int index] { get { return list[index]; } }
+        public void RemoveAt(int index) { list.RemoveAt(index); }
         public void Remove(UIElement element) { list.Remove(element); }
         internal UIElement[] ToArray() { return list.ToArray(); }
         public IEnumerator<UIElement> GetEnumerator() { return list.GetEnumerator(); }
@@ -240,6 +242,8 @@ namespace Infragistics.Win
         public string Text { get; set; }
         public HAlign TextHAlign { get; set; }
         public VAlign TextVAlign { get; set; }
+        public bool WrapText { get; set; } = true;
+        public bool MultiLine { get; set; } = true;
 
         /// <summary>Draws the text in the rectangle inside the borders.</summary>
         protected override void DrawForeground(ref UIElementDrawParams drawParams)
