@@ -28,7 +28,16 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        public object Value { get { return list.SelectedIndex < 0 ? null : list.SelectedValue; } }
+        public object Value
+        {
+            get { return list.SelectedIndex < 0 ? null : list.SelectedValue ?? list.SelectedItem; }
+            set { list.DropDownStyle = ComboBoxStyle.DropDown; list.Text = value == null ? "" : value.ToString(); }
+        }
+
+        /// <summary>Items offered when the list has no data source; the text may also be typed.</summary>
+        public ComboBox.ObjectCollection Items { get { list.DropDownStyle = ComboBoxStyle.DropDown; return list.Items; } }
+        public override string Text { get { return list.Text; } set { list.Text = value; } }
+        public event System.EventHandler ValueChanged { add { list.TextChanged += value; } remove { list.TextChanged -= value; } }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }

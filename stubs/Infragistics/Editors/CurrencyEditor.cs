@@ -17,8 +17,11 @@ namespace Infragistics.Win.UltraWinEditors
     public class EditorButtonsCollection
     {
         private readonly UltraCurrencyEditor owner;
+        private readonly UltraTextEditor textOwner;
         internal EditorButtonsCollection(UltraCurrencyEditor owner) { this.owner = owner; }
+        internal EditorButtonsCollection(UltraTextEditor owner) { textOwner = owner; }
         public void Add(DropDownEditorButton button) { owner.AddButton(button); }
+        public void Add(EditorButton button) { textOwner.AddButton(button); }
     }
 
     public class UltraCurrencyEditor : UltraControlBase, ISupportInitialize

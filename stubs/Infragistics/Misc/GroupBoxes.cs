@@ -9,11 +9,16 @@ using System.Windows.Forms.VisualStyles;
 namespace Infragistics.Win.Misc
 {
     public enum GroupBoxViewStyle { Default, Office2007 }
+    public enum GroupBoxBorderStyle { Default, Rounded4, Rectangular, ListBox, Rounded1 }
 
     public class UltraGroupBox : UltraControlBase, ISupportInitialize
     {
         public UltraGroupBox() { SetStyle(ControlStyles.ResizeRedraw, true); }
         public GroupBoxViewStyle ViewStyle { get; set; }
+        public GroupBoxBorderStyle BorderStyle { get; set; }
+        public Appearance HeaderAppearance { get; set; }
+        /// <summary>The colour inside the frame.</summary>
+        public System.Drawing.Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
 
         protected override void OnPaint(PaintEventArgs e)
         {

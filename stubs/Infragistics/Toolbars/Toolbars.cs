@@ -2,6 +2,7 @@
 // rows of buttons in the form's dock areas; a click raises ToolClick with the tool. A toolbar's
 // tool shows the caption of the manager's tool with the same key.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -10,8 +11,9 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum MenuAnimationStyle { Default, Slide }
-    public enum ToolbarStyle { Default, Office2007 }
-    public enum ToolDisplayStyle { Default, TextOnlyAlways }
+    public enum ToolbarStyle { Default, Office2007, Office2003 }
+    public enum ToolDisplayStyle { Default, TextOnlyAlways, ImageOnlyOnToolbars }
+    public enum RuntimeCustomizationOptions { Default, None }
     public enum DockedPosition { Top, Left, Right, Bottom }
 
     public class SharedProps
@@ -20,6 +22,25 @@ namespace Infragistics.Win.UltraWinToolbars
         private string caption;
         public string Caption { get { return caption; } set { caption = value; if (Manager != null) Manager.OnChanged(); } }
         public ToolDisplayStyle DisplayStyle { get; set; }
+        public Shortcut Shortcut { get; set; }
+        public string ToolTipText { get; set; }
+        public int Width { get; set; }
+        private bool visible = true, enabled = true;
+        public bool Visible { get { return visible; } set { visible = value; if (Manager != null) Manager.OnStateChanged(); } }
+        public bool Enabled { get { return enabled; } set { enabled = value; if (Manager != null) Manager.OnStateChanged(); } }
+        private readonly AppearancesSmall appearancesSmall = new AppearancesSmall();
+        public AppearancesSmall AppearancesSmall { get { return appearancesSmall; } }
+    }
+
+    public class AppearancesSmall
+    {
+        private readonly Appearance appearance = new Appearance();
+        public Appearance Appearance { get { return appearance; } }
+    }
+
+    public class InstanceProps
+    {
+        public bool IsFirstInGroup { get; set; }
     }
 
     public abstract class ToolBase
@@ -28,6 +49,59 @@ namespace Infragistics.Win.UltraWinToolbars
         protected ToolBase(string key) { Key = key; }
         public string Key { get; private set; }
         public SharedProps SharedProps { get { return sharedProps; } }
+        private readonly InstanceProps instanceProps = new InstanceProps();
+        public InstanceProps InstanceProps { get { return instanceProps; } }
+    }
+
+    /// <summary>A toggle: a click flips Checked.</summary>
+    public class StateButtonTool : ToolBase
+    {
+        public StateButtonTool(string key, string optionSetKey) : base(key) { }
+        private bool isChecked;
+        public bool Checked { get { return isChecked; } set { isChecked = value; if (SharedProps.Manager != null) SharedProps.Manager.OnStateChanged(); } }
+    }
+
+    /// <summary>A drop-down of the value list's items; Value is the picked item's data value.</summary>
+    public class ComboBoxTool : ToolBase
+    {
+        public ComboBoxTool(string key) : base(key) { }
+        public Infragistics.Win.DropDownStyle DropDownStyle { get; set; }
+        public Infragistics.Win.ValueList ValueList { get; set; }
+        private int selectedIndex = -1;
+        public int SelectedIndex { get { return selectedIndex; } set { selectedIndex = value; if (SharedProps.Manager != null) SharedProps.Manager.OnStateChanged(); } }
+
+        public virtual object Value
+        {
+            get { return selectedIndex >= 0 && ValueList != null && selectedIndex < ValueList.ValueListItems.Count ? ValueList.ValueListItems[selectedIndex].DataValue : null; }
+            set { SelectedIndex = ValueList == null ? -1 : ValueList.ValueListItems.List.FindIndex(i => Equals(i.DataValue, value)); }
+        }
+    }
+
+    /// <summary>A drop-down of the installed font families, "&lt;Default Font&gt;" first.</summary>
+    public class FontListTool : ComboBoxTool
+    {
+        public FontListTool(string key) : base(key)
+        {
+            ValueList = new Infragistics.Win.ValueList();
+            ValueList.ValueListItems.Add("", "<Default Font>");
+            foreach (FontFamily f in FontFamily.Families) ValueList.ValueListItems.Add(f.Name, f.Name);
+        }
+    }
+
+    /// <summary>A drop-down of colours; SelectedColor is the picked one.</summary>
+    public class PopupColorPickerTool : ToolBase
+    {
+        public PopupColorPickerTool(string key) : base(key) { }
+        public Color ReplaceableColor { get; set; }
+        private Color selectedColor;
+        public Color SelectedColor { get { return selectedColor; } set { selectedColor = value; if (SharedProps.Manager != null) SharedProps.Manager.OnStateChanged(); } }
+    }
+
+    public class PopupMenuTool : ToolBase
+    {
+        private readonly ToolsCollection tools = new ToolsCollection(null);
+        public PopupMenuTool(string key) : base(key) { }
+        public ToolsCollection Tools { get { return tools; } }
     }
 
     public class ButtonTool : ToolBase
@@ -35,11 +109,11 @@ namespace Infragistics.Win.UltraWinToolbars
         public ButtonTool(string key) : base(key) { }
     }
 
-    public class ToolsCollection
+    public abstract class ToolsCollectionBase : IEnumerable
     {
         private readonly UltraToolbarsManager manager;
         internal readonly List<ToolBase> List = new List<ToolBase>();
-        internal ToolsCollection(UltraToolbarsManager manager) { this.manager = manager; }
+        internal ToolsCollectionBase(UltraToolbarsManager manager) { this.manager = manager; }
 
         public void AddRange(ToolBase[] tools)
         {
@@ -48,6 +122,19 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public ToolBase this[string key] { get { return List.Find(t => t.Key == key); } }
+        public bool Exists(string key) { return this[key] != null; }
+        public IEnumerator GetEnumerator() { return List.GetEnumerator(); }
+    }
+
+    public class ToolsCollection : ToolsCollectionBase
+    {
+        internal ToolsCollection(UltraToolbarsManager manager) : base(manager) { }
+    }
+
+    /// <summary>The manager's own tools, one per key; the toolbars' tools share their settings.</summary>
+    public class RootToolsCollection : ToolsCollectionBase
+    {
+        internal RootToolsCollection(UltraToolbarsManager manager) : base(manager) { }
     }
 
     public class UltraToolbar
@@ -58,6 +145,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public int DockedColumn { get; set; }
         public int DockedRow { get; set; }
         public Size FloatingSize { get; set; }
+        public Point FloatingLocation { get; set; }
         public string Text { get; set; }
     }
 
@@ -77,19 +165,79 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
 
+    public class ToolEventArgs : EventArgs
+    {
+        internal ToolEventArgs(ToolBase tool) { Tool = tool; }
+        public ToolBase Tool { get; private set; }
+    }
+
+    public delegate void ToolEventHandler(object sender, ToolEventArgs e);
+
+    public class ToolDropdownEventArgs : ToolEventArgs
+    {
+        internal ToolDropdownEventArgs(ToolBase tool) : base(tool) { }
+    }
+
+    public delegate void ToolDropdownEventHandler(object sender, ToolDropdownEventArgs e);
+
+    public class BeforeToolbarListDropdownEventArgs : CancelEventArgs { }
+
+    public delegate void BeforeToolbarListDropdownEventHandler(object sender, BeforeToolbarListDropdownEventArgs e);
+
     public class UltraToolbarsManager : Component, ISupportInitialize
     {
-        private readonly ToolsCollection tools;
+        private readonly RootToolsCollection tools;
         private readonly ToolbarsCollection toolbars;
 
         public UltraToolbarsManager(IContainer container)
         {
-            tools = new ToolsCollection(this);
+            tools = new RootToolsCollection(this);
             toolbars = new ToolbarsCollection(this);
             container.Add(this);
         }
 
-        public ToolsCollection Tools { get { return tools; } }
+        public RootToolsCollection Tools { get { return tools; } }
+        public event ToolEventHandler ToolValueChanged;
+        public event ToolDropdownEventHandler AfterToolCloseup;
+        public event BeforeToolbarListDropdownEventHandler BeforeToolbarListDropdown;
+        internal event EventHandler StateChanged;
+        public Color ImageTransparentColor { get; set; }
+        public bool LockToolbars { get; set; }
+        public RuntimeCustomizationOptions RuntimeCustomizationOptions { get; set; }
+        public int ShowFullMenusDelay { get; set; }
+        public bool ShowQuickCustomizeButton { get; set; }
+
+        /// <summary>Gives the control the popup menu tool's tools as its context menu.</summary>
+        public void SetContextMenuUltra(Control control, string popupMenuKey)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.Opening += delegate
+            {
+                menu.Items.Clear();
+                PopupMenuTool popup = tools[popupMenuKey] as PopupMenuTool;
+                if (popup != null)
+                    foreach (ToolBase t in popup.Tools.List)
+                    {
+                        ToolBase root = tools[t.Key] ?? t;
+                        if (root.SharedProps.Visible) menu.Items.Add(Caption(t), null, delegate { Click(root); }).Enabled = root.SharedProps.Enabled;
+                    }
+            };
+            control.ContextMenuStrip = menu;
+        }
+
+        internal void OnStateChanged() { if (StateChanged != null) StateChanged(this, EventArgs.Empty); }
+
+        /// <summary>What a click on the tool does: a state button flips, then ToolClick and ToolValueChanged are raised.</summary>
+        internal void Click(ToolBase tool)
+        {
+            StateButtonTool state = tool as StateButtonTool;
+            if (state != null) state.Checked = !state.Checked;
+            OnToolClick(tool);
+            if (state != null) OnToolValueChanged(tool);
+        }
+
+        internal void OnToolValueChanged(ToolBase tool) { if (ToolValueChanged != null) ToolValueChanged(this, new ToolEventArgs(tool)); }
+        internal void OnAfterToolCloseup(ToolBase tool) { if (AfterToolCloseup != null) AfterToolCloseup(this, new ToolDropdownEventArgs(tool)); }
         public ToolbarsCollection Toolbars { get { return toolbars; } }
         public event ToolClickEventHandler ToolClick;
         internal event EventHandler Changed;
@@ -138,14 +286,15 @@ namespace Infragistics.Win.UltraWinToolbars
             get { return manager; }
             set
             {
-                if (manager != null) manager.Changed -= OnManagerChanged;
+                if (manager != null) { manager.Changed -= OnManagerChanged; manager.StateChanged -= OnStateChanged; }
                 manager = value;
-                if (value != null) value.Changed += OnManagerChanged;
+                if (value != null) { value.Changed += OnManagerChanged; value.StateChanged += OnStateChanged; }
                 Build();
             }
         }
 
         private void OnManagerChanged(object sender, EventArgs e) { Build(); }
+        private void OnStateChanged(object sender, EventArgs e) { ShowState(); }
 
         private void Build()
         {
@@ -154,11 +303,72 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (UltraToolbar bar in manager.Toolbars.List)
                 foreach (ToolBase tool in bar.Tools.List)
                 {
-                    ToolBase t = tool;
-                    Button b = new Button { Name = t.Key, Text = manager.Caption(t), AutoSize = true };
-                    b.Click += delegate { manager.OnToolClick(t); };
+                    ToolBase t = manager.Tools[tool.Key] ?? tool;
+                    Control b = ToolControl(t);
+                    b.Name = t.Key;
+                    b.Text = manager.Caption(t);
                     row.Controls.Add(b);
                 }
+            ShowState();
+        }
+
+        // A list for a combo box, font list or colour picker tool, a toggle for a state button, else a button.
+        private Control ToolControl(ToolBase t)
+        {
+            ComboBoxTool combo = t as ComboBoxTool;
+            PopupColorPickerTool picker = t as PopupColorPickerTool;
+            if (combo != null || picker != null)
+            {
+                ComboBox list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = combo is FontListTool ? 150 : 90 };
+                list.DropDown += delegate { Fill(list, t); };
+                list.SelectionChangeCommitted += delegate
+                {
+                    if (combo != null) combo.SelectedIndex = list.SelectedIndex;
+                    else picker.SelectedColor = Color.FromName((string)list.SelectedItem);
+                    manager.OnToolValueChanged(t);
+                };
+                list.DropDownClosed += delegate { manager.OnAfterToolCloseup(t); };
+                return list;
+            }
+            if (t is StateButtonTool)
+            {
+                CheckBox c = new CheckBox { Appearance = System.Windows.Forms.Appearance.Button, AutoSize = true, AutoCheck = false };
+                c.Click += delegate { manager.Click(t); };
+                return c;
+            }
+            Button b = new Button { AutoSize = true };
+            b.Click += delegate { manager.Click(t); };
+            return b;
+        }
+
+        private static void Fill(ComboBox list, ToolBase t)
+        {
+            ComboBoxTool combo = t as ComboBoxTool;
+            list.Items.Clear();
+            if (combo != null && combo.ValueList != null)
+                foreach (Infragistics.Win.ValueListItem i in combo.ValueList.ValueListItems) list.Items.Add(i.ToString());
+            else if (combo == null)
+                foreach (KnownColor k in Enum.GetValues(typeof(KnownColor))) if (!Color.FromKnownColor(k).IsSystemColor) list.Items.Add(k.ToString());
+        }
+
+        // Shows each tool's visible, enabled, checked and picked state.
+        private void ShowState()
+        {
+            if (manager == null) return;
+            foreach (Control c in row.Controls)
+            {
+                ToolBase t = manager.Tools[c.Name];
+                if (t == null) continue;
+                c.Visible = t.SharedProps.Visible;
+                c.Enabled = t.SharedProps.Enabled;
+                if (c is CheckBox) ((CheckBox)c).Checked = ((StateButtonTool)t).Checked;
+                ComboBox list = c as ComboBox;
+                if (list == null || list.DroppedDown) continue;
+                Fill(list, t);
+                ComboBoxTool combo = t as ComboBoxTool;
+                if (combo != null) list.SelectedIndex = combo.SelectedIndex < list.Items.Count ? combo.SelectedIndex : -1;
+                else list.SelectedItem = ((PopupColorPickerTool)t).SelectedColor.IsKnownColor ? ((PopupColorPickerTool)t).SelectedColor.Name : null;
+            }
         }
     }
 }

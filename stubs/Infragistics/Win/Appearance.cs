@@ -19,6 +19,7 @@ namespace Infragistics.Win
         public Alpha ThemedElementAlpha { get; set; }
         public HAlign TextHAlign { get; set; }
         public VAlign TextVAlign { get; set; }
+        public string TextVAlignAsString { get { return TextVAlign.ToString(); } set { TextVAlign = (VAlign)Enum.Parse(typeof(VAlign), value, true); } }
 
         private readonly FontData fontData = new FontData();
         public FontData FontData { get { return fontData; } }
@@ -38,6 +39,9 @@ namespace Infragistics.Win
     public class FontData
     {
         public string BoldAsString { get; set; }
+        public DefaultableBoolean Bold { get; set; }
+        public DefaultableBoolean Italic { get; set; }
+        public DefaultableBoolean Underline { get; set; }
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
     }

@@ -23,6 +23,18 @@ namespace Infragistics.Win
         /// <summary>The vendor control this element belongs to.</summary>
         public Control UltraControl { get { return control; } }
 
+        /// <summary>The first element of the type among this one and its descendants.</summary>
+        public UIElement GetDescendant(System.Type type)
+        {
+            if (type.IsInstanceOfType(this)) return this;
+            foreach (UIElement child in childElements)
+            {
+                UIElement found = child.GetDescendant(type);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
         /// <summary>Marks the children for creation again: the control is redrawn.</summary>
         public virtual void DirtyChildElements(bool invalidate)
         {

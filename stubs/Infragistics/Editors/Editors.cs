@@ -1,0 +1,207 @@
+// Stands in for Infragistics.Win.UltraWinEditors' text editor (with editor buttons), check editor,
+// colour picker, font name editor and option set: composed WinForms controls whose Value and Text
+// agree and raise ValueChanged.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+	public class EditorButton
+	{
+		public string Text { get; set; }
+	}
+
+	public class EditorButtonEventArgs : EventArgs
+	{
+		internal EditorButtonEventArgs(EditorButton button) { Button = button; }
+		public EditorButton Button { get; private set; }
+	}
+
+	public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
+
+	public class UltraTextEditor : UltraControlBase, ISupportInitialize
+	{
+		private readonly TextBox box = new TextBox { Dock = DockStyle.Fill };
+		private readonly EditorButtonsCollection buttonsRight;
+
+		public UltraTextEditor()
+		{
+			buttonsRight = new EditorButtonsCollection(this);
+			Controls.Add(box);
+			box.TextChanged += delegate { base.Text = box.Text; if (ValueChanged != null) ValueChanged(this, EventArgs.Empty); };
+			Size = new Size(100, 21);
+		}
+
+		public event EventHandler ValueChanged;
+		public event EditorButtonEventHandler EditorButtonClick;
+		public EditorButtonsCollection ButtonsRight { get { return buttonsRight; } }
+
+		public object Value { get { return box.Text; } set { box.Text = value == null ? "" : value.ToString(); } }
+		public override string Text { get { return box.Text; } set { box.Text = value ?? ""; } }
+
+		internal void AddButton(EditorButton button)
+		{
+			Button b = new Button { Dock = DockStyle.Right, Width = 24, Text = button.Text, TabStop = false };
+			b.Click += delegate { if (EditorButtonClick != null) EditorButtonClick(this, new EditorButtonEventArgs(button)); };
+			Controls.Add(b);
+		}
+
+		void ISupportInitialize.BeginInit() { }
+		void ISupportInitialize.EndInit() { }
+	}
+
+	public class UltraCheckEditor : UltraControlBase
+	{
+		private readonly CheckBox box = new CheckBox { Dock = DockStyle.Fill };
+
+		public UltraCheckEditor()
+		{
+			Controls.Add(box);
+			box.CheckStateChanged += delegate { if (CheckedChanged != null) CheckedChanged(this, EventArgs.Empty); };
+		}
+
+		public event EventHandler CheckedChanged;
+		public bool Checked { get { return box.Checked; } set { box.Checked = value; } }
+		public CheckState CheckState { get { return box.CheckState; } set { box.CheckState = value; } }
+		public bool UseMnemonics { get { return box.UseMnemonic; } set { box.UseMnemonic = value; } }
+		protected override void OnTextChanged(EventArgs e) { box.Text = Text; base.OnTextChanged(e); }
+	}
+
+	/// <summary>A colour name box: its Text is the colour's name, Color the colour (Empty when blank).</summary>
+	public class UltraColorPicker : UltraControlBase, ISupportInitialize
+	{
+		private readonly ComboBox list = new ComboBox { Dock = DockStyle.Fill };
+		private Color color = Color.Empty;
+
+		public UltraColorPicker()
+		{
+			foreach (KnownColor k in Enum.GetValues(typeof(KnownColor)))
+				if (!Color.FromKnownColor(k).IsSystemColor) list.Items.Add(k.ToString());
+			Controls.Add(list);
+			list.TextChanged += delegate { SetColor(Parse(list.Text), false); };
+		}
+
+		public event EventHandler ColorChanged;
+		public event EventHandler ValueChanged;
+
+		public Color Color { get { return color; } set { SetColor(value, true); } }
+		public object Value { get { return color; } set { SetColor(value is Color ? (Color)value : Color.Empty, true); } }
+		public override string Text { get { return list.Text; } set { list.Text = value ?? ""; } }
+
+		private void SetColor(Color c, bool show)
+		{
+			if (show) list.Text = c.IsEmpty ? "" : c.IsNamedColor ? c.Name : "#" + (c.ToArgb() & 0xFFFFFF).ToString("X6");
+			if (c == color) return;
+			color = c;
+			if (ColorChanged != null) ColorChanged(this, EventArgs.Empty);
+			if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+		}
+
+		private static Color Parse(string s)
+		{
+			try { return s.Trim().Length == 0 ? Color.Empty : (Color)new ColorConverter().ConvertFromInvariantString(s); }
+			catch (Exception) { return Color.Empty; }
+		}
+
+		void ISupportInitialize.BeginInit() { }
+		void ISupportInitialize.EndInit() { }
+	}
+
+	/// <summary>A font name box offering the installed families.</summary>
+	public class UltraFontNameEditor : UltraControlBase, ISupportInitialize
+	{
+		private readonly ComboBox list = new ComboBox { Dock = DockStyle.Fill };
+
+		public UltraFontNameEditor()
+		{
+			foreach (FontFamily f in FontFamily.Families) list.Items.Add(f.Name);
+			Controls.Add(list);
+			list.TextChanged += delegate { if (ValueChanged != null) ValueChanged(this, EventArgs.Empty); };
+		}
+
+		public event EventHandler ValueChanged;
+		public object Value { get { return list.Text; } set { list.Text = value == null ? "" : value.ToString(); } }
+		public override string Text { get { return list.Text; } set { list.Text = value ?? ""; } }
+
+		void ISupportInitialize.BeginInit() { }
+		void ISupportInitialize.EndInit() { }
+	}
+
+	/// <summary>Radio buttons, one per value list item; Value is the checked item's data value.</summary>
+	public class UltraOptionSet : UltraControlBase, ISupportInitialize
+	{
+		private readonly FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill };
+		private readonly ValueList valueList = new ValueList();
+		private int checkedIndex = -1;
+
+		public UltraOptionSet()
+		{
+			Controls.Add(panel);
+			valueList.ValueListItems.Changed += delegate { Build(); };
+		}
+
+		public event EventHandler ValueChanged;
+		public UIElementBorderStyle BorderStyle { get; set; }
+		public ValueListItemsCollection Items { get { return valueList.ValueListItems; } }
+		public ValueList ValueList { get { return valueList; } }
+
+		public int CheckedIndex
+		{
+			get { return checkedIndex; }
+			set
+			{
+				if (value == checkedIndex) return;
+				checkedIndex = value;
+				for (int i = 0; i < panel.Controls.Count; i++) ((RadioButton)panel.Controls[i]).Checked = i == value;
+				if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+			}
+		}
+
+		public object Value
+		{
+			get { return checkedIndex >= 0 && checkedIndex < Items.Count ? Items[checkedIndex].DataValue : null; }
+			set { CheckedIndex = Items.List.FindIndex(i => Equals(i.DataValue, value)); }
+		}
+
+		private void Build()
+		{
+			panel.Controls.Clear();
+			for (int i = 0; i < Items.Count; i++)
+			{
+				int index = i;
+				RadioButton r = new RadioButton { Text = Items[i].ToString(), AutoSize = true, Checked = i == checkedIndex };
+				r.CheckedChanged += delegate { if (r.Checked) CheckedIndex = index; };
+				panel.Controls.Add(r);
+			}
+		}
+
+		void ISupportInitialize.BeginInit() { }
+		void ISupportInitialize.EndInit() { Build(); }
+	}
+}
+
+namespace Infragistics.Win.UltraWinToolTip
+{
+	public class UltraToolTipInfo
+	{
+		public UltraToolTipInfo(string toolTipText, ToolTipImage image, string title, DefaultableBoolean enabled) { ToolTipText = toolTipText; }
+		public string ToolTipText { get; set; }
+		public string ToolTipTextFormatted { get; set; }
+	}
+
+	/// <summary>Shows a control's tooltip text (the formatted one stripped of its markup).</summary>
+	public class UltraToolTipManager : Component
+	{
+		private readonly ToolTip tip = new ToolTip();
+		public UltraToolTipManager(IContainer container) { container.Add(this); }
+		public Control ContainingControl { get; set; }
+
+		public void SetUltraToolTip(Control control, UltraToolTipInfo info)
+		{
+			string text = info.ToolTipTextFormatted != null ? System.Text.RegularExpressions.Regex.Replace(info.ToolTipTextFormatted, "<[^>]*>", "") : info.ToolTipText;
+			tip.SetToolTip(control, System.Net.WebUtility.HtmlDecode(text ?? ""));
+		}
+	}
+}
