@@ -19,6 +19,7 @@ namespace Infragistics.Win
         public Alpha ThemedElementAlpha { get; set; }
         public HAlign TextHAlign { get; set; }
         public VAlign TextVAlign { get; set; }
+        public string TextVAlignAsString { get { return TextVAlign.ToString(); } set { TextVAlign = (VAlign)Enum.Parse(typeof(VAlign), value, true); } }
 
         private readonly FontData fontData = new FontData();
         public FontData FontData { get { return fontData; } }

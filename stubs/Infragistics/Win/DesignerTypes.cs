@@ -95,6 +95,9 @@ namespace Infragistics.Win
 
     public static class Utilities
     {
+        /// <summary>Runs the vendor's own message filter; the plain WinForms loop needs none.</summary>
+        public static void ForceNativeMessageFilter() { }
+
         /// <summary>A new WinForms timer.</summary>
         public static Timer CreateTimer() { return new Timer(); }
 

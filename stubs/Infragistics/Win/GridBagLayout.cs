@@ -46,6 +46,11 @@ namespace Infragistics.Win.Layout
         public int OriginY { get; set; }
         public int SpanX { get; set; }
         public int SpanY { get; set; }
+        public FillType Fill { get; set; }
+        public float WeightX { get; set; }
+        public float WeightY { get; set; }
+        public Insets Insets { get { return insets; } }
+        private readonly Insets insets = new Insets();
     }
 
     /// <summary>An item's logical cell block and its bounds.</summary>
