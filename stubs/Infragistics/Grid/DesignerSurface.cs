@@ -332,6 +332,7 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>A combo whose list is a grid.</summary>
+    [Designer("Infragistics.Win.UltraWinGrid.Design.UltraComboDesigner, DesignTime")]
     public class UltraCombo : UltraDropDownBase
     {
         public UltraCombo() { Appearance = new Appearance(); }
@@ -341,6 +342,7 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>A grid shown as the drop-down list of a column.</summary>
+    [Designer("Infragistics.Win.UltraWinGrid.Design.UltraGridDesigner, DesignTime")]
     public class UltraDropDown : UltraDropDownBase
     {
     }

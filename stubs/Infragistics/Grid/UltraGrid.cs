@@ -475,6 +475,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected virtual void OnAfterRowsDeleted(EventArgs e) { }
     }
 
+    [Designer("Infragistics.Win.UltraWinGrid.Design.UltraGridDesigner, DesignTime")]
     public class UltraGrid : UltraGridBase
     {
         public event DoubleClickCellEventHandler DoubleClickCell;

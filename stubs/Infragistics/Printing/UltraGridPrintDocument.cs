@@ -11,6 +11,7 @@ using System.Drawing.Printing;
 
 namespace Infragistics.Win.UltraWinGrid
 {
+    [Designer("Infragistics.Win.UltraWinGrid.Design.UltraGridPrintDocumentDesigner, DesignTime")]
     public class UltraGridPrintDocument : PrintDocument, IPersistComponentSettings
     {
         private List<UltraGridColumn> columns;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-    public class UltraTree : UltraControlBase
+    public class UltraTree : UltraControlBase, System.ComponentModel.ISupportInitialize
     {
         internal readonly TreeView View = new TreeView();
         private readonly TreeNodesCollection nodes;
@@ -58,6 +58,8 @@ namespace Infragistics.Win.UltraWinTree
         public TreeLevelOverrides NodeLevelOverrides { get { return new TreeLevelOverrides(levelOverrides); } }
 
         public void BeginUpdate() { updating++; View.BeginUpdate(); }
+        void System.ComponentModel.ISupportInitialize.BeginInit() { BeginUpdate(); }
+        void System.ComponentModel.ISupportInitialize.EndInit() { EndUpdate(); }
         public void EndUpdate() { if (updating > 0) updating--; View.EndUpdate(); }
 
         /// <summary>The node with this key anywhere in the tree, or null.</summary>
