@@ -428,9 +428,16 @@ namespace Infragistics.Win.UltraWinGrid
                     string key = part.Substring(5);
                     band = null;
                     foreach (UltraGridBand b in layout.Bands) if (b.Key == key) band = b;
+                    // A layout of no grid takes the structure it is given.
+                    if (band == null && layout.Grid == null) layout.Bands.Add(band = new UltraGridBand(key, -1));
                     current = band;
                 }
-                else if (part.StartsWith("Column:")) current = band == null || !band.Columns.Exists(part.Substring(7)) ? null : band.Columns[part.Substring(7)];
+                else if (part.StartsWith("Column:"))
+                {
+                    string key = part.Substring(7);
+                    if (band != null && !band.Columns.Exists(key) && layout.Grid == null) band.Columns.Add(key);
+                    current = band == null || !band.Columns.Exists(key) ? null : band.Columns[key];
+                }
                 else if (part == "Override") current = band == null ? null : band.Override;
                 else if (part == "Header") current = current is UltraGridColumn ? ((UltraGridColumn)current).Header : null;
                 else if (part == "RowLayoutColumnInfo") current = current is UltraGridColumn ? ((UltraGridColumn)current).RowLayoutColumnInfo : null;

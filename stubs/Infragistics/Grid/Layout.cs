@@ -24,6 +24,7 @@ namespace Infragistics.Win.UltraWinGrid
             bands = new BandsCollection(this);
             overrides = new UltraGridOverride(this);
             groupByBox = new GroupByBox(this);
+            if (grid != null) bands.AddRoot();
         }
 
         /// <summary>A layout of no grid (an entry of a grid's Layouts, or one loaded from a file).</summary>
@@ -211,6 +212,14 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool Exists(string key) { return list.Exists(b => b.Key == key); }
         internal void Clear() { list.Clear(); }
+
+        /// <summary>Adds the empty root band a grid always has (no layout change raised).</summary>
+        internal void AddRoot()
+        {
+            var band = new UltraGridBand("", -1);
+            band.Layout = layout;
+            list.Add(band);
+        }
         internal int IndexOf(UltraGridBand band) { return list.IndexOf(band); }
 
         public IEnumerator<UltraGridBand> GetEnumerator() { return list.GetEnumerator(); }

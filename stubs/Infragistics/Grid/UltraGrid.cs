@@ -164,7 +164,7 @@ namespace Infragistics.Win.UltraWinGrid
         void IGridDesignInfo.ExtractDataStructure(object dataSource, string dataMember)
         {
             layout.Bands.Clear();
-            if (dataSource == null) { layout.Changed(); return; }
+            if (dataSource == null) { layout.Bands.AddRoot(); return; }
             AddBand(ListBindingHelper.GetListItemProperties(dataSource, dataMember, null), ListBindingHelper.GetListName(dataSource, null), -1);
             layout.Changed();
         }
@@ -311,6 +311,7 @@ namespace Infragistics.Win.UltraWinGrid
             CurrencyManager manager = Manager;
             if (manager == null) return;
             if (Band0 == null) layout.Bands.Add(new UltraGridBand(ListBindingHelper.GetListName(dataSource, null), -1));
+            else if (string.IsNullOrEmpty(Band0.Key)) Band0.Key = ListBindingHelper.GetListName(dataSource, null);
             foreach (PropertyDescriptor property in manager.GetItemProperties())
                 if (Band0.Columns.Find(property.Name) == null) Band0.Columns.Add(new UltraGridColumn(property.Name));
         }
