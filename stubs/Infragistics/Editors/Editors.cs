@@ -59,7 +59,7 @@ namespace Infragistics.Win.UltraWinEditors
 		public UltraCheckEditor()
 		{
 			Controls.Add(box);
-			box.CheckStateChanged += delegate { if (CheckedChanged != null) CheckedChanged(this, EventArgs.Empty); };
+			box.CheckedChanged += delegate { if (CheckedChanged != null) CheckedChanged(this, EventArgs.Empty); };
 		}
 
 		public event EventHandler CheckedChanged;

@@ -129,7 +129,27 @@ namespace Infragistics.Win.FormattedLinkLabel
 			Box.MouseUp += delegate { OnEditStateChanged(); };
 		}
 
-		public FormattedTextMenuItems ContextMenuItems { get; set; }
+		/// <summary>With All, the box's context menu offers the clipboard, undo and redo, and the font, link and image dialogs.</summary>
+		public FormattedTextMenuItems ContextMenuItems
+		{
+			get { return Box.ContextMenuStrip == null ? FormattedTextMenuItems.None : FormattedTextMenuItems.All; }
+			set
+			{
+				Box.ContextMenuStrip = null;
+				if (value != FormattedTextMenuItems.All) return;
+				ContextMenuStrip menu = new ContextMenuStrip();
+				foreach (FormattedLinkEditorAction a in new[] { FormattedLinkEditorAction.Cut, FormattedLinkEditorAction.Copy, FormattedLinkEditorAction.Paste, FormattedLinkEditorAction.Undo, FormattedLinkEditorAction.Redo })
+				{
+					FormattedLinkEditorAction action = a;
+					ToolStripItem item = menu.Items.Add(a.ToString(), null, delegate { EditInfo.PerformAction(action); });
+					menu.Opening += delegate { item.Enabled = EditInfo.CanPerformAction(action); };
+				}
+				menu.Items.Add("Font...", null, delegate { EditInfo.ShowFontDialog(); });
+				menu.Items.Add("Hyperlink...", null, delegate { EditInfo.ShowLinkDialog(); });
+				menu.Items.Add("Image...", null, delegate { EditInfo.ShowImageDialog(); });
+				Box.ContextMenuStrip = menu;
+			}
+		}
 		public bool HideSelection { get { return Box.HideSelection; } set { Box.HideSelection = value; } }
 		public FormattedTextEditInfo EditInfo { get { return editor.EditInfo; } }
 		public UIElement UIElement { get { return element; } }

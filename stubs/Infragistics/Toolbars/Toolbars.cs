@@ -121,7 +121,8 @@ namespace Infragistics.Win.UltraWinToolbars
             if (manager != null) manager.OnChanged();
         }
 
-        public ToolBase this[string key] { get { return List.Find(t => t.Key == key); } }
+        /// <summary>The tool of that key, matched without regard to case.</summary>
+        public ToolBase this[string key] { get { return List.Find(t => string.Equals(t.Key, key, StringComparison.OrdinalIgnoreCase)); } }
         public bool Exists(string key) { return this[key] != null; }
         public IEnumerator GetEnumerator() { return List.GetEnumerator(); }
     }
