@@ -30,7 +30,7 @@ namespace HouseKeeper.Tests
         static void Tool(Form dialog, string key)
         {
             Control c = dialog.Controls.Find(key, true).First(x => !(x is TabPage));
-            if (c is Button) ((Button)c).PerformClick(); else Ui.Call(c, "OnClick", EventArgs.Empty);
+            Ui.Call(c, "OnClick", EventArgs.Empty);
             Application.DoEvents();
         }
 
@@ -71,7 +71,7 @@ namespace HouseKeeper.Tests
         }
     
         [Fact]
-        public void TheToolListsSetFontAndSizeAndUndoAndRedoStepThroughTheEdits()
+        public void TheToolListsSetSizeAndColourAndUndoAndRedoStepThroughTheEdits()
         {
             Ui.Run(() =>
             {
@@ -83,6 +83,10 @@ namespace HouseKeeper.Tests
                     size.DroppedDown = true; size.DroppedDown = false;
                     size.SelectedItem = "14";
                     Ui.Call(size, "OnSelectionChangeCommitted", EventArgs.Empty);
+                    ComboBox color = (ComboBox)d.Controls.Find("Text Color", true)[0];
+                    color.DroppedDown = true; color.DroppedDown = false;
+                    color.SelectedItem = "Red";
+                    Ui.Call(color, "OnSelectionChangeCommitted", EventArgs.Empty);
                     Box(d).Select(3, 0);
                     Tool(d, "Horizontal Line");
                     Tool(d, "Undo");
@@ -90,8 +94,8 @@ namespace HouseKeeper.Tests
                     Tool(d, "Redo");
                     Ok(d);
                 });
-                Assert.Equal("<span style=\"font-size:14pt;\">abc</span>", undone);
-                Assert.Equal("<span style=\"font-size:14pt;\">abc</span><hr/>", value);
+                Assert.Equal("<span style=\"font-size:14pt; color:Red;\">abc</span>", undone);
+                Assert.Equal("<span style=\"font-size:14pt; color:Red;\">abc</span><hr/>", value);
             });
         }
 

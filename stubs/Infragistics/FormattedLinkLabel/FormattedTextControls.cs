@@ -148,6 +148,7 @@ namespace Infragistics.Win.FormattedLinkLabel
 				menu.Items.Add("Hyperlink...", null, delegate { EditInfo.ShowLinkDialog(); });
 				menu.Items.Add("Image...", null, delegate { EditInfo.ShowImageDialog(); });
 				Box.ContextMenuStrip = menu;
+				Box.ContextMenu = null; // Mono's box has a menu of its own that would win
 			}
 		}
 		public bool HideSelection { get { return Box.HideSelection; } set { Box.HideSelection = value; } }
