@@ -1,6 +1,8 @@
 // Stands in for Infragistics.Win.FormattedLinkLabel's controls: UltraFormattedLinkLabel (draws
 // formatted text, reports markup it can't parse) and UltraFormattedTextEditor (edits it: a composed
-// TextBox holds the characters, each with its style), with their shared settings.
+// TextBox holds the characters, each with its style), with their shared settings; also
+// Infragistics.Win's EmbeddableEditorBase and EmbeddableUIElementBase (the element that holds the
+// editor) and UltraWinScrollBar.ScrollBarDisplayStyle.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,5 +1,6 @@
 // Stands in for Infragistics.Win.ValueList, ValueListItem and ValueListItemsCollection: the items
-// (data value, display text, tag) a drop-down or option set offers.
+// (data value, display text, tag) a drop-down or option set offers; also Utilities (the message
+// filter switch) and the DropDownStyle and ToolTipImage settings.
 using System.Collections;
 using System.Collections.Generic;
 
