@@ -333,13 +333,32 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             if (t is StateButtonTool)
             {
-                CheckBox c = new CheckBox { Appearance = System.Windows.Forms.Appearance.Button, AutoSize = true, AutoCheck = false };
+                CheckBox c = new ToolCheckBox { Appearance = System.Windows.Forms.Appearance.Button, AutoSize = true, AutoCheck = false };
                 c.Click += delegate { manager.Click(t); };
                 return c;
             }
-            Button b = new Button { AutoSize = true };
+            Button b = new ToolButton { AutoSize = true };
             b.Click += delegate { manager.Click(t); };
             return b;
+        }
+
+        // A mouse press on a tool leaves the focus where it was, in the control the tool acts on.
+        private const int WM_LBUTTONDOWN = 0x201;
+        private class ToolButton : Button
+        {
+            protected override void WndProc(ref Message m)
+            {
+                if (m.Msg == WM_LBUTTONDOWN) { SetStyle(ControlStyles.Selectable, false); base.WndProc(ref m); SetStyle(ControlStyles.Selectable, true); }
+                else base.WndProc(ref m);
+            }
+        }
+        private class ToolCheckBox : CheckBox
+        {
+            protected override void WndProc(ref Message m)
+            {
+                if (m.Msg == WM_LBUTTONDOWN) { SetStyle(ControlStyles.Selectable, false); base.WndProc(ref m); SetStyle(ControlStyles.Selectable, true); }
+                else base.WndProc(ref m);
+            }
         }
 
         private static void Fill(ComboBox list, ToolBase t)
