@@ -1,6 +1,8 @@
 // Stands in for Infragistics.Win.FormattedLinkLabel's controls: UltraFormattedLinkLabel (draws
 // formatted text, reports markup it can't parse) and UltraFormattedTextEditor (edits it: a composed
-// TextBox holds the characters, each with its style), with their shared settings.
+// TextBox holds the characters, each with its style), with their shared settings; also
+// Infragistics.Win's EmbeddableEditorBase and EmbeddableUIElementBase (the element that holds the
+// editor) and UltraWinScrollBar.ScrollBarDisplayStyle.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -129,7 +131,28 @@ namespace Infragistics.Win.FormattedLinkLabel
 			Box.MouseUp += delegate { OnEditStateChanged(); };
 		}
 
-		public FormattedTextMenuItems ContextMenuItems { get; set; }
+		/// <summary>With All, the box's context menu offers the clipboard, undo and redo, and the font, link and image dialogs.</summary>
+		public FormattedTextMenuItems ContextMenuItems
+		{
+			get { return Box.ContextMenuStrip == null ? FormattedTextMenuItems.None : FormattedTextMenuItems.All; }
+			set
+			{
+				Box.ContextMenuStrip = null;
+				if (value != FormattedTextMenuItems.All) return;
+				ContextMenuStrip menu = new ContextMenuStrip();
+				foreach (FormattedLinkEditorAction a in new[] { FormattedLinkEditorAction.Cut, FormattedLinkEditorAction.Copy, FormattedLinkEditorAction.Paste, FormattedLinkEditorAction.Undo, FormattedLinkEditorAction.Redo })
+				{
+					FormattedLinkEditorAction action = a;
+					ToolStripItem item = menu.Items.Add(a.ToString(), null, delegate { EditInfo.PerformAction(action); });
+					menu.Opening += delegate { item.Enabled = EditInfo.CanPerformAction(action); };
+				}
+				menu.Items.Add("Font...", null, delegate { EditInfo.ShowFontDialog(); });
+				menu.Items.Add("Hyperlink...", null, delegate { EditInfo.ShowLinkDialog(); });
+				menu.Items.Add("Image...", null, delegate { EditInfo.ShowImageDialog(); });
+				Box.ContextMenuStrip = menu;
+				Box.ContextMenu = null; // Mono's box has a menu of its own that would win
+			}
+		}
 		public bool HideSelection { get { return Box.HideSelection; } set { Box.HideSelection = value; } }
 		public FormattedTextEditInfo EditInfo { get { return editor.EditInfo; } }
 		public UIElement UIElement { get { return element; } }

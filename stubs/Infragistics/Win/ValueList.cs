@@ -1,5 +1,5 @@
 // Stands in for Infragistics.Win.ValueList and ValueListItemsCollection: the items (ValueListItem:
-// data value, display text, tag) a drop-down or option set offers.
+// data value, display text, tag) a drop-down or option set offers; also the ToolTipImage setting.
 using System.Collections;
 using System.Collections.Generic;
 
