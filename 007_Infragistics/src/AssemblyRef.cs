@@ -4,7 +4,7 @@ internal class AssemblyRef
 	/// SR splits this on ';' and creates one resource manager per non-empty name, searched in this
 	/// order.
 	/// </summary>
-	public const string BaseResourceName = "Infragistics.Win.UltraWinDataSource.Design.strings";
+	public const string BaseResourceName = "Infragistics.Win.UltraWinDataSource.Design.strings;Infragistics.UltraChart.Design.Strings";
 	private const string AssemblyPrefix = "Pelvalio";
 	internal const string AssemblyName = "Pelvalio.Win.UltraWinDataSource.v6.3.Design";
 	internal const string AssemblyProduct = "Pelvalio.Win.UltraWinDataSource";

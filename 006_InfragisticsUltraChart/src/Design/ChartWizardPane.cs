@@ -31,6 +31,7 @@ namespace Infragistics.UltraChart.Design
 	using Infragistics.UltraChart.Render;
 	using Infragistics.UltraChart.Core.Services;
 	using Infragistics.UltraChart.Util;
+	using GradientStyle = Infragistics.UltraChart.Shared.Styles.GradientStyle;
 
     public partial class ChartWizardPane : System.Windows.Forms.UserControl
     {

@@ -16,7 +16,6 @@ using Infragistics.UltraChart.Core.Primitives;
 
 namespace Infragistics.UltraChart.Design
 {
-	[System.ComponentModel.ToolboxItem(false)]
 	public partial class CompositeChartWizardPane : System.Windows.Forms.UserControl
 	{
 		#region InitializeComponents

@@ -19,7 +19,7 @@ namespace Infragistics.UltraChart.Design
         /// Loads the default preset.
         /// </summary>
         /// <param name="chart">Chart object.</param>
-        public static void LoadDefaultPreset(UltraChart chart)
+        public static void LoadDefaultPreset(Infragistics.Win.UltraWinChart.UltraChart chart)
         {
             if (chart == null)
                 return;

@@ -9,6 +9,7 @@ using Infragistics.Win;
 using System.Drawing.Drawing2D;
 using Infragistics.UltraChart.Resources;
 using Infragistics.UltraChart.Resources.Editor;
+using SRProvider = Infragistics.Shared.SR;
 
 namespace Infragistics.UltraChart.Design
 {

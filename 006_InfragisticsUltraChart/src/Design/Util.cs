@@ -43,6 +43,24 @@ namespace Infragistics.UltraChart.Design
 			}
 		}
 
+		/// <summary>Draws a rounded border just inside the rectangle.</summary>
+		internal static void DrawRoundBorder(System.Drawing.Graphics g, System.Drawing.Rectangle rect, System.Drawing.Color color)
+		{
+			if (rect.Width < 8 || rect.Height < 8)
+				return;
+			using (System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath())
+			using (System.Drawing.Pen pen = new System.Drawing.Pen(color))
+			{
+				System.Drawing.Rectangle r = new System.Drawing.Rectangle(rect.X, rect.Y, rect.Width - 1, rect.Height - 1);
+				path.AddArc(r.X, r.Y, 8, 8, 180, 90);
+				path.AddArc(r.Right - 8, r.Y, 8, 8, 270, 90);
+				path.AddArc(r.Right - 8, r.Bottom - 8, 8, 8, 0, 90);
+				path.AddArc(r.X, r.Bottom - 8, 8, 8, 90, 90);
+				path.CloseFigure();
+				g.DrawPath(pen, path);
+			}
+		}
+
 		public static void AddEnumValues(System.Type enumType, ValueListItemsCollection items)
 		{
 			System.Enum.GetValues(enumType);

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinChart;
+using Infragistics.Win;
 using System.Web.UI;
 using System.Xml;
 using System.Reflection;

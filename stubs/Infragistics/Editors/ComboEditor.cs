@@ -1,5 +1,6 @@
 // Stands in for Infragistics.Win.UltraWinEditors.UltraComboEditor: a drop-down list over a DataTable
 // whose Value is the picked row's ValueMember, or null while nothing is picked.
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -9,7 +10,40 @@ namespace Infragistics.Win.UltraWinEditors
     {
         private readonly ComboBox list = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
 
-        public UltraComboEditor() { Controls.Add(list); }
+        public UltraComboEditor()
+        {
+            Controls.Add(list);
+            items.Changed += delegate { ShowItems(); };
+            list.SelectedIndexChanged += delegate { EventHandler h = ValueChanged; if (h != null) h(this, EventArgs.Empty); };
+            list.Enter += delegate { CancelEventHandler h = BeforeEnterEditMode; if (h != null) h(this, new CancelEventArgs()); };
+        }
+
+        private readonly ValueListItemsCollection items = new ValueListItemsCollection();
+
+        /// <summary>The list's items when it is not bound to a DataSource.</summary>
+        public ValueListItemsCollection Items { get { return items; } }
+        public int SelectedIndex { get { return list.SelectedIndex; } set { list.SelectedIndex = value; } }
+        public ValueListItem SelectedItem
+        {
+            get { return list.DataSource == null && list.SelectedIndex >= 0 && list.SelectedIndex < items.Count ? items[list.SelectedIndex] : null; }
+            set { list.SelectedIndex = value == null ? -1 : ((System.Collections.IList)items).IndexOf(value); }
+        }
+        /// <summary>The index of the item whose text is the text, or -1.</summary>
+        public int FindString(string text) { return list.FindStringExact(text); }
+        public DropDownStyle DropDownStyle { get { return list.DropDownStyle == ComboBoxStyle.DropDown ? DropDownStyle.DropDown : DropDownStyle.DropDownList; } set { list.DropDownStyle = value == DropDownStyle.DropDown ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList; } }
+        public string NullText { get; set; }
+        public ImageList ImageList { get; set; }
+        public event EventHandler ValueChanged;
+        public event CancelEventHandler BeforeEnterEditMode;
+
+        private void ShowItems()
+        {
+            if (list.DataSource != null) return;
+            int selected = list.SelectedIndex;
+            list.Items.Clear();
+            foreach (ValueListItem item in items) list.Items.Add(item.DisplayText);
+            if (selected < list.Items.Count) list.SelectedIndex = selected;
+        }
 
         public string DisplayMember { get { return list.DisplayMember; } set { list.DisplayMember = value; } }
         public string ValueMember { get { return list.ValueMember; } set { list.ValueMember = value; } }

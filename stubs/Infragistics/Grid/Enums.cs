@@ -4,7 +4,7 @@ using System;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public enum AllowAddNew { Default, No, Yes }
+    public enum AllowAddNew { Default, No, Yes, FixedAddRowOnTop }
     public enum AllowRowSummaries { Default, False, True, SingleSummary }
     public enum AutoFitStyle { None, ResizeAllColumns }
     public enum CellClickAction { Default, RowSelect, EditAndSelectText }

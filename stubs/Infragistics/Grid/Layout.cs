@@ -53,6 +53,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class AddNewBox
     {
         public UIElementBorderStyle BorderStyle { get; set; }
+        public string Prompt { get; set; }
     }
 
     public class GroupByBox
@@ -82,6 +83,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance HeaderAppearance { get { return headerAppearance; } set { headerAppearance = value; layout.Changed(); } }
 
         public AllowRowSummaries AllowRowSummaries { get; set; }
+        public string GroupByRowDescriptionMask { get; set; }
+        public string NullText { get; set; }
         public Appearance CardAreaAppearance { get; set; }
         public ColumnSizingArea ColumnSizingArea { get; set; }
         public HeaderClickAction HeaderClickAction { get; set; }
@@ -165,6 +168,9 @@ namespace Infragistics.Win.UltraWinGrid
                 return column;
             }
         }
+
+        /// <summary>Whether a column of the band has the key.</summary>
+        public bool Exists(string key) { return Find(key) != null; }
 
         public void AddRange(object[] columns)
         {

@@ -380,6 +380,17 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public event DoubleClickCellEventHandler DoubleClickCell;
         public event EventHandler AfterRowsDeleted;
+        public event InitializeLayoutEventHandler InitializeLayout;
+        public event RowEventHandler AfterRowInsert;
+        public event RowEventHandler AfterRowUpdate;
+
+        /// <summary>Raises InitializeLayout when bound, AfterRowInsert and AfterRowUpdate as rows are added and left edited.</summary>
+        public UltraGrid()
+        {
+            View.DataBindingComplete += delegate { if (InitializeLayout != null) InitializeLayout(this, new InitializeLayoutEventArgs(DisplayLayout)); };
+            View.UserAddedRow += delegate { if (AfterRowInsert != null && Rows.Count > 0) AfterRowInsert(this, new RowEventArgs(Rows[Rows.Count - 1])); };
+            View.RowValidated += (sender, e) => { if (AfterRowUpdate != null && e.RowIndex >= 0 && e.RowIndex < Rows.Count) AfterRowUpdate(this, new RowEventArgs(Rows[e.RowIndex])); };
+        }
 
         protected override void OnDoubleClickCell(DoubleClickCellEventArgs e)
         {
@@ -454,6 +465,11 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance Appearance { get; } = new Appearance();
         /// <summary>Left out of print and export.</summary>
         public bool Hidden { get; set; }
+        /// <summary>The grid adds rows through its own buttons, so no row is the add-row.</summary>
+        public bool IsAddRow { get { return false; } }
+
+        /// <summary>Commits the row's pending edit to its bound item.</summary>
+        public void Update() { grid.UpdateData(); }
 
         /// <summary>Whether the user has this row selected in the grid.</summary>
         public bool Selected
@@ -556,6 +572,16 @@ namespace Infragistics.Win.UltraWinGrid
         public InitializeLayoutEventArgs(UltraGridLayout layout) { Layout = layout; }
         public UltraGridLayout Layout { get; private set; }
     }
+
+    public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
+
+    public class RowEventArgs : EventArgs
+    {
+        public RowEventArgs(UltraGridRow row) { Row = row; }
+        public UltraGridRow Row { get; private set; }
+    }
+
+    public delegate void RowEventHandler(object sender, RowEventArgs e);
 
     public class InitializeRowEventArgs : EventArgs
     {

@@ -23,6 +23,8 @@ namespace Infragistics.Win.Misc
             set { button.DialogResult = value; }
         }
 
+        public bool HotTracking { get; set; }
+
         public void NotifyDefault(bool value) { button.NotifyDefault(value); }
         public void PerformClick() { button.PerformClick(); }
 

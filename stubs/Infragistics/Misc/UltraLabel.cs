@@ -21,6 +21,8 @@ namespace Infragistics.Win.Misc
 
         public Appearance Appearance { get { return appearance; } set { appearance = value; ApplyLook(); } }
         public Size ImageSize { get; set; }
+        public ImageList ImageList { get; set; }
+        public UIElementBorderStyle BorderStyleInner { get; set; }
         /// <summary>Space left and right (Width) and above and below (Height) the contents.</summary>
         public new Size Padding { get { return new Size(label.Padding.Left, label.Padding.Top); } set { label.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); } }
         public UIElement ControlUIElement { get { return element; } }

@@ -1,7 +1,96 @@
 // Stands in for Infragistics.Win.UltraWinTabControl.UltraTabControl: tabbed pages.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public class UltraTabControl : UltraControlBase
+    public class UltraTabControl : UltraControlBase, System.ComponentModel.ISupportInitialize
     {
+        private readonly UltraTabsCollection tabs;
+        private readonly ToolStrip header = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = false };
+        private UltraTab selectedTab;
+        private UltraTabControlStyle style;
+
+        public UltraTabControl()
+        {
+            tabs = new UltraTabsCollection(this);
+            Controls.Add(header);
+        }
+
+        public UltraTabsCollection Tabs { get { return tabs; } }
+        /// <summary>Wizard and Panel styles show no tab headers.</summary>
+        public UltraTabControlStyle Style { get { return style; } set { style = value; header.Visible = value != UltraTabControlStyle.Wizard && value != UltraTabControlStyle.Panel; } }
+        /// <summary>The page whose controls every tab shows.</summary>
+        private UltraTabSharedControlsPage sharedControlsPage;
+        /// <summary>The page whose controls every tab shows: the one set, else the one among the controls, else a new one.</summary>
+        public UltraTabSharedControlsPage SharedControlsPage
+        {
+            get
+            {
+                if (sharedControlsPage == null) foreach (Control c in Controls) if (c is UltraTabSharedControlsPage) sharedControlsPage = (UltraTabSharedControlsPage)c;
+                if (sharedControlsPage == null) { sharedControlsPage = new UltraTabSharedControlsPage { Visible = false }; Controls.Add(sharedControlsPage); }
+                return sharedControlsPage;
+            }
+            set { sharedControlsPage = value; }
+        }
+        public Control.ControlCollection SharedControls { get { return SharedControlsPage.Controls; } }
+        public UltraTab ActiveTab { get { return selectedTab; } }
+
+        public UltraTab SelectedTab
+        {
+            get { return selectedTab; }
+            set
+            {
+                if (value == selectedTab) return;
+                UltraTab previous = selectedTab;
+                selectedTab = value;
+                ShowSelected();
+                SelectedTabChangedEventHandler handler = SelectedTabChanged;
+                if (handler != null) handler(this, new SelectedTabChangedEventArgs(previous, value));
+            }
+        }
+
+        public event SelectedTabChangedEventHandler SelectedTabChanged;
+
+        /// <summary>Shows the selected tab's page (with the shared controls) and one header button per visible tab.</summary>
+        internal void ShowSelected()
+        {
+            header.Items.Clear();
+            foreach (UltraTab tab in tabs)
+            {
+                if (!tab.Visible) continue;
+                UltraTab t = tab;
+                ToolStripButton button = new ToolStripButton(tab.Text ?? tab.Key) { Checked = tab == selectedTab, ToolTipText = tab.ToolTipText };
+                button.Click += delegate { SelectedTab = t; };
+                header.Items.Add(button);
+            }
+            foreach (UltraTab tab in tabs)
+                if (tab.TabPage != null) tab.TabPage.Visible = tab == selectedTab;
+            if (selectedTab == null || selectedTab.TabPage == null) return;
+            UltraTabPageControl page = selectedTab.TabPage;
+            if (page.Parent != this) Controls.Add(page);
+            page.Dock = DockStyle.Fill;
+            page.BringToFront();
+            if (sharedControlsPage != null)
+            {
+                SharedControlsPage.Visible = false;
+                Control[] shared = new Control[SharedControlsPage.Controls.Count];
+                SharedControlsPage.Controls.CopyTo(shared, 0);
+                foreach (UltraTab tab in tabs) if (tab.TabPage != null && tab.TabPage != page) foreach (Control c in tab.TabPage.Controls) if (Array.IndexOf(shared, c) < 0 && c.Tag == SharedControlsPage) shared = AddTo(shared, c);
+                foreach (Control c in shared) { c.Tag = SharedControlsPage; page.Controls.Add(c); c.BringToFront(); }
+            }
+        }
+
+        private static Control[] AddTo(Control[] list, Control c) { Control[] more = new Control[list.Length + 1]; list.CopyTo(more, 0); more[list.Length] = c; return more; }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (selectedTab == null && tabs.Count > 0) SelectedTab = tabs[0]; else ShowSelected();
+        }
+
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+        void System.ComponentModel.ISupportInitialize.EndInit() { ShowSelected(); }
     }
 }

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum MenuAnimationStyle { Default, Slide }
-    public enum ToolbarStyle { Default, Office2007 }
+    public enum ToolbarStyle { Default, Office2007, OfficeXP }
     public enum ToolDisplayStyle { Default, TextOnlyAlways }
     public enum DockedPosition { Top, Left, Right, Bottom }
 
@@ -20,6 +20,10 @@ namespace Infragistics.Win.UltraWinToolbars
         private string caption;
         public string Caption { get { return caption; } set { caption = value; if (Manager != null) Manager.OnChanged(); } }
         public ToolDisplayStyle DisplayStyle { get; set; }
+        public string Category { get; set; }
+        public string CustomizerCaption { get; set; }
+        public string CustomizerDescription { get; set; }
+        public string ToolTipText { get; set; }
     }
 
     public abstract class ToolBase
@@ -28,6 +32,9 @@ namespace Infragistics.Win.UltraWinToolbars
         protected ToolBase(string key) { Key = key; }
         public string Key { get; private set; }
         public SharedProps SharedProps { get { return sharedProps; } }
+        private ToolsCollection childTools;
+        /// <summary>The tools a menu tool holds.</summary>
+        public ToolsCollection Tools { get { return childTools ?? (childTools = new ToolsCollection(sharedProps.Manager)); } }
     }
 
     public class ButtonTool : ToolBase
@@ -48,6 +55,13 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public ToolBase this[string key] { get { return List.Find(t => t.Key == key); } }
+
+        /// <summary>Adds the manager's tools of the keys.</summary>
+        public void AddToolRange(string[] keys)
+        {
+            foreach (string key in keys) { ToolBase tool = manager == null ? null : manager.Tools[key]; if (tool != null) List.Add(tool); }
+            if (manager != null) manager.OnChanged();
+        }
     }
 
     public class UltraToolbar
@@ -99,6 +113,16 @@ namespace Infragistics.Win.UltraWinToolbars
         public MenuAnimationStyle MenuAnimationStyle { get; set; }
         public DefaultableBoolean RightAlignedMenus { get; set; }
         public ToolbarStyle Style { get; set; }
+        public int ShowFullMenusDelay { get; set; }
+        public MenuSettings MenuSettings { get; } = new MenuSettings();
+        public MenuSettings ToolbarSettings { get; } = new MenuSettings();
+
+        /// <summary>Gives the control a context menu of the popup menu tool's tools.</summary>
+        public void SetContextMenuUltra(Control control, string popupMenuKey)
+        {
+            PopupMenuTool popup = tools[popupMenuKey] as PopupMenuTool;
+            if (popup != null) control.ContextMenuStrip = popup.BuildMenu(this);
+        }
 
         internal void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
         internal void OnToolClick(ToolBase tool) { if (ToolClick != null) ToolClick(this, new ToolClickEventArgs(tool)); }

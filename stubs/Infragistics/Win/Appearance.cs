@@ -38,6 +38,9 @@ namespace Infragistics.Win
     public class FontData
     {
         public string BoldAsString { get; set; }
+        public string ItalicAsString { get; set; }
+        public string StrikeoutAsString { get; set; }
+        public string UnderlineAsString { get; set; }
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
     }

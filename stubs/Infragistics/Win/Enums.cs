@@ -12,3 +12,9 @@ namespace Infragistics.Win
     public enum HAlign { Default, Left, Center, Right }
     public enum VAlign { Default, Top, Middle, Bottom }
 }
+namespace Infragistics.Win
+{
+    public enum DropDownStyle { Default, DropDown, DropDownList }
+    public enum EditCheckStyle { Default, Check, Button }
+    [System.Flags] public enum DrawPhase { None = 0, BeforeDrawElement = 1, BeforeDrawFocus = 2, AfterDrawElement = 4 }
+}

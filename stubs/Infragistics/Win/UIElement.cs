@@ -71,3 +71,20 @@ namespace Infragistics.Win
         public static Color OutlookNavPaneGroupHeaderForecolor { get { return Color.Black; } }
     }
 }
+
+namespace Infragistics.Win
+{
+    /// <summary>What a draw filter is given about the element being drawn.</summary>
+    public struct UIElementDrawParams
+    {
+        public UIElement Element { get; set; }
+        public System.Drawing.Graphics Graphics { get; set; }
+    }
+
+    /// <summary>Lets code take over phases of an element's drawing (return true to skip the control's own).</summary>
+    public interface IUIElementDrawFilter
+    {
+        DrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams);
+        bool DrawElement(DrawPhase drawPhase, ref UIElementDrawParams drawParams);
+    }
+}

@@ -5,5 +5,7 @@ namespace Infragistics.Win
 {
     public abstract class UltraControlBase : Control
     {
+        /// <summary>The vendor controls take a transparent back colour.</summary>
+        protected UltraControlBase() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
     }
 }

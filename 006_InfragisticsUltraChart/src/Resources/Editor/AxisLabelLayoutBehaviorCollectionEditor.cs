@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Design;
 using System.ComponentModel;
-using System.Windows.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using Infragistics.UltraChart.Resources.Appearance;

@@ -3,11 +3,11 @@ namespace Infragistics.UltraChart.Resources.Editor
 	/// <summary>
 	/// Summary description for GridControlEditorHost.
 	/// </summary>
-	public class GridControlEditorHost : Infragistics.UltraChart.Design.ChartEditorControlBase
+	public class GridControlEditorHost : ChartEditorControlBase
 	{
 		private GridControl gridControl1;
 
-		public GridControlEditorHost(Infragistics.UltraChart.Design.ChartUIEditorBase ed) : base(ed)
+		public GridControlEditorHost(ChartUIEditorBase ed) : base(ed)
 		{
 			//
 			// Required for Windows Form Designer support

@@ -7,7 +7,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 	/// <summary>
 	/// Summary description for GridEditor.
 	/// </summary>
-	public class GridEditor : Infragistics.UltraChart.Design.ChartUIEditorBase
+	public class GridEditor : ChartUIEditorBase
 	{
 		public GridEditor() : base(typeof(GridControlEditorHost))
 		{

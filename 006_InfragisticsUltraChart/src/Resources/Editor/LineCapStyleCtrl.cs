@@ -17,7 +17,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 		/// <summary>
 		/// Items follow the LineCapStyle names, with one rectangle per enum value.
 		/// </summary>
-		public LineCapStyleCtrl(Infragistics.UltraChart.Design.ChartUIEditorBase ed):base(ed)
+		public LineCapStyleCtrl(ChartUIEditorBase ed):base(ed)
 		{
 			this.names	= Enum.GetNames(typeof(LineCapStyle));
 			rects		= new Rectangle[Enum.GetValues(typeof(LineCapStyle)).Length];

@@ -3,7 +3,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 	/// <summary>
 	/// Summary description for LineCapStyleEditor.
 	/// </summary>
-	public class LineCapStyleEditor : Infragistics.UltraChart.Design.ChartUIEditorBase
+	public class LineCapStyleEditor : ChartUIEditorBase
 	{
 		/// <summary>
 		/// Drop-down editor whose control is LineCapStyleCtrl.

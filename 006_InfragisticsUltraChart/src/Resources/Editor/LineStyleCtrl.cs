@@ -13,7 +13,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 	{
 		private LineDrawStyle ltype;
 
-		public LineStyleCtrl(Infragistics.UltraChart.Design.ChartUIEditorBase ed):base(ed)
+		public LineStyleCtrl(ChartUIEditorBase ed):base(ed)
 		{
 			// Items follow the LineDrawStyle names, with one rectangle per enum value.
 			names		= Enum.GetNames(typeof(LineDrawStyle));

@@ -3,7 +3,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 	/// <summary>
 	/// Summary description for LineStyleEditor.
 	/// </summary>
-	public class LineStyleEditor : Infragistics.UltraChart.Design.ChartUIEditorBase
+	public class LineStyleEditor : ChartUIEditorBase
 	{
 		/// <summary>
 		/// Drop-down editor whose control is LineStyleCtrl.

@@ -27,7 +27,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 			this.Size = this.Size;
 		}
 	
-		public LineThicknessCtrl(Infragistics.UltraChart.Design.ChartUIEditorBase ed):base(ed)
+		public LineThicknessCtrl(ChartUIEditorBase ed):base(ed)
 		{
 			this.names		= new string[] {"Thin", "MediumThin", "MediumThick", "Thick", "X-Thick"};
 			rects			= new Rectangle[5];

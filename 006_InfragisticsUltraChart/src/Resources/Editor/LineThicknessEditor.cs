@@ -3,7 +3,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 	/// <summary>
 	/// Summary description for LineThicknessEditor.
 	/// </summary>
-	public class LineThicknessEditor : Infragistics.UltraChart.Design.ChartUIEditorBase
+	public class LineThicknessEditor : ChartUIEditorBase
 	{
 		/// <summary>
 		/// Drop-down editor whose control is LineThicknessCtrl.

@@ -9,7 +9,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 	/// Summary description for OpacityCtrl.
 	/// </summary>
 	[ToolboxItem(false)]
-	public class OpacityCtrl : Infragistics.UltraChart.Design.ChartEditorControlBase
+	public class OpacityCtrl : ChartEditorControlBase
 	{
 		private System.Windows.Forms.TrackBar trackBar1;
 		private System.ComponentModel.Container components = null;
@@ -25,7 +25,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 		private System.Windows.Forms.NumericUpDown numericUpDown1;
 		private Infragistics.Win.Misc.UltraLabel label1;
 
-		public OpacityCtrl(Infragistics.UltraChart.Design.ChartUIEditorBase ed):base(ed)
+		public OpacityCtrl(ChartUIEditorBase ed):base(ed)
 		{
 			InitializeComponent();
 

@@ -3,7 +3,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 	/// <summary>
 	/// Summary description for OpacityEditor.
 	/// </summary>
-	public class OpacityEditor : Infragistics.UltraChart.Design.ChartUIEditorBase
+	public class OpacityEditor : ChartUIEditorBase
 	{
 		/// <summary>
 		/// Drop-down editor whose control is OpacityCtrl.

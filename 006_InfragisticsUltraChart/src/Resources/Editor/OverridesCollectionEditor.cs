@@ -9,7 +9,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 	/// <summary>
 	/// Summary description for OverridesCollectionEditor.
 	/// </summary>
-	internal sealed class OverridesCollectionEditor : D.ChartCollectionEditorBase
+	internal sealed class OverridesCollectionEditor : ChartCollectionEditorBase
 	{
 
 		#region Overrides

@@ -8,7 +8,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 	/// Summary description for StyleCtrl.
 	/// </summary>
 	[ToolboxItem(false)]
-	public class StyleCtrl:Infragistics.UltraChart.Design.ChartEditorControlBase
+	public class StyleCtrl:ChartEditorControlBase
 	{
 		public   SolidBrush hilightBrush = new SolidBrush(Color.Coral);
 		public   SolidBrush clickBrush  = new SolidBrush(Color.Beige);
@@ -35,7 +35,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 		private System.ComponentModel.Container components = null;
 
 		public StyleCtrl() { InitializeComponent(); }
-		public StyleCtrl(Infragistics.UltraChart.Design.ChartUIEditorBase ed): base(ed) { InitializeComponent(); }
+		public StyleCtrl(ChartUIEditorBase ed): base(ed) { InitializeComponent(); }
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
