@@ -53,6 +53,7 @@ namespace HouseKeeper.Tests
                     // closed dialogs too, or Mono finalizes them after GDI+ has shut down and the process dies
                     foreach (Form shown in answered) shown.Dispose();
                     answered.Clear();
+                    answering.Clear();
                     File.Delete(file);
                 }
             });
@@ -68,6 +69,8 @@ namespace HouseKeeper.Tests
         }
 
         static readonly HashSet<Form> answered = new HashSet<Form>();
+        // the dialogs shown now; a dialog hidden and shown again (a reused form) is answered again
+        static readonly HashSet<Form> answering = new HashSet<Form>();
 
         // a failure in a dialog's answer closes the dialog and fails the test, instead of hanging it
         static Exception dialogFailure;
@@ -80,9 +83,11 @@ namespace HouseKeeper.Tests
 
         static void AnswerModal()
         {
+            answering.RemoveWhere(f => !f.Visible);
             foreach (Form form in new List<Form>(OpenForms()))
             {
-                if (!form.Modal || !form.Visible || answered.Contains(form)) continue;
+                if (!form.Modal || !form.Visible || answering.Contains(form)) continue;
+                answering.Add(form);
                 answered.Add(form);
                 if (form.GetType().Name == "MessageBoxForm")
                 {

@@ -162,10 +162,11 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		[Browsable(false)]
 		public IChartComponent ChartComponent { get; set; }
 
-		public int Add(object item) { return List.Add(item); }
-		public void Remove(object item) { List.Remove(item); }
-		public bool Contains(object item) { return List.Contains(item); }
-		public object[] ToArray() { object[] items = new object[Count]; List.CopyTo(items, 0); return items; }
+		// These implement IList for the collection, so they work on the inner list and raise the hooks themselves.
+		public int Add(object item) { int index = InnerList.Add(item); OnInsertComplete(index, item); return index; }
+		public void Remove(object item) { int index = InnerList.IndexOf(item); if (index < 0) return; InnerList.RemoveAt(index); OnRemoveComplete(index, item); }
+		public bool Contains(object item) { return InnerList.Contains(item); }
+		public object[] ToArray() { return InnerList.ToArray(); }
 
 		protected override void OnInsertComplete(int index, object value)
 		{

@@ -126,7 +126,8 @@ namespace Infragistics.Win.UltraWinChart
 			{
 				PropertyDescriptor p = properties[attribute.Name];
 				if (p == null || p.IsReadOnly || !IsSimple(p.PropertyType)) continue;
-				p.SetValue(owner, TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString(attribute.Value));
+				// Set directly: a sited chart's descriptors would report each value to the designer.
+				owner.GetType().GetProperty(p.Name).SetValue(owner, TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString(attribute.Value), null);
 			}
 			string key = KeyOf(owner);
 			if (key.Length > 0) keyed[key] = owner;

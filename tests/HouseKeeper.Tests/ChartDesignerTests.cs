@@ -1,0 +1,88 @@
+using System;
+using System.ComponentModel.Design;
+using System.Linq;
+using System.Windows.Forms;
+using DesignerHost;
+using Infragistics.UltraChart.Design;
+using Infragistics.UltraChart.Resources.Appearance;
+using Infragistics.UltraChart.Shared.Styles;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinChart;
+using Xunit;
+
+namespace HouseKeeper.Tests
+{
+    public class ChartDesignerTests
+    {
+        // The wizard is one form for the process; each test's designer makes its own.
+        static HostForm Open(out UltraChart chart)
+        {
+            ChartWizard.ChartWiz = null;
+            HostForm host = Ui.Design("UltraChart");
+            chart = (UltraChart)host.Component;
+            return host;
+        }
+
+        // In the Chart Wizard: the simple wizard's pane, entered from the entry page.
+        static ChartWizardPane EnterWizard(Form wizard)
+        {
+            Ui.Call(Ui.Field(wizard, "chartWizardLabel"), "OnClick", EventArgs.Empty);
+            return Ui.Get<ChartWizardPane>(wizard, "chartWizardPane1");
+        }
+
+        // Picks the chart type by the text the list shows for it.
+        static void PickChartType(ChartWizardPane pane, string text)
+        {
+            RoundBorderListBox list = Ui.Get<RoundBorderListBox>(pane, "listBox1");
+            list.L.SelectedIndex = list.L.Items.IndexOf(text);
+        }
+
+        [Fact]
+        public void TheChartWizardWritesTypeLegendColorsAxisAndDataLabelsOnFinishAndCancelLeavesTheChart()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                int changed = 0;
+                ((IComponentChangeService)host.Host.GetService(typeof(IComponentChangeService))).ComponentChanged += (s, e) => { if (e.Component == chart) changed++; };
+                Ui.OnDialog = d =>
+                {
+                    ChartWizardPane pane = EnterWizard(d);
+                    PickChartType(pane, "Line Chart");
+                    Ui.Get<CheckBox>(pane, "showLegend").Checked = true;
+                    Ui.Get<RadioButton>(pane, "radioButton3").Checked = true;
+                    Ui.Get<RoundBorderListBox>(pane, "listBox2").L.SelectedIndex = (int)ColorModels.LinearRange;
+                    Ui.Get<RoundBorderListBox>(pane, "listBox4").L.SelectedIndex = 0;
+                    Ui.Get<CheckBox>(pane, "checkBox7").Checked = true;
+                    Ui.Get<RoundRectTextBox>(pane, "roundRectTextBox1").TextBox.Text = "<ITEM_LABEL:0.0>";
+                    Ui.Get<CheckBox>(pane, "checkBox9").Checked = true;
+                    Ui.Get<UltraButton>(d, "button1").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Chart Wizard...");
+                Assert.Equal(ChartType.LineChart, chart.ChartType);
+                Assert.True(chart.Legend.Visible);
+                Assert.Equal(LegendLocation.Top, chart.Legend.Location);
+                Assert.Equal(ColorModels.LinearRange, chart.ColorModel.ModelStyle);
+                Assert.True(chart.Axis.X.MinorGridLines.Visible);
+                Assert.Equal("<ITEM_LABEL:0.0>", chart.Axis.X.Labels.ItemFormatString);
+                ChartTextAppearance text = chart.LineChart.ChartText.Cast<ChartTextAppearance>().Single();
+                Assert.Equal("<DATA_VALUE:00.00>", text.ItemFormatString);
+                Assert.True(text.Match(3, 1));
+                Assert.Equal(1, changed);
+
+                Ui.OnDialog = d =>
+                {
+                    ChartWizardPane pane = EnterWizard(d);
+                    PickChartType(pane, "Bar Chart");
+                    Ui.Get<CheckBox>(pane, "showLegend").Checked = false;
+                    Ui.Get<UltraButton>(d, "button4").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Chart Wizard...");
+                Assert.Equal(ChartType.LineChart, chart.ChartType);
+                Assert.True(chart.Legend.Visible);
+                Assert.Equal(1, changed);
+            });
+        }
+    }
+}
