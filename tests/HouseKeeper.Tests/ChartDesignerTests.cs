@@ -1,10 +1,12 @@
 using System;
 using System.ComponentModel.Design;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DesignerHost;
 using Infragistics.UltraChart.Design;
 using Infragistics.UltraChart.Resources.Appearance;
+using Infragistics.UltraChart.Resources.Editor;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinChart;
@@ -18,6 +20,7 @@ namespace HouseKeeper.Tests
         static HostForm Open(out UltraChart chart)
         {
             ChartWizard.ChartWiz = null;
+            LayoutWizard.Wizard = null;
             HostForm host = Ui.Design("UltraChart");
             chart = (UltraChart)host.Component;
             return host;
@@ -82,6 +85,43 @@ namespace HouseKeeper.Tests
                 Assert.Equal(ChartType.LineChart, chart.ChartType);
                 Assert.True(chart.Legend.Visible);
                 Assert.Equal(1, changed);
+            });
+        }
+
+        [Fact]
+        public void TheLayoutWizardSavesTheChartsLayoutToAFileAndLoadsItBack()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                string file = Path.Combine(Path.GetTempPath(), "chart-layout-" + Guid.NewGuid().ToString("N") + ".xml");
+                try
+                {
+                    chart.ChartType = ChartType.PieChart;
+                    chart.Legend.Visible = true;
+                    chart.CompositeChart.ChartAreas.Add(new ChartArea(chart));
+                    Ui.Click(host.Verbs, "Layout Wizard...");
+                    LayoutWizard wizard = LayoutWizard.Wizard;
+                    Assert.True(wizard.Visible);
+                    Ui.Get<RadioButton>(wizard, "radioButton2").Checked = true;
+                    Ui.Get<TextBox>(wizard, "textBox1").Text = file;
+                    Ui.Get<Button>(wizard, "button3").PerformClick();
+                    Assert.False(wizard.Visible);
+                    Assert.True(File.Exists(file));
+
+                    chart.ChartType = ChartType.BarChart;
+                    chart.Legend.Visible = false;
+                    chart.CompositeChart.ChartAreas.Clear();
+                    Ui.Click(host.Verbs, "Layout Wizard...");
+                    Ui.Get<RadioButton>(wizard, "radioButton1").Checked = true;
+                    Ui.Get<TextBox>(wizard, "textBox1").Text = file;
+                    Ui.Get<Button>(wizard, "button3").PerformClick();
+                    Assert.Equal(ChartType.PieChart, chart.ChartType);
+                    Assert.True(chart.Legend.Visible);
+                    Assert.Equal(1, chart.CompositeChart.ChartAreas.Count);
+                }
+                finally { File.Delete(file); }
             });
         }
     }
