@@ -39,7 +39,7 @@ namespace HouseKeeper.Tests
         // Clicks the header of the tab of that key ("Value" or "RawText").
         static void Tab(Form dialog, string key)
         {
-            Ui.Call(dialog.Controls.Find(key, true).First(x => x is RadioButton), "OnClick", EventArgs.Empty);
+            Ui.Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(dialog, "ultraTabControl1").Controls.OfType<ToolStrip>().First().Items[key].PerformClick();
             Application.DoEvents();
         }
 

@@ -1,5 +1,7 @@
-// Stands in for Infragistics.Win.UltraWinEditors.UltraComboEditor: a drop-down list over a DataTable
-// whose Value is the picked row's ValueMember, or null while nothing is picked.
+// Stands in for Infragistics.Win.UltraWinEditors.UltraComboEditor: a drop-down list (a composed
+// ComboBox) over a DataTable, whose Value is the picked row's ValueMember, or over its own value-list
+// items, whose Value is the picked item's data value; in the DropDown style a typed text is the value.
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -8,8 +10,41 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraComboEditor : UltraControlBase, ISupportInitialize
     {
         private readonly ComboBox list = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly ValueListItemsCollection items = new ValueListItemsCollection();
 
-        public UltraComboEditor() { Controls.Add(list); }
+        public UltraComboEditor()
+        {
+            Controls.Add(list);
+            items.Changed += delegate { ShowItems(); };
+            list.TextChanged += delegate { EventHandler h = ValueChanged; if (h != null) h(this, EventArgs.Empty); };
+            list.Enter += delegate { CancelEventHandler h = BeforeEnterEditMode; if (h != null) h(this, new CancelEventArgs()); };
+        }
+
+        public event EventHandler ValueChanged;
+        public event CancelEventHandler BeforeEnterEditMode;
+
+        /// <summary>The list's items when it is not bound to a DataSource.</summary>
+        public ValueListItemsCollection Items { get { return items; } }
+        public int SelectedIndex { get { return list.SelectedIndex; } set { list.SelectedIndex = value; } }
+        public ValueListItem SelectedItem
+        {
+            get { return list.DataSource == null && list.SelectedIndex >= 0 && list.SelectedIndex < items.Count ? items[list.SelectedIndex] : null; }
+            set { list.SelectedIndex = value == null ? -1 : ((System.Collections.IList)items).IndexOf(value); }
+        }
+        /// <summary>The index of the item whose text is the text, or -1.</summary>
+        public int FindString(string text) { return list.FindStringExact(text); }
+        public DropDownStyle DropDownStyle { get { return list.DropDownStyle == ComboBoxStyle.DropDown ? DropDownStyle.DropDown : DropDownStyle.DropDownList; } set { list.DropDownStyle = value == DropDownStyle.DropDown ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList; } }
+        public string NullText { get; set; }
+        public ImageList ImageList { get; set; }
+
+        private void ShowItems()
+        {
+            if (list.DataSource != null) return;
+            int selected = list.SelectedIndex;
+            list.Items.Clear();
+            foreach (ValueListItem item in items) list.Items.Add(item.ToString());
+            if (selected < list.Items.Count) list.SelectedIndex = selected;
+        }
 
         public string DisplayMember { get { return list.DisplayMember; } set { list.DisplayMember = value; } }
         public string ValueMember { get { return list.ValueMember; } set { list.ValueMember = value; } }
@@ -28,16 +63,25 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
+        /// <summary>The picked row's value or item's data value; in the DropDown style a typed text.</summary>
         public object Value
         {
-            get { return list.SelectedIndex < 0 ? null : list.SelectedValue ?? list.SelectedItem; }
-            set { list.DropDownStyle = ComboBoxStyle.DropDown; list.Text = value == null ? "" : value.ToString(); }
+            get
+            {
+                if (list.DataSource != null) return list.SelectedIndex < 0 ? null : list.SelectedValue ?? list.SelectedItem;
+                if (SelectedItem != null) return SelectedItem.DataValue;
+                return list.DropDownStyle == ComboBoxStyle.DropDown && list.Text.Length > 0 ? list.Text : null;
+            }
+            set
+            {
+                int index = list.DataSource == null ? items.IndexOfDataValue(value) : -1;
+                if (index >= 0) { list.SelectedIndex = index; return; }
+                list.DropDownStyle = ComboBoxStyle.DropDown;
+                list.Text = value == null ? "" : value.ToString();
+            }
         }
 
-        /// <summary>Items offered when the list has no data source; the text may also be typed.</summary>
-        public ComboBox.ObjectCollection Items { get { list.DropDownStyle = ComboBoxStyle.DropDown; return list.Items; } }
         public override string Text { get { return list.Text; } set { list.Text = value; } }
-        public event System.EventHandler ValueChanged { add { list.TextChanged += value; } remove { list.TextChanged -= value; } }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }

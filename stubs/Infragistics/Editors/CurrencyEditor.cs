@@ -19,9 +19,12 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly UltraCurrencyEditor owner;
         private readonly UltraTextEditor textOwner;
         internal EditorButtonsCollection(UltraCurrencyEditor owner) { this.owner = owner; }
+        private readonly System.Collections.Generic.List<EditorButton> textButtons = new System.Collections.Generic.List<EditorButton>();
         internal EditorButtonsCollection(UltraTextEditor owner) { textOwner = owner; }
         public void Add(DropDownEditorButton button) { owner.AddButton(button); }
-        public void Add(EditorButton button) { textOwner.AddButton(button); }
+        public void Add(EditorButton button) { textButtons.Add(button); textOwner.AddButton(button); }
+        public EditorButton this[int index] { get { return textButtons[index]; } }
+        public EditorButton this[string key] { get { return textButtons.Find(b => b.Key == key); } }
     }
 
     public class UltraCurrencyEditor : UltraControlBase, ISupportInitialize

@@ -8,14 +8,20 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
+	/// <summary>A button of an editor, found by its key.</summary>
 	public class EditorButton
 	{
-		public string Text { get; set; }
+		internal readonly Button Button = new Button { Dock = DockStyle.Right, Width = 24, TabStop = false };
+		public EditorButton() { }
+		public EditorButton(string key) { Key = key; }
+		public string Key { get; set; }
+		public string Text { get { return Button.Text; } set { Button.Text = value; Button.Width = Math.Max(24, TextRenderer.MeasureText(value ?? "", Button.Font).Width + 10); } }
+		public bool Visible { get { return Button.Visible; } set { Button.Visible = value; } }
 	}
 
 	public class EditorButtonEventArgs : EventArgs
 	{
-		internal EditorButtonEventArgs(EditorButton button) { Button = button; }
+		public EditorButtonEventArgs(EditorButton button) { Button = button; }
 		public EditorButton Button { get; private set; }
 	}
 
@@ -31,11 +37,15 @@ namespace Infragistics.Win.UltraWinEditors
 			buttonsRight = new EditorButtonsCollection(this);
 			Controls.Add(box);
 			box.TextChanged += delegate { base.Text = box.Text; if (ValueChanged != null) ValueChanged(this, EventArgs.Empty); };
+			box.Enter += delegate { if (BeforeEnterEditMode != null) BeforeEnterEditMode(this, new CancelEventArgs()); };
+			box.Leave += delegate { if (AfterExitEditMode != null) AfterExitEditMode(this, EventArgs.Empty); };
 			Size = new Size(100, 21);
 		}
 
 		public event EventHandler ValueChanged;
 		public event EditorButtonEventHandler EditorButtonClick;
+		public event CancelEventHandler BeforeEnterEditMode;
+		public event EventHandler AfterExitEditMode;
 		public EditorButtonsCollection ButtonsRight { get { return buttonsRight; } }
 
 		public object Value { get { return box.Text; } set { box.Text = value == null ? "" : value.ToString(); } }
@@ -43,30 +53,12 @@ namespace Infragistics.Win.UltraWinEditors
 
 		internal void AddButton(EditorButton button)
 		{
-			Button b = new Button { Dock = DockStyle.Right, Width = 24, Text = button.Text, TabStop = false };
-			b.Click += delegate { if (EditorButtonClick != null) EditorButtonClick(this, new EditorButtonEventArgs(button)); };
-			Controls.Add(b);
+			button.Button.Click += delegate { if (EditorButtonClick != null) EditorButtonClick(this, new EditorButtonEventArgs(button)); };
+			Controls.Add(button.Button);
 		}
 
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }
-	}
-
-	public class UltraCheckEditor : UltraControlBase
-	{
-		private readonly CheckBox box = new CheckBox { Dock = DockStyle.Fill };
-
-		public UltraCheckEditor()
-		{
-			Controls.Add(box);
-			box.CheckedChanged += delegate { if (CheckedChanged != null) CheckedChanged(this, EventArgs.Empty); };
-		}
-
-		public event EventHandler CheckedChanged;
-		public bool Checked { get { return box.Checked; } set { box.Checked = value; } }
-		public CheckState CheckState { get { return box.CheckState; } set { box.CheckState = value; } }
-		public bool UseMnemonics { get { return box.UseMnemonic; } set { box.UseMnemonic = value; } }
-		protected override void OnTextChanged(EventArgs e) { box.Text = Text; base.OnTextChanged(e); }
 	}
 
 	/// <summary>A colour name box: its Text is the colour's name, Color the colour (Empty when blank).</summary>
@@ -162,7 +154,7 @@ namespace Infragistics.Win.UltraWinEditors
 		public object Value
 		{
 			get { return checkedIndex >= 0 && checkedIndex < Items.Count ? Items[checkedIndex].DataValue : null; }
-			set { CheckedIndex = Items.List.FindIndex(i => Equals(i.DataValue, value)); }
+			set { CheckedIndex = Items.IndexOfDataValue(value); }
 		}
 
 		private void Build()

@@ -121,6 +121,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool Hidden { get; set; } = true;
+        public string Prompt { get; set; }
     }
 
     public class GroupByBox
@@ -152,6 +153,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance HeaderAppearance { get { return headerAppearance; } set { headerAppearance = value; layout.Changed(); } }
 
         public AllowRowSummaries AllowRowSummaries { get; set; }
+        public string GroupByRowDescriptionMask { get; set; }
+        public string NullText { get; set; }
         public Appearance CardAreaAppearance { get; set; }
         public ColumnSizingArea ColumnSizingArea { get; set; }
         public HeaderClickAction HeaderClickAction { get; set; }

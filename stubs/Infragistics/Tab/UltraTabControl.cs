@@ -1,104 +1,101 @@
-// Stands in for Infragistics.Win.UltraWinTabControl.UltraTabControl: tabbed pages. A row of tab
-// buttons (named by tab key) on top; the selected tab's page fills the rest. A tab switch may be
-// cancelled by SelectedTabChanging.
+// Stands in for Infragistics.Win.UltraWinTabControl.UltraTabControl: tabbed pages.
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-	public class UltraTabControl : UltraControlBase, ISupportInitialize
-	{
-		private readonly FlowLayoutPanel header = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 26 };
-		private readonly UltraTabsCollection tabs;
-		private UltraTab selectedTab;
+    public class UltraTabControl : UltraControlBase, System.ComponentModel.ISupportInitialize
+    {
+        private readonly UltraTabsCollection tabs;
+        private readonly ToolStrip header = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = false };
+        private UltraTab selectedTab;
+        private UltraTabControlStyle style;
 
-		public UltraTabControl()
-		{
-			tabs = new UltraTabsCollection(this);
-			Controls.Add(header);
-		}
+        public UltraTabControl()
+        {
+            tabs = new UltraTabsCollection(this);
+            Controls.Add(header);
+        }
 
-		public UltraTabsCollection Tabs { get { return tabs; } }
-		public UltraTabSharedControlsPage SharedControlsPage { get; set; }
-		public event SelectedTabChangedEventHandler SelectedTabChanged;
-		public event SelectedTabChangingEventHandler SelectedTabChanging;
+        public UltraTabsCollection Tabs { get { return tabs; } }
+        /// <summary>Wizard and Panel styles show no tab headers.</summary>
+        public UltraTabControlStyle Style { get { return style; } set { style = value; header.Visible = value != UltraTabControlStyle.Wizard && value != UltraTabControlStyle.Panel; } }
+        /// <summary>The page whose controls every tab shows.</summary>
+        private UltraTabSharedControlsPage sharedControlsPage;
+        /// <summary>The page whose controls every tab shows: the one set, else the one among the controls, else a new one.</summary>
+        public UltraTabSharedControlsPage SharedControlsPage
+        {
+            get
+            {
+                if (sharedControlsPage == null) foreach (Control c in Controls) if (c is UltraTabSharedControlsPage) sharedControlsPage = (UltraTabSharedControlsPage)c;
+                if (sharedControlsPage == null) { sharedControlsPage = new UltraTabSharedControlsPage { Visible = false }; Controls.Add(sharedControlsPage); }
+                return sharedControlsPage;
+            }
+            set { sharedControlsPage = value; }
+        }
+        public Control.ControlCollection SharedControls { get { return SharedControlsPage.Controls; } }
+        public UltraTab ActiveTab { get { return selectedTab; } }
 
-		public UltraTab SelectedTab
-		{
-			get { return selectedTab; }
-			set
-			{
-				if (value == selectedTab) return;
-				SelectedTabChangingEventArgs e = new SelectedTabChangingEventArgs(value);
-				if (SelectedTabChanging != null) SelectedTabChanging(this, e);
-				if (e.Cancel) return;
-				Show(value);
-				if (SelectedTabChanged != null) SelectedTabChanged(this, new SelectedTabChangedEventArgs(value));
-			}
-		}
+        public UltraTab SelectedTab
+        {
+            get { return selectedTab; }
+            set
+            {
+                if (value == selectedTab) return;
+                SelectedTabChangingEventArgs changing = new SelectedTabChangingEventArgs(value);
+                if (SelectedTabChanging != null) SelectedTabChanging(this, changing);
+                if (changing.Cancel) return;
+                UltraTab previous = selectedTab;
+                selectedTab = value;
+                ShowSelected();
+                SelectedTabChangedEventHandler handler = SelectedTabChanged;
+                if (handler != null) handler(this, new SelectedTabChangedEventArgs(previous, value));
+            }
+        }
 
-		private void Show(UltraTab tab)
-		{
-			selectedTab = tab;
-			foreach (UltraTab t in tabs.List)
-			{
-				if (t.TabPage == null) continue;
-				t.TabPage.Dock = DockStyle.Fill;
-				t.TabPage.Visible = t == tab;
-				if (t == tab) t.TabPage.BringToFront();
-			}
-			foreach (Control b in header.Controls) ((RadioButton)b).Checked = b.Name == (tab == null ? null : tab.Key);
-		}
+        public event SelectedTabChangedEventHandler SelectedTabChanged;
+        /// <summary>Raised before another tab is selected; a handler may cancel the switch.</summary>
+        public event SelectedTabChangingEventHandler SelectedTabChanging;
 
-		internal void Build()
-		{
-			header.Controls.Clear();
-			foreach (UltraTab t in tabs.List)
-			{
-				UltraTab tab = t;
-				RadioButton b = new RadioButton { Name = t.Key, Text = t.Text, Appearance = System.Windows.Forms.Appearance.Button, AutoSize = true, AutoCheck = false };
-				b.Click += delegate { SelectedTab = tab; };
-				header.Controls.Add(b);
-			}
-			if (selectedTab == null && tabs.List.Count > 0) Show(tabs.List[0]);
-		}
+        /// <summary>Shows the selected tab's page (with the shared controls) and one header button per visible tab.</summary>
+        internal void ShowSelected()
+        {
+            header.Items.Clear();
+            foreach (UltraTab tab in tabs)
+            {
+                if (!tab.Visible) continue;
+                UltraTab t = tab;
+                ToolStripButton button = new ToolStripButton(tab.Text ?? tab.Key) { Name = tab.Key, Checked = tab == selectedTab, ToolTipText = tab.ToolTipText };
+                button.Click += delegate { SelectedTab = t; };
+                header.Items.Add(button);
+            }
+            foreach (UltraTab tab in tabs)
+                if (tab.TabPage != null) tab.TabPage.Visible = tab == selectedTab;
+            if (selectedTab == null || selectedTab.TabPage == null) return;
+            UltraTabPageControl page = selectedTab.TabPage;
+            if (page.Parent != this) Controls.Add(page);
+            page.Dock = DockStyle.Fill;
+            page.BringToFront();
+            if (sharedControlsPage != null)
+            {
+                SharedControlsPage.Visible = false;
+                Control[] shared = new Control[SharedControlsPage.Controls.Count];
+                SharedControlsPage.Controls.CopyTo(shared, 0);
+                foreach (UltraTab tab in tabs) if (tab.TabPage != null && tab.TabPage != page) foreach (Control c in tab.TabPage.Controls) if (Array.IndexOf(shared, c) < 0 && c.Tag == SharedControlsPage) shared = AddTo(shared, c);
+                foreach (Control c in shared) { c.Tag = SharedControlsPage; page.Controls.Add(c); c.BringToFront(); }
+            }
+        }
 
-		void ISupportInitialize.BeginInit() { }
-		void ISupportInitialize.EndInit() { }
-	}
+        private static Control[] AddTo(Control[] list, Control c) { Control[] more = new Control[list.Length + 1]; list.CopyTo(more, 0); more[list.Length] = c; return more; }
 
-	public class UltraTab
-	{
-		public string Key { get; set; }
-		public UltraTabPageControl TabPage { get; set; }
-		public string Text { get; set; }
-	}
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (selectedTab == null && tabs.Count > 0) SelectedTab = tabs[0]; else ShowSelected();
+        }
 
-	public class UltraTabsCollection
-	{
-		private readonly UltraTabControl owner;
-		internal readonly List<UltraTab> List = new List<UltraTab>();
-		internal UltraTabsCollection(UltraTabControl owner) { this.owner = owner; }
-		public void AddRange(UltraTab[] tabs) { List.AddRange(tabs); owner.Build(); }
-	}
-
-	public class UltraTabPageControl : UltraControlBase { }
-	public class UltraTabSharedControlsPage : UltraControlBase { }
-
-	public class SelectedTabChangedEventArgs : EventArgs
-	{
-		internal SelectedTabChangedEventArgs(UltraTab tab) { Tab = tab; }
-		public UltraTab Tab { get; private set; }
-	}
-
-	public class SelectedTabChangingEventArgs : CancelEventArgs
-	{
-		internal SelectedTabChangingEventArgs(UltraTab tab) { Tab = tab; }
-		public UltraTab Tab { get; private set; }
-	}
-
-	public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
-	public delegate void SelectedTabChangingEventHandler(object sender, SelectedTabChangingEventArgs e);
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+        void System.ComponentModel.ISupportInitialize.EndInit() { ShowSelected(); }
+    }
 }

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum MenuAnimationStyle { Default, Slide }
-    public enum ToolbarStyle { Default, Office2007, Office2003 }
+    public enum ToolbarStyle { Default, Office2007, Office2003, OfficeXP }
     public enum ToolDisplayStyle { Default, TextOnlyAlways, ImageOnlyOnToolbars }
     public enum RuntimeCustomizationOptions { Default, None }
     public enum DockedPosition { Top, Left, Right, Bottom }
@@ -21,6 +21,9 @@ namespace Infragistics.Win.UltraWinToolbars
         internal UltraToolbarsManager Manager;
         private string caption;
         public string Caption { get { return caption; } set { caption = value; if (Manager != null) Manager.OnChanged(); } }
+        public string Category { get; set; }
+        public string CustomizerCaption { get; set; }
+        public string CustomizerDescription { get; set; }
         public ToolDisplayStyle DisplayStyle { get; set; }
         public Shortcut Shortcut { get; set; }
         public string ToolTipText { get; set; }
@@ -51,6 +54,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public SharedProps SharedProps { get { return sharedProps; } }
         private readonly InstanceProps instanceProps = new InstanceProps();
         public InstanceProps InstanceProps { get { return instanceProps; } }
+        private ToolsCollection childTools;
+        /// <summary>The tools a menu tool holds.</summary>
+        public ToolsCollection Tools { get { return childTools ?? (childTools = new ToolsCollection(this)); } }
     }
 
     /// <summary>A toggle: a click flips Checked.</summary>
@@ -73,7 +79,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public virtual object Value
         {
             get { return selectedIndex >= 0 && ValueList != null && selectedIndex < ValueList.ValueListItems.Count ? ValueList.ValueListItems[selectedIndex].DataValue : null; }
-            set { SelectedIndex = ValueList == null ? -1 : ValueList.ValueListItems.List.FindIndex(i => Equals(i.DataValue, value)); }
+            set { SelectedIndex = ValueList == null ? -1 : ValueList.ValueListItems.IndexOfDataValue(value); }
         }
     }
 
@@ -97,11 +103,30 @@ namespace Infragistics.Win.UltraWinToolbars
         public Color SelectedColor { get { return selectedColor; } set { selectedColor = value; if (SharedProps.Manager != null) SharedProps.Manager.OnStateChanged(); } }
     }
 
+    /// <summary>A tool that pops up a menu (a composed ContextMenuStrip) of its tools; picking one raises the manager's ToolClick.</summary>
     public class PopupMenuTool : ToolBase
     {
-        private readonly ToolsCollection tools = new ToolsCollection(null);
         public PopupMenuTool(string key) : base(key) { }
-        public ToolsCollection Tools { get { return tools; } }
+
+        /// <summary>Shows the menu at the mouse pointer.</summary>
+        public void ShowPopup()
+        {
+            UltraToolbarsManager manager = SharedProps.Manager;
+            if (manager == null) return;
+            ContextMenuStrip menu = new ContextMenuStrip();
+            foreach (ToolBase tool in Tools.List)
+            {
+                ToolBase t = tool;
+                menu.Items.Add(manager.Caption(t), null, delegate { manager.OnToolClick(t); });
+            }
+            menu.Show(Cursor.Position);
+        }
+    }
+
+    /// <summary>Settings of the manager's menus or toolbars.</summary>
+    public class MenuSettings
+    {
+        public bool ForceSerialization { get; set; }
     }
 
     public class ButtonTool : ToolBase
@@ -114,6 +139,7 @@ namespace Infragistics.Win.UltraWinToolbars
         private readonly UltraToolbarsManager manager;
         internal readonly List<ToolBase> List = new List<ToolBase>();
         internal ToolsCollectionBase(UltraToolbarsManager manager) { this.manager = manager; }
+        protected UltraToolbarsManager Manager { get { return manager; } }
 
         public void AddRange(ToolBase[] tools)
         {
@@ -129,7 +155,17 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class ToolsCollection : ToolsCollectionBase
     {
+        private readonly ToolBase owner;
         internal ToolsCollection(UltraToolbarsManager manager) : base(manager) { }
+        internal ToolsCollection(ToolBase owner) : base(null) { this.owner = owner; }
+
+        /// <summary>Adds the manager's tools of the keys (a menu's tools share their settings).</summary>
+        public void AddToolRange(string[] keys)
+        {
+            UltraToolbarsManager manager = owner != null ? owner.SharedProps.Manager : Manager;
+            foreach (string key in keys) { ToolBase tool = manager == null ? null : manager.Tools[key]; if (tool != null) List.Add(tool); }
+            if (manager != null) manager.OnChanged();
+        }
     }
 
     /// <summary>The manager's own tools, one per key; the toolbars' tools share their settings.</summary>
@@ -140,7 +176,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class UltraToolbar
     {
-        private readonly ToolsCollection tools = new ToolsCollection(null);
+        private readonly ToolsCollection tools = new ToolsCollection((UltraToolbarsManager)null);
         public UltraToolbar(string key) { }
         public ToolsCollection Tools { get { return tools; } }
         public int DockedColumn { get; set; }
@@ -248,6 +284,8 @@ namespace Infragistics.Win.UltraWinToolbars
         public MenuAnimationStyle MenuAnimationStyle { get; set; }
         public DefaultableBoolean RightAlignedMenus { get; set; }
         public ToolbarStyle Style { get; set; }
+        public MenuSettings MenuSettings { get; } = new MenuSettings();
+        public MenuSettings ToolbarSettings { get; } = new MenuSettings();
 
         internal void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
         internal void OnToolClick(ToolBase tool) { if (ToolClick != null) ToolClick(this, new ToolClickEventArgs(tool)); }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win
 {
     [Flags]
-    public enum DrawPhase { None = 0, BeforeDrawBackColor = 1, BeforeDrawForeground = 2, AfterDrawChildElements = 4, AfterDrawFocus = 8 }
+    public enum DrawPhase { None = 0, BeforeDrawBackColor = 1, BeforeDrawForeground = 2, AfterDrawChildElements = 4, AfterDrawFocus = 8, BeforeDrawFocus = 16 }
     public enum AlphaBlendMode { Disabled, Opaque }
     public enum ColorRenderMode { Default, Gdi }
     public enum UIElementButtonState { Normal, HotTracked }

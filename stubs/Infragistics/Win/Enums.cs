@@ -12,3 +12,7 @@ namespace Infragistics.Win
     public enum HAlign { Default, Left, Center, Right }
     public enum VAlign { Default, Top, Middle, Bottom }
 }
+namespace Infragistics.Win
+{
+    public enum EditCheckStyle { Default, Check, Button }
+}
