@@ -8,8 +8,7 @@ namespace HouseKeeper.Tests
 {
     public class GridDesignerTests
     {
-        // Needs the tab control, option set, text/check editors and combo-editor items of the 005 stand-in (not in this branch).
-        [Fact(Skip = "the designer dialog needs the 005 stand-ins")]
+        [Fact]
         public void TheGridDesignerVerbOpensTheDesignerDialogWithItsTreeAndPages()
         {
             Ui.Run(() =>

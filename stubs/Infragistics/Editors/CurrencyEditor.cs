@@ -21,7 +21,10 @@ namespace Infragistics.Win.UltraWinEditors
         internal EditorButtonsCollection(UltraCurrencyEditor owner) { this.owner = owner; }
         internal EditorButtonsCollection(UltraTextEditor owner) { textOwner = owner; }
         public void Add(DropDownEditorButton button) { owner.AddButton(button); }
-        public void Add(EditorButton button) { textOwner.AddButton(button); }
+        public void Add(EditorButton button) { textOwner.AddButton(button); buttons.Add(button); }
+
+        private readonly System.Collections.Generic.List<EditorButton> buttons = new System.Collections.Generic.List<EditorButton>();
+        public EditorButton this[int index] { get { return buttons[index]; } }
     }
 
     public class UltraCurrencyEditor : UltraControlBase, ISupportInitialize

@@ -11,6 +11,12 @@ namespace Infragistics.Win.UltraWinEditors
 	public class EditorButton
 	{
 		public string Text { get; set; }
+
+		internal Button Shown;
+		private bool enabled = true;
+		public bool Enabled { get { return enabled; } set { enabled = value; if (Shown != null) Shown.Enabled = value; } }
+		public Appearance Appearance { get; set; }
+		public UIElementButtonStyle ButtonStyle { get; set; }
 	}
 
 	public class EditorButtonEventArgs : EventArgs
@@ -43,13 +49,25 @@ namespace Infragistics.Win.UltraWinEditors
 
 		internal void AddButton(EditorButton button)
 		{
-			Button b = new Button { Dock = DockStyle.Right, Width = 24, Text = button.Text, TabStop = false };
+			Button b = new Button { Dock = DockStyle.Right, Width = 24, Text = button.Text, TabStop = false, Enabled = button.Enabled };
+			button.Shown = b;
 			b.Click += delegate { if (EditorButtonClick != null) EditorButtonClick(this, new EditorButtonEventArgs(button)); };
 			Controls.Add(b);
 		}
 
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }
+
+		public bool Multiline { get { return box.Multiline; } set { box.Multiline = value; } }
+		public bool ReadOnly { get { return box.ReadOnly; } set { box.ReadOnly = value; } }
+		public ScrollBars Scrollbars { get { return box.ScrollBars; } set { box.ScrollBars = value; } }
+		public int TextLength { get { return box.TextLength; } }
+		public bool AlwaysInEditMode { get; set; }
+		public bool Nullable { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
+		public Appearance Appearance { get; set; }
+		public UIElementBorderStyle BorderStyle { get { return borderStyle; } set { borderStyle = value; box.BorderStyle = value == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.Fixed3D; } }
+		private UIElementBorderStyle borderStyle;
 	}
 
 	public class UltraCheckEditor : UltraControlBase
@@ -67,6 +85,9 @@ namespace Infragistics.Win.UltraWinEditors
 		public CheckState CheckState { get { return box.CheckState; } set { box.CheckState = value; } }
 		public bool UseMnemonics { get { return box.UseMnemonic; } set { box.UseMnemonic = value; } }
 		protected override void OnTextChanged(EventArgs e) { box.Text = Text; base.OnTextChanged(e); }
+
+		public bool ThreeState { get { return box.ThreeState; } set { box.ThreeState = value; } }
+		public Appearance Appearance { get; set; }
 	}
 
 	/// <summary>A colour name box: its Text is the colour's name, Color the colour (Empty when blank).</summary>
@@ -179,6 +200,12 @@ namespace Infragistics.Win.UltraWinEditors
 
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { Build(); }
+
+		public Appearance Appearance { get; set; }
+		public Appearance ItemAppearance { get; set; }
+		public System.Drawing.Point ItemOrigin { get; set; }
+		public int ItemSpacingVertical { get; set; }
+		public bool UseMnemonics { get; set; }
 	}
 }
 

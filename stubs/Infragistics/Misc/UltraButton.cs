@@ -31,5 +31,13 @@ namespace Infragistics.Win.Misc
             button.Text = Text;
             base.OnTextChanged(e);
         }
+
+        /// <summary>Flat styles show the button flat; the others as a standard button.</summary>
+        public UIElementButtonStyle ButtonStyle
+        {
+            get { return buttonStyle; }
+            set { buttonStyle = value; button.FlatStyle = value == UIElementButtonStyle.Flat || value == UIElementButtonStyle.FlatBorderless ? FlatStyle.Flat : FlatStyle.Standard; }
+        }
+        private UIElementButtonStyle buttonStyle;
     }
 }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-	public class UltraTabControl : UltraControlBase, ISupportInitialize
+	public class UltraTabControl : UltraTabControlBase, ISupportInitialize
 	{
 		private readonly FlowLayoutPanel header = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 26 };
 		private readonly UltraTabsCollection tabs;
@@ -25,7 +25,7 @@ namespace Infragistics.Win.UltraWinTabControl
 		public event SelectedTabChangedEventHandler SelectedTabChanged;
 		public event SelectedTabChangingEventHandler SelectedTabChanging;
 
-		public UltraTab SelectedTab
+		public override UltraTab SelectedTab
 		{
 			get { return selectedTab; }
 			set
@@ -67,13 +67,48 @@ namespace Infragistics.Win.UltraWinTabControl
 
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }
+
+		/// <summary>The Wizard style shows no tab buttons: the code picks the tab.</summary>
+		public UltraTabControlStyle Style { get { return style; } set { style = value; header.Visible = value != UltraTabControlStyle.Wizard; } }
+		private UltraTabControlStyle style;
+		public int TabsPerRow { get; set; }
+
+		private readonly List<Control> sharedControls = new List<Control>();
+		/// <summary>The controls shown on every tab (they live on the shared controls page).</summary>
+		public List<Control> SharedControls { get { return sharedControls; } }
+
+		/// <summary>Shows or hides a tab's button; a hidden selected tab gives way to the first visible one.</summary>
+		internal void ShowTab(UltraTab tab)
+		{
+			foreach (Control b in header.Controls) if (b.Name == tab.Key) b.Visible = tab.Visible;
+			if (!tab.Visible && tab == selectedTab) SelectedTab = tabs.List.Find(t => t.Visible);
+		}
 	}
+
+	/// <summary>The base of the tab controls: the selected tab.</summary>
+	public abstract class UltraTabControlBase : UltraControlBase
+	{
+		public abstract UltraTab SelectedTab { get; set; }
+	}
+
+	public enum UltraTabControlStyle { Default, Office2003, VisualStudio2005, PropertyPage2003, Wizard }
 
 	public class UltraTab
 	{
 		public string Key { get; set; }
 		public UltraTabPageControl TabPage { get; set; }
 		public string Text { get; set; }
+
+		internal UltraTabControl Owner;
+		private bool visible = true;
+		public UltraTab() { }
+		public UltraTab(bool sharedControlsTab) { }
+
+		/// <summary>The tab's place in its control's tabs, or -1.</summary>
+		public int Index { get { return Owner == null ? -1 : Owner.Tabs.List.IndexOf(this); } }
+		/// <summary>Whether it is its control's selected tab; setting true selects it.</summary>
+		public bool Selected { get { return Owner != null && Owner.SelectedTab == this; } set { if (value && Owner != null) Owner.SelectedTab = this; } }
+		public bool Visible { get { return visible; } set { visible = value; if (Owner != null) Owner.ShowTab(this); } }
 	}
 
 	public class UltraTabsCollection
@@ -81,7 +116,11 @@ namespace Infragistics.Win.UltraWinTabControl
 		private readonly UltraTabControl owner;
 		internal readonly List<UltraTab> List = new List<UltraTab>();
 		internal UltraTabsCollection(UltraTabControl owner) { this.owner = owner; }
-		public void AddRange(UltraTab[] tabs) { List.AddRange(tabs); owner.Build(); }
+		public void AddRange(UltraTab[] tabs) { foreach (UltraTab t in tabs) t.Owner = owner; List.AddRange(tabs); owner.Build(); }
+
+		public int Count { get { return List.Count; } }
+		public UltraTab this[int index] { get { return List[index]; } }
+		public UltraTab this[string key] { get { return List.Find(t => t.Key == key); } }
 	}
 
 	public class UltraTabPageControl : UltraControlBase { }

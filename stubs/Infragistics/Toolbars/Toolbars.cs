@@ -12,7 +12,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum MenuAnimationStyle { Default, Slide }
     public enum ToolbarStyle { Default, Office2007, Office2003 }
-    public enum ToolDisplayStyle { Default, TextOnlyAlways, ImageOnlyOnToolbars }
+    public enum ToolDisplayStyle { Default, TextOnlyAlways, ImageOnlyOnToolbars, ImageAndText }
     public enum RuntimeCustomizationOptions { Default, None }
     public enum DockedPosition { Top, Left, Right, Bottom }
 
@@ -34,13 +34,14 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class AppearancesSmall
     {
-        private readonly Appearance appearance = new Appearance();
-        public Appearance Appearance { get { return appearance; } }
+        private Appearance appearance = new Appearance();
+        public Appearance Appearance { get { return appearance; } set { appearance = value; } }
     }
 
     public class InstanceProps
     {
         public bool IsFirstInGroup { get; set; }
+        public bool RecentlyUsed { get; set; }
     }
 
     public abstract class ToolBase
@@ -147,6 +148,25 @@ namespace Infragistics.Win.UltraWinToolbars
         public Size FloatingSize { get; set; }
         public Point FloatingLocation { get; set; }
         public string Text { get; set; }
+
+        private readonly ToolbarSettings settings = new ToolbarSettings();
+        public ToolbarSettings Settings { get { return settings; } }
+        public bool IsMainMenuBar { get; set; }
+    }
+
+    public enum GrabHandleStyle { Default, None, Standard }
+
+    /// <summary>What a toolbar allows and how it shows.</summary>
+    public class ToolbarSettings
+    {
+        public DefaultableBoolean AllowCustomize { get; set; }
+        public DefaultableBoolean AllowDockBottom { get; set; }
+        public DefaultableBoolean AllowDockLeft { get; set; }
+        public DefaultableBoolean AllowDockRight { get; set; }
+        public DefaultableBoolean AllowDockTop { get; set; }
+        public DefaultableBoolean AllowFloating { get; set; }
+        public DefaultableBoolean FillEntireRow { get; set; }
+        public GrabHandleStyle GrabHandleStyle { get; set; }
     }
 
     public class ToolbarsCollection

@@ -3,7 +3,7 @@ namespace Infragistics.Win
 {
     public enum DefaultableBoolean { Default, True, False }
     public enum UIElementBorderStyle { Default, None, Raised, Inset, Solid }
-    public enum UIElementButtonStyle { Default, OfficeXPToolbarButton, Flat, FlatBorderless, Office2003Button, Office2003ToolbarButton, VisualStudio2005Button, VisualStudio2005ToolbarButton, WindowsVistaButton }
+    public enum UIElementButtonStyle { Default, OfficeXPToolbarButton, Flat, FlatBorderless, Office2003Button, Office2003ToolbarButton, VisualStudio2005Button, VisualStudio2005ToolbarButton, WindowsVistaButton, Office, VisualStudio }
     public enum EmbeddableElementDisplayStyle { Default, Office2007, Office12 }
     public enum GradientStyle { Default, None, Vertical, Horizontal, HorizontalReverse }
     public enum Alpha { Default, Transparent }

@@ -17,6 +17,11 @@ namespace Infragistics.Win
 		public void AddRange(ValueListItem[] items) { List.AddRange(items); OnChanged(); }
 		public IEnumerator GetEnumerator() { return List.GetEnumerator(); }
 		private void OnChanged() { if (Changed != null) Changed(this, System.EventArgs.Empty); }
+
+		public ValueListItem Add(ValueListItem item) { List.Add(item); OnChanged(); return item; }
+		public ValueListItem Add(object dataValue) { return Add(new ValueListItem { DataValue = dataValue }); }
+		public ValueListItem Insert(int index, object dataValue, string displayText) { ValueListItem i = new ValueListItem { DataValue = dataValue, DisplayText = displayText }; List.Insert(index, i); OnChanged(); return i; }
+		public void RemoveAt(int index) { List.RemoveAt(index); OnChanged(); }
 	}
 
 	public class ValueList
