@@ -39,12 +39,14 @@ namespace Infragistics.Win.Design
 
         protected V GetValueTypeValue<V>(string propertyName) where V : struct
         {
-            return (V)Property(propertyName).GetValue(Component);
+            object owner = Owner(ref propertyName);
+            return (V)TypeDescriptor.GetProperties(owner)[propertyName].GetValue(owner);
         }
 
         protected V GetReferenceTypeValue<V>(string propertyName) where V : class
         {
-            return Property(propertyName).GetValue(Component) as V;
+            object owner = Owner(ref propertyName);
+            return TypeDescriptor.GetProperties(owner)[propertyName].GetValue(owner) as V;
         }
 
         /// <summary>Adds an item editing the component's property (the list's property of the name).</summary>
@@ -69,10 +71,30 @@ namespace Infragistics.Win.Design
             items.Add(new DesignerActionMethodItem(actionList, memberName, displayName, category, description, true));
         }
 
-        /// <summary>Sets the component's property through its descriptor, which tells the host of the change.</summary>
+        /// <summary>Sets the component's property through its descriptor, which tells the host of the change;
+        /// a property of an object the component holds is set as a change of the component's member.</summary>
         protected void SetValue(string propertyName, object value)
         {
-            Property(propertyName).SetValue(Component, value);
+            if (propertyName.IndexOf('_') < 0) { Property(propertyName).SetValue(Component, value); return; }
+            PropertyDescriptor member = Property(propertyName.Substring(0, propertyName.IndexOf('_')));
+            IComponentChangeService changes = Component.Site == null ? null : Component.Site.GetService(typeof(IComponentChangeService)) as IComponentChangeService;
+            if (changes != null) changes.OnComponentChanging(Component, member);
+            object owner = Owner(ref propertyName);
+            TypeDescriptor.GetProperties(owner)[propertyName].SetValue(owner, value);
+            if (changes != null) changes.OnComponentChanged(Component, member, null, null);
+        }
+
+        // A name joined by '_' is a path (DisplayLayout_ViewStyle: the ViewStyle of the DisplayLayout):
+        // the object holding the last property, whose name is left in name.
+        private object Owner(ref string name)
+        {
+            object owner = Component;
+            for (int i = name.IndexOf('_'); i > 0; i = name.IndexOf('_'))
+            {
+                owner = TypeDescriptor.GetProperties(owner)[name.Substring(0, i)].GetValue(owner);
+                name = name.Substring(i + 1);
+            }
+            return owner;
         }
 
         private PropertyDescriptor Property(string name)

@@ -180,9 +180,10 @@ namespace Infragistics.Win.UltraWinTree
         /// <summary>The tree the node is in, or null.</summary>
         public UltraTree Control { get { return parentCollection == null ? null : parentCollection.Tree; } }
 
+        /// <summary>The text shown; a node given only a key shows the key.</summary>
         public string Text
         {
-            get { return text; }
+            get { return text ?? Key; }
             set { text = value; if (View != null) View.Text = value; }
         }
 
@@ -270,7 +271,7 @@ namespace Infragistics.Win.UltraWinTree
 
         internal TreeNode CreateView()
         {
-            View = new TreeNode(text ?? "") { Tag = this, Checked = checkedState == CheckState.Checked };
+            View = new TreeNode(Text ?? "") { Tag = this, Checked = checkedState == CheckState.Checked };
             nodes.CreateViews(View.Nodes);
             if (expanded) View.Expand();
             return View;
