@@ -122,6 +122,7 @@ namespace DesignerHost
             private readonly List<KeyValuePair<PropertyDescriptor, object>> values = new List<KeyValuePair<PropertyDescriptor, object>>();
             private readonly List<Snapshot> contents = new List<Snapshot>();
             private readonly List<Snapshot> items = new List<Snapshot>();
+            private bool persistedList;
 
             // A list's items take their fields from the list when it describes them (ITypedList).
             public Snapshot(object owner, PropertyDescriptorCollection properties)
@@ -138,7 +139,9 @@ namespace DesignerHost
                         values.Add(new KeyValuePair<PropertyDescriptor, object>(property, property.GetValue(owner)));
                 }
                 IList list = owner as IList;
-                if (list == null) return;
+                // a list holding components not on the designed form (a control's own parts) is not persisted
+                if (list == null || list.Cast<object>().Any(i => i is IComponent && ((IComponent)i).Site == null)) return;
+                persistedList = true;
                 ITypedList typed = owner as ITypedList;
                 foreach (object item in list) items.Add(new Snapshot(item, typed == null ? null : typed.GetItemProperties(null)));
             }
@@ -148,7 +151,7 @@ namespace DesignerHost
                 foreach (KeyValuePair<PropertyDescriptor, object> value in values) value.Key.SetValue(owner, value.Value);
                 foreach (Snapshot content in contents) content.Restore();
                 IList list = owner as IList;
-                if (list == null) return;
+                if (!persistedList) return;
                 list.Clear();
                 foreach (Snapshot item in items)
                 {

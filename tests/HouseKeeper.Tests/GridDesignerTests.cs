@@ -3,7 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DesignerHost;
 using Infragistics.Win;
+using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinTree;
 using Microsoft.Win32;
 using Xunit;
 
@@ -69,6 +72,52 @@ namespace HouseKeeper.Tests
                 Assert.Equal(ViewStyle.Default, grid.DisplayLayout.ViewStyle);
                 Assert.Equal("yes", committed);
                 Assert.Single(Ui.Messages);
+            });
+        }
+    
+
+        // Selects a node of the designer dialog's navigation tree; the key of the page it shows.
+        static string Select(Form dialog, string node)
+        {
+            Ui.Get<UltraTreeNode>(dialog, node).Selected = true;
+            return Ui.Get<UltraTabControl>(dialog, "tabMainDesigner").SelectedTab.Key;
+        }
+
+        [Fact]
+        public void TheDesignerDialogsTreeSelectsPagesCancelRollsBackApplyAndOkCommitAndThePageIsKeptInTheRegistry()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                int committed = 0, cancelled = 0;
+                host.Host.TransactionClosed += (s, e) => { if (e.TransactionCommitted) committed++; else cancelled++; };
+                string[] pages = null;
+                Ui.OnDialog = d =>
+                {
+                    pages = new[] { Select(d, "nodeFeaturePicker"), Select(d, "nodeAppearanceBrowser"), Select(d, "nodeControlSettings") };
+                    grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
+                };
+                Ui.MessageAnswer = DialogResult.No;
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(new[] { "N", "O", "G" }, pages);
+                Assert.Single(Ui.Messages);
+                Assert.Equal(1, cancelled);
+                Assert.Equal(ViewStyleBand.Vertical, grid.DisplayLayout.ViewStyleBand);
+                Assert.Equal("G", Registry.CurrentUser.OpenSubKey(DesignerKey + @"\DesignerDialog").GetValue("LastSelectedTabPage"));
+
+                Ui.OnDialog = d =>
+                {
+                    grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    Ui.Get<UltraButton>(d, "cmdApply").PerformClick();
+                    grid.DisplayLayout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(2, committed);
+                Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
+                Assert.Equal(AutoFitStyle.ResizeAllColumns, grid.DisplayLayout.AutoFitStyle);
             });
         }
     }

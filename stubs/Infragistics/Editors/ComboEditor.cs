@@ -63,7 +63,7 @@ namespace Infragistics.Win.UltraWinEditors
             object picked = list.SelectedItem;
             list.Items.Clear();
             foreach (ValueListItem i in ItemList) list.Items.Add(i);
-            list.SelectedIndex = list.Items.IndexOf(picked);
+            list.SelectedIndex = picked == null ? -1 : list.Items.IndexOf(picked);
         }
 
         /// <summary>The picked value list item, or null.</summary>

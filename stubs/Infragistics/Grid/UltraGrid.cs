@@ -58,6 +58,8 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(footer);
         }
 
+        /// <summary>The grid's layout, persisted with the grid.</summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public UltraGridLayout DisplayLayout { get { return layout; } }
 
         /// <summary>May replace what the grid shows: a text element put in place of its children is shown instead of the rows.</summary>
