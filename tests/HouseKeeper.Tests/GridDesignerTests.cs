@@ -120,5 +120,36 @@ namespace HouseKeeper.Tests
                 Assert.Equal(AutoFitStyle.ResizeAllColumns, grid.DisplayLayout.AutoFitStyle);
             });
         }
+    
+
+        [Fact]
+        public void TheFeaturePickerTicksOutlookGroupByOnTheGridAndReadsItBack()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                bool tickedAgain = false;
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "nodeFeaturePicker");
+                    UltraTree tree = Ui.Get<UltraTree>(Ui.Field(d, "featurePickerPageControl"), "treeFeatures");
+                    tree.GetNodeByKey("B1").CheckedState = CheckState.Checked;
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
+
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "nodeFeaturePicker");
+                    UltraTree tree = Ui.Get<UltraTree>(Ui.Field(d, "featurePickerPageControl"), "treeFeatures");
+                    tickedAgain = tree.GetNodeByKey("B1").CheckedState == CheckState.Checked;
+                    Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.True(tickedAgain);
+            });
+        }
     }
 }
