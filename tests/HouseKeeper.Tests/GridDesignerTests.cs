@@ -1,20 +1,43 @@
 using System;
+using System.ComponentModel;
 using System.Windows.Forms;
 using DesignerHost;
+using Infragistics.Win;
+using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinTree;
+using Microsoft.Win32;
 using Xunit;
 
 namespace HouseKeeper.Tests
 {
     public class GridDesignerTests
     {
-        // Needs the tab control, option set, text/check editors and combo-editor items of the 005 stand-in (not in this branch).
-        [Fact(Skip = "the designer dialog needs the 005 stand-ins")]
+        const string DesignerKey = @"Software\Infragistics\UltraWinGrid";
+
+        // The host example with a grid on its form, the designer's registry settings cleared.
+        static HostForm Open(out UltraGrid grid)
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false);
+            HostForm host = Ui.Design("UltraGrid");
+            grid = (UltraGrid)host.Component;
+            return host;
+        }
+
+        static void Run(Action body)
+        {
+            try { Ui.Run(body); }
+            finally { Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false); }
+        }
+
+        [Fact]
         public void TheGridDesignerVerbOpensTheDesignerDialogWithItsTreeAndPages()
         {
-            Ui.Run(() =>
+            Run(() =>
             {
-                HostForm host = Ui.Design("UltraGrid");
+                UltraGrid grid;
+                HostForm host = Open(out grid);
                 string title = null;
                 object tree = null, tabs = null;
                 Ui.OnDialog = d =>
@@ -28,6 +51,104 @@ namespace HouseKeeper.Tests
                 Assert.Equal("UltraGridDesignerDialog", title);
                 Assert.NotNull(tree);
                 Assert.NotNull(tabs);
+            });
+        }
+
+        [Fact]
+        public void TheSmartTagSetsTheViewStyleAndResetLayoutPutsItBackInOneTransaction()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                Ui.Click(host.SmartTag, "Display layout view style");
+                TypeDescriptor.GetProperties(host.Properties.SelectedObject)["DisplayLayout_ViewStyle"].SetValue(host.Properties.SelectedObject, ViewStyle.SingleBand);
+                Assert.Equal(ViewStyle.SingleBand, grid.DisplayLayout.ViewStyle);
+
+                string committed = null;
+                host.Host.TransactionClosed += (s, e) => { if (e.TransactionCommitted) committed = "yes"; };
+                Ui.MessageAnswer = DialogResult.Yes;
+                Ui.Click(host.Verbs, "Reset Layout");
+                Assert.Equal(ViewStyle.Default, grid.DisplayLayout.ViewStyle);
+                Assert.Equal("yes", committed);
+                Assert.Single(Ui.Messages);
+            });
+        }
+    
+
+        // Selects a node of the designer dialog's navigation tree; the key of the page it shows.
+        static string Select(Form dialog, string node)
+        {
+            Ui.Get<UltraTreeNode>(dialog, node).Selected = true;
+            return Ui.Get<UltraTabControl>(dialog, "tabMainDesigner").SelectedTab.Key;
+        }
+
+        [Fact]
+        public void TheDesignerDialogsTreeSelectsPagesCancelRollsBackApplyAndOkCommitAndThePageIsKeptInTheRegistry()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                int committed = 0, cancelled = 0;
+                host.Host.TransactionClosed += (s, e) => { if (e.TransactionCommitted) committed++; else cancelled++; };
+                string[] pages = null;
+                Ui.OnDialog = d =>
+                {
+                    pages = new[] { Select(d, "nodeFeaturePicker"), Select(d, "nodeAppearanceBrowser"), Select(d, "nodeControlSettings") };
+                    grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
+                };
+                Ui.MessageAnswer = DialogResult.No;
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(new[] { "N", "O", "G" }, pages);
+                Assert.Single(Ui.Messages);
+                Assert.Equal(1, cancelled);
+                Assert.Equal(ViewStyleBand.Vertical, grid.DisplayLayout.ViewStyleBand);
+                Assert.Equal("G", Registry.CurrentUser.OpenSubKey(DesignerKey + @"\DesignerDialog").GetValue("LastSelectedTabPage"));
+
+                Ui.OnDialog = d =>
+                {
+                    grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    Ui.Get<UltraButton>(d, "cmdApply").PerformClick();
+                    grid.DisplayLayout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(2, committed);
+                Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
+                Assert.Equal(AutoFitStyle.ResizeAllColumns, grid.DisplayLayout.AutoFitStyle);
+            });
+        }
+    
+
+        [Fact]
+        public void TheFeaturePickerTicksOutlookGroupByOnTheGridAndReadsItBack()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                bool tickedAgain = false;
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "nodeFeaturePicker");
+                    UltraTree tree = Ui.Get<UltraTree>(Ui.Field(d, "featurePickerPageControl"), "treeFeatures");
+                    tree.GetNodeByKey("B1").CheckedState = CheckState.Checked;
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
+
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "nodeFeaturePicker");
+                    UltraTree tree = Ui.Get<UltraTree>(Ui.Field(d, "featurePickerPageControl"), "treeFeatures");
+                    tickedAgain = tree.GetNodeByKey("B1").CheckedState == CheckState.Checked;
+                    Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.True(tickedAgain);
             });
         }
     }

@@ -17,6 +17,7 @@ namespace Infragistics.Win.UltraWinEditors
             Controls.Add(list);
             items.Changed += delegate { ShowItems(); };
             list.TextChanged += delegate { EventHandler h = ValueChanged; if (h != null) h(this, EventArgs.Empty); };
+            list.SelectedIndexChanged += delegate { EventHandler h = SelectionChanged; if (h != null) h(this, EventArgs.Empty); };
             list.Enter += delegate { CancelEventHandler h = BeforeEnterEditMode; if (h != null) h(this, new CancelEventArgs()); };
         }
 
@@ -36,6 +37,30 @@ namespace Infragistics.Win.UltraWinEditors
         public DropDownStyle DropDownStyle { get { return list.DropDownStyle == ComboBoxStyle.DropDown ? DropDownStyle.DropDown : DropDownStyle.DropDownList; } set { list.DropDownStyle = value == DropDownStyle.DropDown ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList; } }
         public string NullText { get; set; }
         public ImageList ImageList { get; set; }
+        public Appearance Appearance { get; set; }
+        public bool Nullable { get; set; }
+        public ValueListSortStyle SortStyle { get; set; }
+        public int DropDownListWidth { get { return list.DropDownWidth; } set { if (value > 0) list.DropDownWidth = value; } }
+        /// <summary>Raised when another item is picked.</summary>
+        public event EventHandler SelectionChanged;
+        /// <summary>The index of the item whose text is the text, or -1.</summary>
+        public int FindStringExact(string text) { return list.FindStringExact(text); }
+        public void BeginUpdate() { list.BeginUpdate(); }
+        public void EndUpdate() { list.EndUpdate(); }
+
+        /// <summary>Sorts the items by their text when SortStyle asks for it and shows them again.</summary>
+        public void RefreshList()
+        {
+            if (SortStyle != ValueListSortStyle.None)
+            {
+                ValueListItem[] sorted = new ValueListItem[items.Count];
+                ((System.Collections.ICollection)items).CopyTo(sorted, 0);
+                Array.Sort(sorted, (a, b) => string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture) * (SortStyle == ValueListSortStyle.Descending ? -1 : 1));
+                items.Clear();
+                items.AddRange(sorted);
+            }
+            ShowItems();
+        }
 
         private void ShowItems()
         {

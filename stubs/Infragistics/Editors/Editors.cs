@@ -17,6 +17,9 @@ namespace Infragistics.Win.UltraWinEditors
 		public string Key { get; set; }
 		public string Text { get { return Button.Text; } set { Button.Text = value; Button.Width = Math.Max(24, TextRenderer.MeasureText(value ?? "", Button.Font).Width + 10); } }
 		public bool Visible { get { return Button.Visible; } set { Button.Visible = value; } }
+		public bool Enabled { get { return Button.Enabled; } set { Button.Enabled = value; } }
+		public Appearance Appearance { get; set; }
+		public UIElementButtonStyle ButtonStyle { get; set; }
 	}
 
 	public class EditorButtonEventArgs : EventArgs
@@ -49,6 +52,16 @@ namespace Infragistics.Win.UltraWinEditors
 		public EditorButtonsCollection ButtonsRight { get { return buttonsRight; } }
 
 		public object Value { get { return box.Text; } set { box.Text = value == null ? "" : value.ToString(); } }
+		public bool Multiline { get { return box.Multiline; } set { box.Multiline = value; } }
+		public bool ReadOnly { get { return box.ReadOnly; } set { box.ReadOnly = value; } }
+		public ScrollBars Scrollbars { get { return box.ScrollBars; } set { box.ScrollBars = value; } }
+		public int TextLength { get { return box.TextLength; } }
+		public bool AlwaysInEditMode { get; set; }
+		public bool Nullable { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
+		public Appearance Appearance { get; set; }
+		private UIElementBorderStyle borderStyle;
+		public UIElementBorderStyle BorderStyle { get { return borderStyle; } set { borderStyle = value; box.BorderStyle = value == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.Fixed3D; } }
 		public override string Text { get { return box.Text; } set { box.Text = value ?? ""; } }
 
 		internal void AddButton(EditorButton button)
@@ -137,6 +150,11 @@ namespace Infragistics.Win.UltraWinEditors
 		public event EventHandler ValueChanged;
 		public UIElementBorderStyle BorderStyle { get; set; }
 		public ValueListItemsCollection Items { get { return valueList.ValueListItems; } }
+		public Appearance Appearance { get; set; }
+		public Appearance ItemAppearance { get; set; }
+		public Point ItemOrigin { get; set; }
+		public int ItemSpacingVertical { get; set; }
+		public bool UseMnemonics { get; set; }
 		public ValueList ValueList { get { return valueList; } }
 
 		public int CheckedIndex

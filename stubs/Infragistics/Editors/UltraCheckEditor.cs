@@ -32,6 +32,7 @@ namespace Infragistics.Win.UltraWinEditors
         public Appearance Appearance { get; set; }
         public EditCheckStyle Style { get { return box.Appearance == System.Windows.Forms.Appearance.Button ? EditCheckStyle.Button : EditCheckStyle.Check; } set { box.Appearance = value == EditCheckStyle.Button ? System.Windows.Forms.Appearance.Button : System.Windows.Forms.Appearance.Normal; } }
         public bool SupportThemes { get; set; }
+        public bool ThreeState { get { return box.ThreeState; } set { box.ThreeState = value; } }
         public bool UseMnemonics { get { return box.UseMnemonic; } set { box.UseMnemonic = value; } }
 
         public event EventHandler CheckedChanged;

@@ -7,7 +7,13 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public enum UltraTabControlStyle { Default, Wizard, Panel }
+    public enum UltraTabControlStyle { Default, Office2003, VisualStudio2005, PropertyPage2003, Wizard, Panel }
+
+    /// <summary>The base of the tab controls: the selected tab.</summary>
+    public abstract class UltraTabControlBase : UltraControlBase
+    {
+        public abstract UltraTab SelectedTab { get; set; }
+    }
 
     /// <summary>One tab: its key, caption and the page it shows.</summary>
     public class UltraTab
@@ -17,6 +23,8 @@ namespace Infragistics.Win.UltraWinTabControl
         internal UltraTabControl Owner;
 
         public UltraTab() { }
+        public UltraTab(bool sharedControlsTab) { }
+        public UltraTab(string key) { Key = key; }
         public UltraTab(string key, string text) { Key = key; this.text = text; }
 
         public string Key { get; set; }
@@ -26,6 +34,8 @@ namespace Infragistics.Win.UltraWinTabControl
         public int Index { get { return Owner == null ? -1 : Owner.Tabs.IndexOf(this); } }
         public bool Visible { get { return visible; } set { visible = value; if (Owner != null) Owner.ShowSelected(); } }
         public Appearance Appearance { get; set; }
+        /// <summary>Whether it is its control's selected tab; setting true selects it.</summary>
+        public bool Selected { get { return Owner != null && Owner.SelectedTab == this; } set { if (value && Owner != null) Owner.SelectedTab = this; } }
     }
 
     public class UltraTabsCollection : IEnumerable<UltraTab>

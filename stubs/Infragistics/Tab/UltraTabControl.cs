@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public class UltraTabControl : UltraControlBase, System.ComponentModel.ISupportInitialize
+    public class UltraTabControl : UltraTabControlBase, System.ComponentModel.ISupportInitialize
     {
         private readonly UltraTabsCollection tabs;
         private readonly ToolStrip header = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = false };
@@ -37,7 +37,9 @@ namespace Infragistics.Win.UltraWinTabControl
         public Control.ControlCollection SharedControls { get { return SharedControlsPage.Controls; } }
         public UltraTab ActiveTab { get { return selectedTab; } }
 
-        public UltraTab SelectedTab
+        public int TabsPerRow { get; set; }
+
+        public override UltraTab SelectedTab
         {
             get { return selectedTab; }
             set

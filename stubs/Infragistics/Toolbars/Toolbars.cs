@@ -12,7 +12,21 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum MenuAnimationStyle { Default, Slide }
     public enum ToolbarStyle { Default, Office2007, Office2003, OfficeXP }
-    public enum ToolDisplayStyle { Default, TextOnlyAlways, ImageOnlyOnToolbars }
+    public enum ToolDisplayStyle { Default, TextOnlyAlways, ImageOnlyOnToolbars, ImageAndText }
+    public enum GrabHandleStyle { Default, None, Standard }
+
+    /// <summary>Settings of one toolbar.</summary>
+    public class ToolbarSettings
+    {
+        public DefaultableBoolean AllowCustomize { get; set; }
+        public DefaultableBoolean AllowDockBottom { get; set; }
+        public DefaultableBoolean AllowDockLeft { get; set; }
+        public DefaultableBoolean AllowDockRight { get; set; }
+        public DefaultableBoolean AllowDockTop { get; set; }
+        public DefaultableBoolean AllowFloating { get; set; }
+        public DefaultableBoolean FillEntireRow { get; set; }
+        public GrabHandleStyle GrabHandleStyle { get; set; }
+    }
     public enum RuntimeCustomizationOptions { Default, None }
     public enum DockedPosition { Top, Left, Right, Bottom }
 
@@ -37,13 +51,14 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class AppearancesSmall
     {
-        private readonly Appearance appearance = new Appearance();
-        public Appearance Appearance { get { return appearance; } }
+        private Appearance appearance = new Appearance();
+        public Appearance Appearance { get { return appearance; } set { appearance = value ?? new Appearance(); } }
     }
 
     public class InstanceProps
     {
         public bool IsFirstInGroup { get; set; }
+        public bool RecentlyUsed { get; set; }
     }
 
     public abstract class ToolBase
@@ -180,6 +195,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public UltraToolbar(string key) { }
         public ToolsCollection Tools { get { return tools; } }
         public int DockedColumn { get; set; }
+        private readonly ToolbarSettings settings = new ToolbarSettings();
+        public ToolbarSettings Settings { get { return settings; } }
+        public bool IsMainMenuBar { get; set; }
         public int DockedRow { get; set; }
         public Size FloatingSize { get; set; }
         public Point FloatingLocation { get; set; }
