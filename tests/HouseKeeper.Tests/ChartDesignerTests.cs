@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel.Design;
 using System.IO;
+using System.IO.IsolatedStorage;
 using System.Linq;
 using System.Windows.Forms;
 using DesignerHost;
@@ -10,6 +11,7 @@ using Infragistics.UltraChart.Resources.Editor;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinChart;
+using Infragistics.Win.UltraWinEditors;
 using Xunit;
 
 namespace HouseKeeper.Tests
@@ -24,6 +26,12 @@ namespace HouseKeeper.Tests
             HostForm host = Ui.Design("UltraChart");
             chart = (UltraChart)host.Component;
             return host;
+        }
+
+        // The wizard's settings (null: read from isolated storage when next needed).
+        static void UseSettings(DesignerSettings settings)
+        {
+            typeof(ChartWizard).GetProperty("Settings", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).SetValue(null, settings, null);
         }
 
         // In the Chart Wizard: the simple wizard's pane, entered from the entry page.
@@ -123,6 +131,73 @@ namespace HouseKeeper.Tests
                 }
                 finally { File.Delete(file); }
             });
+        }
+    
+        [Fact]
+        public void TheFirstRunSavesDefaultPreferencesWhichTheDialogChangesAndTheDefaultPresetFollowsThem()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                Open(out chart);
+                DeleteSettings();
+                string preset = Path.Combine(Path.GetTempPath(), "chart-preset-" + Guid.NewGuid().ToString("N") + ".xml");
+                try
+                {
+                    using (UltraChart pie = new UltraChart())
+                    {
+                        pie.ChartType = ChartType.PieChart;
+                        pie.SavePreset(preset, "Pie", "Look", WinChartHelper.PresetType.All);
+                    }
+                    Ui.OnDialog = wizard =>
+                    {
+                        Ui.OnDialog = preferences =>
+                        {
+                            Ui.Get<UltraCheckEditor>(preferences, "ultraCheckEditor1").Checked = false;
+                            Ui.Get<UltraCheckEditor>(preferences, "ultraCheckEditor2").Checked = true;
+                            Ui.Get<UltraTextEditor>(preferences, "defaultPresetPathEditor").Text = preset;
+                            Ui.Get<UltraButton>(preferences, "okButton").PerformClick();
+                        };
+                        Ui.Get<UltraButton>(wizard, "preferencesButton").PerformClick();
+                        Ui.Get<UltraButton>(wizard, "button4").PerformClick();
+                    };
+                    ChartWizard.Create().ShowDialogOutOfBox(chart);
+                    Assert.Equal(new[] { "The changes take effect the next time a chart is added." }, Ui.Messages);
+                    DesignerSettings kept = DesignerSettings.Load("ChartDesignerSettings");
+                    Assert.False(kept.LaunchOnce);
+                    Assert.True(kept.UseDefaultPreset);
+                    Assert.Equal(preset, kept.DefaultPresetPath);
+                    bool shown = false;
+                    Ui.OnDialog = wizard => { shown = true; Ui.Get<UltraButton>(wizard, "button4").PerformClick(); };
+                    ChartWizard.Create().ShowDialogOutOfBox(chart);
+                    Assert.False(shown);
+
+                    UseSettings(null);
+                    DefaultPreset.LoadDefaultPreset(chart);
+                    Assert.Equal(ChartType.PieChart, chart.ChartType);
+                    kept.DefaultPresetPath = "";
+                    UseSettings(kept);
+                    DefaultPreset.LoadDefaultPreset(chart);
+                    Assert.Equal(ChartType.ColumnChart, chart.ChartType);
+                    kept.UseDefaultPreset = false;
+                    chart.ChartType = ChartType.BarChart;
+                    DefaultPreset.LoadDefaultPreset(chart);
+                    Assert.Equal(ChartType.BarChart, chart.ChartType);
+                }
+                finally
+                {
+                    File.Delete(preset);
+                    DeleteSettings();
+                }
+            });
+        }
+
+        // No saved preferences: the settings file of the library's isolated store is gone.
+        static void DeleteSettings()
+        {
+            UseSettings(null);
+            using (IsolatedStorageFile store = IsolatedStorageFile.GetStore(IsolatedStorageScope.User | IsolatedStorageScope.Assembly, null, null, typeof(ChartWizard).Assembly.Evidence, typeof(System.Security.Policy.Url)))
+                if (store.FileExists("ChartDesignerSettings")) store.DeleteFile("ChartDesignerSettings");
         }
     }
 }

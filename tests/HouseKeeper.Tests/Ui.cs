@@ -83,12 +83,11 @@ namespace HouseKeeper.Tests
 
         static void AnswerModal()
         {
-            answering.RemoveWhere(f => !f.Visible);
             foreach (Form form in new List<Form>(OpenForms()))
             {
                 if (!form.Modal || !form.Visible || answering.Contains(form)) continue;
                 answering.Add(form);
-                answered.Add(form);
+                if (answered.Add(form)) { Form shown = form; shown.VisibleChanged += delegate { if (!shown.Visible) answering.Remove(shown); }; }
                 if (form.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)Field(form, "msgbox_text"));
