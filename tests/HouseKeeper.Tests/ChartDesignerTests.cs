@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.ComponentModel.Design;
+using System.Drawing.Design;
 using System.IO;
 using System.IO.IsolatedStorage;
 using System.Linq;
@@ -198,6 +200,59 @@ namespace HouseKeeper.Tests
             UseSettings(null);
             using (IsolatedStorageFile store = IsolatedStorageFile.GetStore(IsolatedStorageScope.User | IsolatedStorageScope.Assembly, null, null, typeof(ChartWizard).Assembly.Evidence, typeof(System.Security.Policy.Url)))
                 if (store.FileExists("ChartDesignerSettings")) store.DeleteFile("ChartDesignerSettings");
+        }
+    
+        // The host's property grid entry with that label, and its type editor opened on it as the grid does.
+        static object EditInGrid(HostForm host, string label)
+        {
+            GridItem root = host.Properties.SelectedGridItem;
+            while (root.Parent != null) root = root.Parent;
+            GridItem item = Find(root, label);
+            UITypeEditor editor = (UITypeEditor)item.PropertyDescriptor.GetEditor(typeof(UITypeEditor));
+            return editor.EditValue((ITypeDescriptorContext)item, (IServiceProvider)item, item.Value);
+        }
+
+        static GridItem Find(GridItem parent, string label)
+        {
+            foreach (GridItem child in parent.GridItems)
+            {
+                if (child.Label == label) return child;
+                GridItem found = Find(child, label);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        // Clicks the collection editor's toolbar button of that caption.
+        static void ClickTool(Form editor, string caption)
+        {
+            Button button = (Button)editor.Controls.Find(caption, true).Single();
+            button.PerformClick();
+        }
+
+        [Fact]
+        public void TheAnnotationsEditorAddsAnnotationsByTypeAndRemovesTheSelectedOne()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                Ui.OnDialog = d =>
+                {
+                    ClickTool(d, "Line Annotation");
+                    ClickTool(d, "Ellipse Annotation");
+                    ClickTool(d, "Box Annotation");
+                    RoundBorderListBox list = Ui.Get<RoundBorderListBox>(d, "listBox");
+                    list.SelectedIndex = 0;
+                    Assert.Same(chart.Annotations[0], Ui.Get<PropertyGrid>(d, "propertyGrid").SelectedObject);
+                    ClickTool(d, "Remove");
+                    Assert.Equal(2, list.Items.Count);
+                    d.DialogResult = DialogResult.OK;
+                };
+                Assert.Same(chart.Annotations, EditInGrid(host, "Annotations"));
+                Assert.Equal(new[] { typeof(EllipseAnnotation), typeof(BoxAnnotation) }, chart.Annotations.Cast<object>().Select(a => a.GetType()));
+                Assert.All(chart.Annotations.Cast<Annotation>(), a => Assert.Same(chart, a.ChartComponent));
+            });
         }
     }
 }
