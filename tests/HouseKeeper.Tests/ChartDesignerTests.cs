@@ -14,6 +14,7 @@ using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 
 namespace HouseKeeper.Tests
@@ -252,6 +253,45 @@ namespace HouseKeeper.Tests
                 Assert.Same(chart.Annotations, EditInGrid(host, "Annotations"));
                 Assert.Equal(new[] { typeof(EllipseAnnotation), typeof(BoxAnnotation) }, chart.Annotations.Cast<object>().Select(a => a.GetType()));
                 Assert.All(chart.Annotations.Cast<Annotation>(), a => Assert.Same(chart, a.ChartComponent));
+            });
+        }
+    
+        // Shows the composite pane's tab that holds the button (a hidden button takes no click) and presses it.
+        static void PressOnItsTab(CompositeChartWizardPane pane, string button)
+        {
+            UltraButton pressed = Ui.Get<UltraButton>(pane, button);
+            Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Ui.Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(pane, "ultraTabControl1");
+            tabs.SelectedTab = tabs.Tabs.Single(t => t.TabPage.Contains(pressed));
+            pressed.PerformClick();
+        }
+
+        [Fact]
+        public void TheCompositeChartWizardAddsAreasAxesLayersSeriesAndLegendsToTheChart()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                Ui.OnDialog = d =>
+                {
+                    Ui.Call(Ui.Field(d, "compositeChartWizardLabel"), "OnClick", EventArgs.Empty);
+                    CompositeChartWizardPane pane = Ui.Get<CompositeChartWizardPane>(d, "compositeChartWizardPane1");
+                    PressOnItsTab(pane, "addChartAreaButton");
+                    UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(pane, "ultraToolbarsManager1");
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addXAxisButtonTool"]);
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addYAxisButtonTool"]);
+                    PressOnItsTab(pane, "addChartLayerButton");
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addNumericSeriesButtonTool"]);
+                    PressOnItsTab(pane, "addLegendButton");
+                    Ui.Get<UltraButton>(d, "button1").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Chart Wizard...");
+                Assert.Equal(ChartType.CompositeChart, chart.ChartType);
+                ChartArea area = chart.CompositeChart.ChartAreas.Cast<ChartArea>().Single();
+                Assert.Equal(new[] { AxisNumber.X_Axis, AxisNumber.Y_Axis }, area.Axes.Cast<AxisItem>().Select(a => a.OrientationType).ToArray());
+                Assert.Equal(1, chart.CompositeChart.ChartLayers.Count);
+                Assert.IsType<NumericSeries>(chart.CompositeChart.Series.Cast<object>().Single());
+                Assert.Equal(1, chart.CompositeChart.Legends.Count);
             });
         }
     }
