@@ -15,6 +15,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
+using Microsoft.Win32;
 using Xunit;
 
 namespace HouseKeeper.Tests
@@ -292,6 +293,57 @@ namespace HouseKeeper.Tests
                 Assert.Equal(1, chart.CompositeChart.ChartLayers.Count);
                 Assert.IsType<NumericSeries>(chart.CompositeChart.Series.Cast<object>().Single());
                 Assert.Equal(1, chart.CompositeChart.Legends.Count);
+            });
+        }
+    
+        [Fact]
+        public void ThePresetsSelectorListsTheFoldersPresetsAppliesTheChosenOneAndCancelPutsTheChartBack()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                Open(out chart);
+                string folder = Path.Combine(Path.GetTempPath(), "chart-presets-" + Guid.NewGuid().ToString("N"));
+                string standard = Path.Combine(folder, "Win", "UltraChart", "Standard");
+                Directory.CreateDirectory(standard);
+                try
+                {
+                    using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Infragistics\Presets")) key.SetValue("", folder);
+                    using (UltraChart pie = new UltraChart())
+                    {
+                        pie.ChartType = ChartType.PieChart;
+                        pie.SavePreset(Path.Combine(standard, "pie.xml"), "Pie Look", "Look", WinChartHelper.PresetType.All);
+                    }
+                    File.WriteAllText(Path.Combine(standard, "notes.txt"), "not a preset");
+                    chart.ChartType = ChartType.BarChart;
+                    string[] listed = null;
+                    ChartType previewed = ChartType.BarChart;
+                    Ui.OnDialog = d =>
+                    {
+                        UltraComboEditor presets = Ui.Get<UltraComboEditor>(d, "ultraComboEditor1");
+                        listed = presets.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText).ToArray();
+                        presets.SelectedIndex = 1;
+                        previewed = chart.ChartType;
+                        Ui.Get<UltraButton>(d, "ultraButton2").PerformClick();
+                    };
+                    new WinChartPresetsSelector().ShowDialog(chart);
+                    Assert.Equal(new[] { "Default", "Pie Look", "(Browse...)" }, listed);
+                    Assert.Equal(ChartType.PieChart, previewed);
+                    Assert.Equal(ChartType.BarChart, chart.ChartType);
+
+                    Ui.OnDialog = d =>
+                    {
+                        Ui.Get<UltraComboEditor>(d, "ultraComboEditor1").SelectedIndex = 0;
+                        Ui.Get<UltraButton>(d, "ultraButton1").PerformClick();
+                    };
+                    new WinChartPresetsSelector().ShowDialog(chart);
+                    Assert.Equal(ChartType.ColumnChart, chart.ChartType);
+                }
+                finally
+                {
+                    Registry.CurrentUser.DeleteSubKeyTree(@"Software\Infragistics\Presets", false);
+                    Directory.Delete(folder, true);
+                }
             });
         }
     }
