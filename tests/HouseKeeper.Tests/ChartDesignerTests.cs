@@ -346,5 +346,37 @@ namespace HouseKeeper.Tests
                 }
             });
         }
+    
+        // Selects the host's property grid entry and clicks its drop-down button, as a user does;
+        // the action then runs on the editor's drop-down control.
+        static void DropDownInGrid(HostForm host, string label, Action<Control> pick)
+        {
+            GridItem root = host.Properties.SelectedGridItem;
+            while (root.Parent != null) root = root.Parent;
+            GridItem item = Find(root, label);
+            host.Properties.SelectedGridItem = item;
+            UITypeEditor editor = (UITypeEditor)item.PropertyDescriptor.GetEditor(typeof(UITypeEditor));
+            host.BeginInvoke((Action)(() => pick((Control)typeof(ChartUIEditorBase).GetProperty("EditorControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor, null))));
+            Ui.Call(Ui.Field(host.Properties, "property_grid_view"), "DropDownButtonClicked", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void TheChartTypeDropDownSetsTheTypeClickedInIt()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                int changed = 0;
+                ((IComponentChangeService)host.Host.GetService(typeof(IComponentChangeService))).ComponentChanged += (s, e) => { if (e.Component == chart) changed++; };
+                DropDownInGrid(host, "ChartType", icons =>
+                {
+                    PictureBox pie = (PictureBox)icons.Controls.Find("all_PieChart", true).Single();
+                    Ui.Call(pie, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 4, 4, 0));
+                });
+                Assert.Equal(ChartType.PieChart, chart.ChartType);
+                Assert.True(changed > 0);
+            });
+        }
     }
 }
