@@ -53,7 +53,7 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void TheChartWizardWritesTypeLegendColorsAxisAndDataLabelsOnFinishAndCancelLeavesTheChart()
+        public void TheChartWizardBindsSampleDataAndWritesTypeLegendColorsAxisAndDataLabelsOnFinishAndCancelLeavesTheChart()
         {
             Ui.Run(() =>
             {
@@ -61,6 +61,14 @@ namespace HouseKeeper.Tests
                 HostForm host = Open(out chart);
                 int changed = 0;
                 ((IComponentChangeService)host.Host.GetService(typeof(IComponentChangeService))).ComponentChanged += (s, e) => { if (e.Component == chart) changed++; };
+                System.Data.DataTable data = new System.Data.DataTable("Sales");
+                data.Columns.Add("Month", typeof(string));
+                data.Columns.Add("Amount", typeof(int));
+                data.Rows.Add("Jan", 1000);
+                chart.DataSource = data;
+                string[] bound = null;
+                int boundRows = 0;
+                string unbindText = null;
                 Ui.OnDialog = d =>
                 {
                     ChartWizardPane pane = EnterWizard(d);
@@ -72,9 +80,21 @@ namespace HouseKeeper.Tests
                     Ui.Get<CheckBox>(pane, "checkBox7").Checked = true;
                     Ui.Get<RoundRectTextBox>(pane, "roundRectTextBox1").TextBox.Text = "<ITEM_LABEL:0.0>";
                     Ui.Get<CheckBox>(pane, "checkBox9").Checked = true;
+                    TabControl steps = Ui.Get<TabControl>(pane, "tabControl1");
+                    steps.SelectedTab = steps.TabPages["chartdata"];
+                    UltraButton bind = Ui.Get<UltraButton>(pane, "cmdUnbindFromDataSource2");
+                    bind.PerformClick();
+                    System.Data.DataTable sample = (System.Data.DataTable)Ui.Get<UltraChart>(pane, "ultraChart1").DataSource;
+                    bound = sample.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName).ToArray();
+                    boundRows = sample.Rows.Count;
+                    unbindText = bind.Text;
                     Ui.Get<UltraButton>(d, "button1").PerformClick();
                 };
                 Ui.Click(host.Verbs, "Chart Wizard...");
+                Assert.Equal(new[] { "Month", "Amount" }, bound);
+                Assert.Equal(5, boundRows);
+                Assert.Equal("Unbind", unbindText);
+                Assert.Same(data, chart.DataSource);
                 Assert.Equal(ChartType.LineChart, chart.ChartType);
                 Assert.True(chart.Legend.Visible);
                 Assert.Equal(LegendLocation.Top, chart.Legend.Location);
