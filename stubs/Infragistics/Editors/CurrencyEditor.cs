@@ -19,6 +19,14 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly UltraCurrencyEditor owner;
         internal EditorButtonsCollection(UltraCurrencyEditor owner) { this.owner = owner; }
         public void Add(DropDownEditorButton button) { owner.AddButton(button); }
+
+        // A text editor's buttons, found by index or key.
+        private readonly System.Collections.Generic.List<EditorButton> buttons = new System.Collections.Generic.List<EditorButton>();
+        private readonly UltraTextEditor textOwner;
+        internal EditorButtonsCollection(UltraTextEditor owner) { textOwner = owner; }
+        public void Add(EditorButton button) { buttons.Add(button); textOwner.AddButton(button); }
+        public EditorButton this[int index] { get { return buttons[index]; } }
+        public EditorButton this[string key] { get { return buttons.Find(b => b.Key == key); } }
     }
 
     public class UltraCurrencyEditor : UltraControlBase, ISupportInitialize

@@ -28,11 +28,11 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraTextEditor : UltraControlBase, System.ComponentModel.ISupportInitialize
     {
         private readonly TextBox box = new TextBox { Dock = DockStyle.Fill };
-        private readonly TextEditorButtons buttonsRight;
+        private readonly EditorButtonsCollection buttonsRight;
 
         public UltraTextEditor()
         {
-            buttonsRight = new TextEditorButtons(this);
+            buttonsRight = new EditorButtonsCollection(this);
             Controls.Add(box);
             box.TextChanged += delegate { base.Text = box.Text; EventHandler h = ValueChanged; if (h != null) h(this, EventArgs.Empty); };
             box.Enter += delegate { CancelEventHandler h = BeforeEnterEditMode; if (h != null) h(this, new CancelEventArgs()); };
@@ -40,7 +40,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public override string Text { get { return box.Text; } set { box.Text = value; } }
-        public TextEditorButtons ButtonsRight { get { return buttonsRight; } }
+        public EditorButtonsCollection ButtonsRight { get { return buttonsRight; } }
 
         public event EventHandler ValueChanged;
         public event CancelEventHandler BeforeEnterEditMode;
@@ -51,17 +51,6 @@ namespace Infragistics.Win.UltraWinEditors
         {
             Controls.Add(button.Button);
             button.Button.Click += delegate { EditorButtonEventHandler h = EditorButtonClick; if (h != null) h(this, new EditorButtonEventArgs(button)); };
-        }
-
-        /// <summary>The editor's right-hand buttons.</summary>
-        public class TextEditorButtons
-        {
-            private readonly List<EditorButton> list = new List<EditorButton>();
-            private readonly UltraTextEditor owner;
-            internal TextEditorButtons(UltraTextEditor owner) { this.owner = owner; }
-            public void Add(EditorButton button) { list.Add(button); owner.AddButton(button); }
-            public EditorButton this[int index] { get { return list[index]; } }
-            public EditorButton this[string key] { get { return list.Find(b => b.Key == key); } }
         }
 
         void System.ComponentModel.ISupportInitialize.BeginInit() { }
