@@ -121,6 +121,23 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
+        public void AChartTypeListedAfterTheLeftOutGanttChartIsTheTypePicked()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                Ui.OnDialog = d =>
+                {
+                    PickChartType(EnterWizard(d), "Spline Area Chart 3D");
+                    Ui.Get<UltraButton>(d, "button1").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Chart Wizard...");
+                Assert.Equal(ChartType.SplineAreaChart3D, chart.ChartType);
+            });
+        }
+
+        [Fact]
         public void TheLayoutWizardSavesTheChartsLayoutToAFileAndLoadsItBack()
         {
             Ui.Run(() =>

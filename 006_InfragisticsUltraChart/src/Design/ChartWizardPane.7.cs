@@ -185,9 +185,9 @@ namespace Infragistics.UltraChart.Design
 				iconOffset = 52;
 				e.Graphics.DrawRectangle(Pens.Red, rect);
 			}
-			// OrderedChartTypes maps the list position to a chart type, so the items in listBox1
+			// ListedChartType maps the list position to a chart type, so the items in listBox1
 			// have to be in that same order.
-			int iconIdx = ((ChartTypeCtrl.ChartIconInfo)ChartTypeCtrl.ChartIconInfoTable[ChartTypeCtrl.OrderedChartTypes[e.Index]]).SkinIndex +iconOffset;
+			int iconIdx = ((ChartTypeCtrl.ChartIconInfo)ChartTypeCtrl.ChartIconInfoTable[ListedChartType(e.Index)]).SkinIndex +iconOffset;
 			Bitmap g = this.chartImages.Elements[iconIdx].Image;
 			g.MakeTransparent(Color.White);
 			e.Graphics.DrawImage(g, e.Bounds.Location.X+4, e.Bounds.Location.Y);
@@ -321,7 +321,7 @@ namespace Infragistics.UltraChart.Design
 			if( tabControl1.SelectedTab.Name.Equals("charttype") )
 			{
 				int index = listBox1.L.SelectedIndex;
-				ChartType t = index >= 0 ? ChartTypeCtrl.OrderedChartTypes[index] : (ChartType) index;
+				ChartType t = index >= 0 ? ListedChartType(index) : (ChartType) index;
 				this.newLabelControl1.Text2 = SR.GetString( "Description_" + t.ToString() );
 					
 				
@@ -574,9 +574,9 @@ namespace Infragistics.UltraChart.Design
 		private void listBox1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			this.cmdUnbindFromDataSource2.Text = SR.GetString( "LD_Bind" );
-			// Indexing OrderedChartTypes assumes a row is selected. The unbind path also calls
+			// Indexing the type list assumes a row is selected. The unbind path also calls
 			// this method, passing null arguments that it never reads.
-			ChartType chartType = ChartTypeCtrl.OrderedChartTypes[this.listBox1.L.SelectedIndex];
+			ChartType chartType = ListedChartType(this.listBox1.L.SelectedIndex);
 
 			// Everything is enabled first, so each switch below only has to turn off what does not
 			// apply to the new type.

@@ -184,6 +184,12 @@ namespace Infragistics.UltraChart.Design
 
 		#endregion // State
 
+		/// <summary>The chart type at a position of the type list: the ordered types but the Gantt chart.</summary>
+		private static Infragistics.UltraChart.Shared.Styles.ChartType ListedChartType(int index)
+		{
+			return Array.FindAll(ChartTypeCtrl.OrderedChartTypes, t => t != Infragistics.UltraChart.Shared.Styles.ChartType.GanttChart)[index];
+		}
+
 		#region Component
 
 		/// <summary>

@@ -157,8 +157,7 @@ namespace Infragistics.UltraChart.Design
 			this.listBox1.L.Items.Clear();
 			foreach (ChartType ct in ChartTypeCtrl.OrderedChartTypes)
 			{
-				// The Gantt chart is left out of the type list, so list positions after it do not
-				// line up with ChartTypeCtrl.OrderedChartTypes.
+				// The Gantt chart is left out of the type list (ListedChartType maps positions back).
 				if (ct == ChartType.GanttChart)
 					continue;
 
