@@ -1,6 +1,9 @@
 using System;
+using System.ComponentModel;
 using System.ComponentModel.Design;
+using System.Drawing.Design;
 using System.IO;
+using System.IO.IsolatedStorage;
 using System.Linq;
 using System.Windows.Forms;
 using DesignerHost;
@@ -10,6 +13,9 @@ using Infragistics.UltraChart.Resources.Editor;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinChart;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinToolbars;
+using Microsoft.Win32;
 using Xunit;
 
 namespace HouseKeeper.Tests
@@ -24,6 +30,12 @@ namespace HouseKeeper.Tests
             HostForm host = Ui.Design("UltraChart");
             chart = (UltraChart)host.Component;
             return host;
+        }
+
+        // The wizard's settings (null: read from isolated storage when next needed).
+        static void UseSettings(DesignerSettings settings)
+        {
+            typeof(ChartWizard).GetProperty("Settings", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).SetValue(null, settings, null);
         }
 
         // In the Chart Wizard: the simple wizard's pane, entered from the entry page.
@@ -41,7 +53,7 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void TheChartWizardWritesTypeLegendColorsAxisAndDataLabelsOnFinishAndCancelLeavesTheChart()
+        public void TheChartWizardBindsSampleDataAndWritesTypeLegendColorsAxisAndDataLabelsOnFinishAndCancelLeavesTheChart()
         {
             Ui.Run(() =>
             {
@@ -49,6 +61,14 @@ namespace HouseKeeper.Tests
                 HostForm host = Open(out chart);
                 int changed = 0;
                 ((IComponentChangeService)host.Host.GetService(typeof(IComponentChangeService))).ComponentChanged += (s, e) => { if (e.Component == chart) changed++; };
+                System.Data.DataTable data = new System.Data.DataTable("Sales");
+                data.Columns.Add("Month", typeof(string));
+                data.Columns.Add("Amount", typeof(int));
+                data.Rows.Add("Jan", 1000);
+                chart.DataSource = data;
+                string[] bound = null;
+                int boundRows = 0;
+                string unbindText = null;
                 Ui.OnDialog = d =>
                 {
                     ChartWizardPane pane = EnterWizard(d);
@@ -60,9 +80,21 @@ namespace HouseKeeper.Tests
                     Ui.Get<CheckBox>(pane, "checkBox7").Checked = true;
                     Ui.Get<RoundRectTextBox>(pane, "roundRectTextBox1").TextBox.Text = "<ITEM_LABEL:0.0>";
                     Ui.Get<CheckBox>(pane, "checkBox9").Checked = true;
+                    TabControl steps = Ui.Get<TabControl>(pane, "tabControl1");
+                    steps.SelectedTab = steps.TabPages["chartdata"];
+                    UltraButton bind = Ui.Get<UltraButton>(pane, "cmdUnbindFromDataSource2");
+                    bind.PerformClick();
+                    System.Data.DataTable sample = (System.Data.DataTable)Ui.Get<UltraChart>(pane, "ultraChart1").DataSource;
+                    bound = sample.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName).ToArray();
+                    boundRows = sample.Rows.Count;
+                    unbindText = bind.Text;
                     Ui.Get<UltraButton>(d, "button1").PerformClick();
                 };
                 Ui.Click(host.Verbs, "Chart Wizard...");
+                Assert.Equal(new[] { "Month", "Amount" }, bound);
+                Assert.Equal(5, boundRows);
+                Assert.Equal("Unbind", unbindText);
+                Assert.Same(data, chart.DataSource);
                 Assert.Equal(ChartType.LineChart, chart.ChartType);
                 Assert.True(chart.Legend.Visible);
                 Assert.Equal(LegendLocation.Top, chart.Legend.Location);
@@ -85,6 +117,23 @@ namespace HouseKeeper.Tests
                 Assert.Equal(ChartType.LineChart, chart.ChartType);
                 Assert.True(chart.Legend.Visible);
                 Assert.Equal(1, changed);
+            });
+        }
+
+        [Fact]
+        public void AChartTypeListedAfterTheLeftOutGanttChartIsTheTypePicked()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                Ui.OnDialog = d =>
+                {
+                    PickChartType(EnterWizard(d), "Spline Area Chart 3D");
+                    Ui.Get<UltraButton>(d, "button1").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Chart Wizard...");
+                Assert.Equal(ChartType.SplineAreaChart3D, chart.ChartType);
             });
         }
 
@@ -122,6 +171,248 @@ namespace HouseKeeper.Tests
                     Assert.Equal(1, chart.CompositeChart.ChartAreas.Count);
                 }
                 finally { File.Delete(file); }
+            });
+        }
+    
+        [Fact]
+        public void TheFirstRunSavesDefaultPreferencesWhichTheDialogChangesAndTheDefaultPresetFollowsThem()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                Open(out chart);
+                DeleteSettings();
+                string preset = Path.Combine(Path.GetTempPath(), "chart-preset-" + Guid.NewGuid().ToString("N") + ".xml");
+                try
+                {
+                    using (UltraChart pie = new UltraChart())
+                    {
+                        pie.ChartType = ChartType.PieChart;
+                        pie.SavePreset(preset, "Pie", "Look", WinChartHelper.PresetType.All);
+                    }
+                    Ui.OnDialog = wizard =>
+                    {
+                        Ui.OnDialog = preferences =>
+                        {
+                            Ui.Get<UltraCheckEditor>(preferences, "ultraCheckEditor1").Checked = false;
+                            Ui.Get<UltraCheckEditor>(preferences, "ultraCheckEditor2").Checked = true;
+                            Ui.Get<UltraTextEditor>(preferences, "defaultPresetPathEditor").Text = preset;
+                            Ui.Get<UltraButton>(preferences, "okButton").PerformClick();
+                        };
+                        Ui.Get<UltraButton>(wizard, "preferencesButton").PerformClick();
+                        Ui.Get<UltraButton>(wizard, "button4").PerformClick();
+                    };
+                    ChartWizard.Create().ShowDialogOutOfBox(chart);
+                    Assert.Equal(new[] { "The changes take effect the next time a chart is added." }, Ui.Messages);
+                    DesignerSettings kept = DesignerSettings.Load("ChartDesignerSettings");
+                    Assert.False(kept.LaunchOnce);
+                    Assert.True(kept.UseDefaultPreset);
+                    Assert.Equal(preset, kept.DefaultPresetPath);
+                    bool shown = false;
+                    Ui.OnDialog = wizard => { shown = true; Ui.Get<UltraButton>(wizard, "button4").PerformClick(); };
+                    ChartWizard.Create().ShowDialogOutOfBox(chart);
+                    Assert.False(shown);
+
+                    UseSettings(null);
+                    DefaultPreset.LoadDefaultPreset(chart);
+                    Assert.Equal(ChartType.PieChart, chart.ChartType);
+                    kept.DefaultPresetPath = "";
+                    UseSettings(kept);
+                    DefaultPreset.LoadDefaultPreset(chart);
+                    Assert.Equal(ChartType.ColumnChart, chart.ChartType);
+                    kept.UseDefaultPreset = false;
+                    chart.ChartType = ChartType.BarChart;
+                    DefaultPreset.LoadDefaultPreset(chart);
+                    Assert.Equal(ChartType.BarChart, chart.ChartType);
+                }
+                finally
+                {
+                    File.Delete(preset);
+                    DeleteSettings();
+                }
+            });
+        }
+
+        // No saved preferences: the settings file of the library's isolated store is gone.
+        static void DeleteSettings()
+        {
+            UseSettings(null);
+            using (IsolatedStorageFile store = IsolatedStorageFile.GetStore(IsolatedStorageScope.User | IsolatedStorageScope.Assembly, null, null, typeof(ChartWizard).Assembly.Evidence, typeof(System.Security.Policy.Url)))
+                if (store.FileExists("ChartDesignerSettings")) store.DeleteFile("ChartDesignerSettings");
+        }
+    
+        // The host's property grid entry with that label, and its type editor opened on it as the grid does.
+        static object EditInGrid(HostForm host, string label)
+        {
+            GridItem root = host.Properties.SelectedGridItem;
+            while (root.Parent != null) root = root.Parent;
+            GridItem item = Find(root, label);
+            UITypeEditor editor = (UITypeEditor)item.PropertyDescriptor.GetEditor(typeof(UITypeEditor));
+            return editor.EditValue((ITypeDescriptorContext)item, (IServiceProvider)item, item.Value);
+        }
+
+        static GridItem Find(GridItem parent, string label)
+        {
+            foreach (GridItem child in parent.GridItems)
+            {
+                if (child.Label == label) return child;
+                GridItem found = Find(child, label);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        // Clicks the collection editor's toolbar button of that caption.
+        static void ClickTool(Form editor, string caption)
+        {
+            Button button = (Button)editor.Controls.Find(caption, true).Single();
+            button.PerformClick();
+        }
+
+        [Fact]
+        public void TheAnnotationsEditorAddsAnnotationsByTypeAndRemovesTheSelectedOne()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                Ui.OnDialog = d =>
+                {
+                    ClickTool(d, "Line Annotation");
+                    ClickTool(d, "Ellipse Annotation");
+                    ClickTool(d, "Box Annotation");
+                    RoundBorderListBox list = Ui.Get<RoundBorderListBox>(d, "listBox");
+                    list.SelectedIndex = 0;
+                    Assert.Same(chart.Annotations[0], Ui.Get<PropertyGrid>(d, "propertyGrid").SelectedObject);
+                    ClickTool(d, "Remove");
+                    Assert.Equal(2, list.Items.Count);
+                    d.DialogResult = DialogResult.OK;
+                };
+                Assert.Same(chart.Annotations, EditInGrid(host, "Annotations"));
+                Assert.Equal(new[] { typeof(EllipseAnnotation), typeof(BoxAnnotation) }, chart.Annotations.Cast<object>().Select(a => a.GetType()));
+                Assert.All(chart.Annotations.Cast<Annotation>(), a => Assert.Same(chart, a.ChartComponent));
+            });
+        }
+    
+        // Shows the composite pane's tab that holds the button (a hidden button takes no click) and presses it.
+        static void PressOnItsTab(CompositeChartWizardPane pane, string button)
+        {
+            UltraButton pressed = Ui.Get<UltraButton>(pane, button);
+            Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Ui.Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(pane, "ultraTabControl1");
+            tabs.SelectedTab = tabs.Tabs.Single(t => t.TabPage.Contains(pressed));
+            pressed.PerformClick();
+        }
+
+        [Fact]
+        public void TheCompositeChartWizardAddsAreasAxesLayersSeriesAndLegendsToTheChart()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                Ui.OnDialog = d =>
+                {
+                    Ui.Call(Ui.Field(d, "compositeChartWizardLabel"), "OnClick", EventArgs.Empty);
+                    CompositeChartWizardPane pane = Ui.Get<CompositeChartWizardPane>(d, "compositeChartWizardPane1");
+                    PressOnItsTab(pane, "addChartAreaButton");
+                    UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(pane, "ultraToolbarsManager1");
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addXAxisButtonTool"]);
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addYAxisButtonTool"]);
+                    PressOnItsTab(pane, "addChartLayerButton");
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addNumericSeriesButtonTool"]);
+                    PressOnItsTab(pane, "addLegendButton");
+                    Ui.Get<UltraButton>(d, "button1").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Chart Wizard...");
+                Assert.Equal(ChartType.CompositeChart, chart.ChartType);
+                ChartArea area = chart.CompositeChart.ChartAreas.Cast<ChartArea>().Single();
+                Assert.Equal(new[] { AxisNumber.X_Axis, AxisNumber.Y_Axis }, area.Axes.Cast<AxisItem>().Select(a => a.OrientationType).ToArray());
+                Assert.Equal(1, chart.CompositeChart.ChartLayers.Count);
+                Assert.IsType<NumericSeries>(chart.CompositeChart.Series.Cast<object>().Single());
+                Assert.Equal(1, chart.CompositeChart.Legends.Count);
+            });
+        }
+    
+        [Fact]
+        public void ThePresetsSelectorListsTheFoldersPresetsAppliesTheChosenOneAndCancelPutsTheChartBack()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                Open(out chart);
+                string folder = Path.Combine(Path.GetTempPath(), "chart-presets-" + Guid.NewGuid().ToString("N"));
+                string standard = Path.Combine(folder, "Win", "UltraChart", "Standard");
+                Directory.CreateDirectory(standard);
+                try
+                {
+                    using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Infragistics\Presets")) key.SetValue("", folder);
+                    using (UltraChart pie = new UltraChart())
+                    {
+                        pie.ChartType = ChartType.PieChart;
+                        pie.SavePreset(Path.Combine(standard, "pie.xml"), "Pie Look", "Look", WinChartHelper.PresetType.All);
+                    }
+                    File.WriteAllText(Path.Combine(standard, "notes.txt"), "not a preset");
+                    chart.ChartType = ChartType.BarChart;
+                    string[] listed = null;
+                    ChartType previewed = ChartType.BarChart;
+                    Ui.OnDialog = d =>
+                    {
+                        UltraComboEditor presets = Ui.Get<UltraComboEditor>(d, "ultraComboEditor1");
+                        listed = presets.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText).ToArray();
+                        presets.SelectedIndex = 1;
+                        previewed = chart.ChartType;
+                        Ui.Get<UltraButton>(d, "ultraButton2").PerformClick();
+                    };
+                    new WinChartPresetsSelector().ShowDialog(chart);
+                    Assert.Equal(new[] { "Default", "Pie Look", "(Browse...)" }, listed);
+                    Assert.Equal(ChartType.PieChart, previewed);
+                    Assert.Equal(ChartType.BarChart, chart.ChartType);
+
+                    Ui.OnDialog = d =>
+                    {
+                        Ui.Get<UltraComboEditor>(d, "ultraComboEditor1").SelectedIndex = 0;
+                        Ui.Get<UltraButton>(d, "ultraButton1").PerformClick();
+                    };
+                    new WinChartPresetsSelector().ShowDialog(chart);
+                    Assert.Equal(ChartType.ColumnChart, chart.ChartType);
+                }
+                finally
+                {
+                    Registry.CurrentUser.DeleteSubKeyTree(@"Software\Infragistics\Presets", false);
+                    Directory.Delete(folder, true);
+                }
+            });
+        }
+    
+        // Selects the host's property grid entry and clicks its drop-down button, as a user does;
+        // the action then runs on the editor's drop-down control.
+        static void DropDownInGrid(HostForm host, string label, Action<Control> pick)
+        {
+            GridItem root = host.Properties.SelectedGridItem;
+            while (root.Parent != null) root = root.Parent;
+            GridItem item = Find(root, label);
+            host.Properties.SelectedGridItem = item;
+            UITypeEditor editor = (UITypeEditor)item.PropertyDescriptor.GetEditor(typeof(UITypeEditor));
+            host.BeginInvoke((Action)(() => pick((Control)typeof(ChartUIEditorBase).GetProperty("EditorControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor, null))));
+            Ui.Call(Ui.Field(host.Properties, "property_grid_view"), "DropDownButtonClicked", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void TheChartTypeDropDownSetsTheTypeClickedInIt()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                int changed = 0;
+                ((IComponentChangeService)host.Host.GetService(typeof(IComponentChangeService))).ComponentChanged += (s, e) => { if (e.Component == chart) changed++; };
+                DropDownInGrid(host, "ChartType", icons =>
+                {
+                    PictureBox pie = (PictureBox)icons.Controls.Find("all_PieChart", true).Single();
+                    Ui.Call(pie, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 4, 4, 0));
+                });
+                Assert.Equal(ChartType.PieChart, chart.ChartType);
+                Assert.True(changed > 0);
             });
         }
     }
