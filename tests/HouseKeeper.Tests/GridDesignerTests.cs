@@ -80,6 +80,7 @@ namespace HouseKeeper.Tests
         static string Select(Form dialog, string node)
         {
             Ui.Get<UltraTreeNode>(dialog, node).Selected = true;
+            Application.DoEvents();
             return Ui.Get<UltraTabControl>(dialog, "tabMainDesigner").SelectedTab.Key;
         }
 
@@ -149,6 +150,28 @@ namespace HouseKeeper.Tests
                 };
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.True(tickedAgain);
+            });
+        }
+    
+
+        [Fact]
+        public void TheAppearanceBrowserEditsTheGridsRowAlternateAppearance()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "nodeAppearanceBrowser");
+                    object page = Ui.Field(d, "appearanceBrowserPageControl");
+                    Ui.Get<UltraTree>(page, "ultraTree1").GetNodeByKey("Row Alternate").Selected = true;
+                    object appearance = Ui.Get<PropertyGrid>(page, "propertyGrid").SelectedObject;
+                    TypeDescriptor.GetProperties(appearance)["BackColor"].SetValue(appearance, System.Drawing.Color.Red);
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(System.Drawing.Color.Red, grid.DisplayLayout.Override.RowAlternateAppearance.BackColor);
             });
         }
     }

@@ -37,7 +37,7 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>Items offered when the list has no data source; the text may also be typed.</summary>
         public ValueListItemsCollection Items { get { if (dropDownStyle != Infragistics.Win.DropDownStyle.DropDownList) list.DropDownStyle = ComboBoxStyle.DropDown; return ItemList; } }
         public override string Text { get { return list.Text; } set { list.Text = value; } }
-        public event System.EventHandler ValueChanged { add { list.TextChanged += value; } remove { list.TextChanged -= value; } }
+        public event System.EventHandler ValueChanged { add { HookValue(); valueChanged += value; } remove { valueChanged -= value; } }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
@@ -95,6 +95,28 @@ namespace Infragistics.Win.UltraWinEditors
                 if (SortStyle == ValueListSortStyle.Descending) ItemList.List.Reverse();
             }
             Fill();
+        }
+
+        private System.EventHandler valueChanged;
+        private bool valueHooked;
+        private object lastValue;
+        private string lastText = "";
+
+        // ValueChanged is raised once per change of the picked value or typed text (a pick from a
+        // DropDownList changes no text box).
+        private void HookValue()
+        {
+            if (valueHooked) return;
+            valueHooked = true;
+            System.EventHandler changed = delegate
+            {
+                if (Equals(Value, lastValue) && list.Text == lastText) return;
+                lastValue = Value;
+                lastText = list.Text;
+                if (valueChanged != null) valueChanged(this, System.EventArgs.Empty);
+            };
+            list.TextChanged += changed;
+            list.SelectedIndexChanged += changed;
         }
 
         public void BeginUpdate() { if (!updating) list.BeginUpdate(); updating = true; }

@@ -147,7 +147,7 @@ namespace Infragistics.Win.UltraWinGrid
         public DefaultableBoolean AllowDelete { get { return allowDelete; } set { allowDelete = value; layout.Changed(); } }
         public DefaultableBoolean AllowUpdate { get { return allowUpdate; } set { allowUpdate = value; layout.Changed(); } }
         public CellClickAction CellClickAction { get { return cellClickAction; } set { cellClickAction = value; layout.Changed(); } }
-        public Appearance RowAlternateAppearance { get { return rowAlternateAppearance; } set { rowAlternateAppearance = value; layout.Changed(); } }
+        public Appearance RowAlternateAppearance { get { return rowAlternateAppearance ?? (rowAlternateAppearance = new Appearance()); } set { rowAlternateAppearance = value; layout.Changed(); } }
         public Appearance SelectedRowAppearance { get { return selectedRowAppearance; } set { selectedRowAppearance = value; layout.Changed(); } }
         public Appearance HeaderAppearance { get { return headerAppearance; } set { headerAppearance = value; layout.Changed(); } }
 
