@@ -596,6 +596,9 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			this.ultraTabPageControl9.Name = "ultraTabPageControl9";
 			this.ultraTabPageControl9.Controls.AddRange(new System.Windows.Forms.Control[] {
+				this.pnlPresetPreview,
+				this.splitterPresets,
+				this.pnlPresetLeft,
 				this.tabPresets,
 				this.lblManagePresetsTitle,
 				this.panel1,
@@ -801,11 +804,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			this.ultraTabPageControl14.Name = "ultraTabPageControl14";
 			this.ultraTabPageControl14.Controls.AddRange(new System.Windows.Forms.Control[] {
-				this.pnlPresetPreview,
 				this.pnlPresets,
-				this.lblPresetsTitle,
-				this.pnlPresetLeft,
-				this.splitterPresets});
+				this.lblPresetsTitle});
 			// 
 			// pnlPresets
 			// 
@@ -874,7 +874,9 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// tabPresets
 			// 
-			this.tabPresets.Dock = System.Windows.Forms.DockStyle.Fill;
+			// The preset type tabs share the presets list, apply button and preview below them.
+			this.tabPresets.Dock = System.Windows.Forms.DockStyle.Top;
+			this.tabPresets.Height = 26;
 			this.tabPresets.Name = "tabPresets";
 			this.tabPresets.Controls.Add(this.ultraTabSharedControlsPage2);
 			this.tabPresets.Controls.Add(this.ultraTabPageControl16);

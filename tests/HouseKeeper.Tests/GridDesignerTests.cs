@@ -174,5 +174,45 @@ namespace HouseKeeper.Tests
                 Assert.Equal(System.Drawing.Color.Red, grid.DisplayLayout.Override.RowAlternateAppearance.BackColor);
             });
         }
+    
+
+        [Fact]
+        public void TheManagePresetsPageListsAPresetFileAppliesItToTheGridAndDeletesIt()
+        {
+            string folder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Presets", "Win", "UltraGrid");
+            string file = System.IO.Path.Combine(folder, "Grouped.xml");
+            try
+            {
+                Run(() =>
+                {
+                    System.IO.Directory.CreateDirectory(folder);
+                    UltraGrid source = new UltraGrid();
+                    source.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    PresetSerializer preset = PresetSerializer.FromObject(source, PresetType.All);
+                    preset.PresetName = "Grouped";
+                    preset.SaveAsXml(file);
+
+                    UltraGrid grid;
+                    HostForm host = Open(out grid);
+                    bool listedAfterDelete = true;
+                    Ui.OnDialog = d =>
+                    {
+                        Select(d, "nodeManagePresets");
+                        var presets = Ui.Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(d, "coPresets");
+                        presets.SelectedIndex = presets.FindStringExact("Grouped");
+                        Ui.Get<UltraButton>(d, "cmdApplyPreset").PerformClick();
+                        Ui.Get<UltraButton>(d, "cmdDeletePreset").PerformClick();
+                        listedAfterDelete = presets.FindStringExact("Grouped") >= 0;
+                        Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                    };
+                    Ui.MessageAnswer = DialogResult.Yes;
+                    Ui.Click(host.Verbs, "Grid Designer...");
+                    Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
+                    Assert.False(System.IO.File.Exists(file));
+                    Assert.False(listedAfterDelete);
+                });
+            }
+            finally { System.IO.File.Delete(file); }
+        }
     }
 }
