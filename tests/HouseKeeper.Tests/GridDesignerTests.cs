@@ -214,5 +214,48 @@ namespace HouseKeeper.Tests
             }
             finally { System.IO.File.Delete(file); }
         }
+    
+
+        [Fact]
+        public void ANewPresetInitializedFromTheGridIsSavedAndAppliesBack()
+        {
+            string file = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Presets", "Win", "UltraGrid", "Mine.xml");
+            try
+            {
+                Run(() =>
+                {
+                    UltraGrid grid;
+                    HostForm host = Open(out grid);
+                    grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    Ui.OnDialog = d =>
+                    {
+                        if (d.GetType().Name == "EditPresetDialog")
+                        {
+                            Ui.Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(d, "txtName").Text = "Mine";
+                            Ui.Get<UltraButton>(d, "cmdInitializeFromControl").PerformClick();
+                            Ui.Get<UltraButton>(d, "cmdSave").PerformClick();
+                            Ui.Get<UltraButton>(d, "cmdClose").PerformClick();
+                            return;
+                        }
+                        Select(d, "nodeManagePresets");
+                        Ui.Get<UltraButton>(d, "cmdNewPreset").PerformClick();
+                        Application.DoEvents();
+                        grid.DisplayLayout.ViewStyleBand = ViewStyleBand.Vertical;
+                        var presets = Ui.Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(d, "coPresets");
+                        presets.SelectedIndex = presets.FindStringExact("Mine");
+                        Ui.Get<UltraButton>(d, "cmdApplyPreset").PerformClick();
+                        Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                    };
+                    Ui.Click(host.Verbs, "Grid Designer...");
+                    Assert.True(System.IO.File.Exists(file));
+                    Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
+                });
+            }
+            finally
+            {
+                if (System.IO.File.Exists(file)) System.IO.File.SetAttributes(file, System.IO.FileAttributes.Normal);
+                System.IO.File.Delete(file);
+            }
+        }
     }
 }

@@ -167,7 +167,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             layout.Bands.Clear();
             if (dataSource == null) { layout.Bands.AddRoot(); return; }
-            AddBand(ListBindingHelper.GetListItemProperties(dataSource, dataMember, null), ListBindingHelper.GetListName(dataSource, null), -1);
+            // a list source gives its list, which names itself and its fields (Mono's ListBindingHelper
+            // does neither for a list source without a member)
+            object list = dataSource is IListSource && string.IsNullOrEmpty(dataMember) ? ((IListSource)dataSource).GetList() : dataSource;
+            AddBand(string.IsNullOrEmpty(dataMember) ? ListBindingHelper.GetListItemProperties(list) : ListBindingHelper.GetListItemProperties(list, dataMember, null), list is ITypedList ? ((ITypedList)list).GetListName(null) : ListBindingHelper.GetListName(list, null), -1);
             layout.Changed();
         }
 

@@ -6,6 +6,9 @@ namespace Infragistics.Win
 {
     public abstract class UltraControlBase : Control
     {
+        /// <summary>The vendor controls take a transparent back colour (the parent shows through).</summary>
+        protected UltraControlBase() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+
         /// <summary>Raised when a property of the control or of an object it owns changes.</summary>
         public event PropertyChangedEventHandler PropertyChanged;
 
