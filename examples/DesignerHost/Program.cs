@@ -21,6 +21,8 @@ namespace DesignerHost
         public readonly PropertyGrid Properties = new PropertyGrid { Dock = DockStyle.Fill };
         public readonly ToolStripMenuItem Verbs = new ToolStripMenuItem("&Verbs");
         public readonly ToolStripMenuItem SmartTag = new ToolStripMenuItem("&Smart Tag");
+        /// <summary>Drops another component of the type on the designed form.</summary>
+        public readonly ToolStripMenuItem Toolbox = new ToolStripMenuItem("&Toolbox");
 
         public HostForm(Type componentType)
         {
@@ -34,7 +36,8 @@ namespace DesignerHost
             FillVerbs();
             FillSmartTag();
             MenuStrip menu = new MenuStrip();
-            menu.Items.AddRange(new ToolStripItem[] { Verbs, SmartTag });
+            Toolbox.DropDownItems.Add(componentType.Name, null, delegate { Drop(componentType); });
+            menu.Items.AddRange(new ToolStripItem[] { Verbs, SmartTag, Toolbox });
             Controls.Add(Properties);
             Controls.Add(menu);
             MainMenuStrip = menu;
@@ -43,6 +46,18 @@ namespace DesignerHost
         }
 
         public IDesigner Designer { get { return Host.GetDesigner(Component); } }
+
+        /// <summary>As the toolbox drops a component: created through the host, its designer told it
+        /// is new, a control put on the designed form.</summary>
+        public IComponent Drop(Type type)
+        {
+            IComponent component = Host.CreateComponent(type);
+            IComponentInitializer initializer = Host.GetDesigner(component) as IComponentInitializer;
+            if (initializer != null) initializer.InitializeNewComponent(new Hashtable());
+            Control control = component as Control;
+            if (control != null) control.Parent = (Control)Host.RootComponent;
+            return component;
+        }
 
         private void FillVerbs()
         {

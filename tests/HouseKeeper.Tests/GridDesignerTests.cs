@@ -257,5 +257,26 @@ namespace HouseKeeper.Tests
                 System.IO.File.Delete(file);
             }
         }
+    
+
+        [Fact]
+        public void ANewGridDroppedOnTheFormOpensTheQuickStartUnlessTheRegistrySaysNotAndPromptsWhileEmpty()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                var modes = new System.Collections.Generic.List<string>();
+                Ui.OnDialog = d => { modes.Add(Ui.Get<UltraTabControl>(d, "tabMain").SelectedTab.Key); d.Close(); };
+                Ui.Click(host.Toolbox, "UltraGrid");
+                Assert.Equal(new[] { "B" }, modes);
+
+                Registry.CurrentUser.CreateSubKey(DesignerKey + @"\DesignerDialog").SetValue("ShowQuickStartOnNewControlInstance", false);
+                Ui.Click(host.Toolbox, "UltraGrid");
+                Assert.Single(modes);
+                UltraGrid dropped = (UltraGrid)host.Host.Container.Components[host.Host.Container.Components.Count - 1];
+                Assert.Same(host.Host.GetDesigner(dropped), dropped.CreationFilter);
+            });
+        }
     }
 }

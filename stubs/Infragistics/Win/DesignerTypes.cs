@@ -153,5 +153,8 @@ namespace Infragistics.Win
 
         /// <summary>The text baseline snap lines align to.</summary>
         protected virtual DefaultableInteger GetTextBaseLine() { return DefaultableInteger.Default; }
+
+        /// <summary>A new control needs no defaults of the base (Mono's ControlDesigner has no such step).</summary>
+        public override void InitializeNewComponent(System.Collections.IDictionary defaultValues) { }
     }
 }
