@@ -956,9 +956,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 				try
 				{
 					// Each entry is stored as "Folder<n>" with a "1," or "0," prefix for its
-					// checked state. Removing items from the list does not delete higher-numbered
-					// values already in the key, so stale entries can remain after the list
-					// shrinks.
+					// checked state; the old entries go first, so a removed folder stays removed.
+					foreach ( string name in regKey.GetValueNames() ) if ( name.StartsWith( "Folder" ) ) regKey.DeleteValue( name );
 					for ( int i = 0; i < this.liUserDefinedFolders.Items.Count; i++ )
 					{
 						String  val     = this.liUserDefinedFolders.GetItemCheckState( i ) == CheckState.Checked ? @"1," : @"0,";
