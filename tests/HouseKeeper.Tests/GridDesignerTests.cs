@@ -32,7 +32,7 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void TheGridDesignerVerbOpensTheDesignerDialogWithItsTreeAndPages()
+        public void TheGridVerbsOpenTheDesignerDialogWithItsTreeAndPagesAndTheLayoutWizard()
         {
             Run(() =>
             {
@@ -51,6 +51,10 @@ namespace HouseKeeper.Tests
                 Assert.Equal("UltraGridDesignerDialog", title);
                 Assert.NotNull(tree);
                 Assert.NotNull(tabs);
+
+                Ui.OnDialog = d => { title = d.GetType().Name; d.Close(); };
+                Ui.Click(host.Verbs, "Layout Wizard...");
+                Assert.Equal("UltraGridLayoutWizard", title);
             });
         }
 
@@ -309,6 +313,24 @@ namespace HouseKeeper.Tests
                 folders = Registry.CurrentUser.OpenSubKey(DesignerKey + @"\DesignerDialog\UserDefinedPresetsFolders");
                 Assert.Equal("1," + temp + "/b", folders.GetValue("Folder0"));
                 Assert.Null(folders.GetValue("Folder1"));
+            });
+        }
+    
+
+        [Fact]
+        public void ThePrintDocumentsSmartTagSetsItsDocumentNameAndGrid()
+        {
+            Run(() =>
+            {
+                HostForm host = Ui.Design("UltraGridPrintDocument");
+                UltraGridPrintDocument document = (UltraGridPrintDocument)host.Component;
+                UltraGrid grid = (UltraGrid)host.Host.CreateComponent(typeof(UltraGrid));
+                Ui.Click(host.SmartTag, "Document name");
+                object list = host.Properties.SelectedObject;
+                TypeDescriptor.GetProperties(list)["DocumentName"].SetValue(list, "Accounts");
+                TypeDescriptor.GetProperties(list)["Grid"].SetValue(list, grid);
+                Assert.Equal("Accounts", document.DocumentName);
+                Assert.Same(grid, document.Grid);
             });
         }
     }
