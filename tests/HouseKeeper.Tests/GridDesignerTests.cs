@@ -32,7 +32,7 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void TheGridDesignerVerbOpensTheDesignerDialogWithItsTreeAndPages()
+        public void TheGridVerbsOpenTheDesignerDialogWithItsTreeAndPagesAndTheLayoutWizard()
         {
             Run(() =>
             {
@@ -51,6 +51,10 @@ namespace HouseKeeper.Tests
                 Assert.Equal("UltraGridDesignerDialog", title);
                 Assert.NotNull(tree);
                 Assert.NotNull(tabs);
+
+                Ui.OnDialog = d => { title = d.GetType().Name; d.Close(); };
+                Ui.Click(host.Verbs, "Layout Wizard...");
+                Assert.Equal("UltraGridLayoutWizard", title);
             });
         }
 
@@ -80,6 +84,7 @@ namespace HouseKeeper.Tests
         static string Select(Form dialog, string node)
         {
             Ui.Get<UltraTreeNode>(dialog, node).Selected = true;
+            Application.DoEvents();
             return Ui.Get<UltraTabControl>(dialog, "tabMainDesigner").SelectedTab.Key;
         }
 
@@ -149,6 +154,183 @@ namespace HouseKeeper.Tests
                 };
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.True(tickedAgain);
+            });
+        }
+    
+
+        [Fact]
+        public void TheAppearanceBrowserEditsTheGridsRowAlternateAppearance()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "nodeAppearanceBrowser");
+                    object page = Ui.Field(d, "appearanceBrowserPageControl");
+                    Ui.Get<UltraTree>(page, "ultraTree1").GetNodeByKey("Row Alternate").Selected = true;
+                    object appearance = Ui.Get<PropertyGrid>(page, "propertyGrid").SelectedObject;
+                    TypeDescriptor.GetProperties(appearance)["BackColor"].SetValue(appearance, System.Drawing.Color.Red);
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(System.Drawing.Color.Red, grid.DisplayLayout.Override.RowAlternateAppearance.BackColor);
+            });
+        }
+    
+
+        [Fact]
+        public void TheManagePresetsPageListsAPresetFileAppliesItToTheGridAndDeletesIt()
+        {
+            string folder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Presets", "Win", "UltraGrid");
+            string file = System.IO.Path.Combine(folder, "Grouped.xml");
+            try
+            {
+                Run(() =>
+                {
+                    System.IO.Directory.CreateDirectory(folder);
+                    UltraGrid source = new UltraGrid();
+                    source.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    PresetSerializer preset = PresetSerializer.FromObject(source, PresetType.All);
+                    preset.PresetName = "Grouped";
+                    preset.SaveAsXml(file);
+
+                    UltraGrid grid;
+                    HostForm host = Open(out grid);
+                    bool listedAfterDelete = true;
+                    Ui.OnDialog = d =>
+                    {
+                        Select(d, "nodeManagePresets");
+                        var presets = Ui.Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(d, "coPresets");
+                        presets.SelectedIndex = presets.FindStringExact("Grouped");
+                        Ui.Get<UltraButton>(d, "cmdApplyPreset").PerformClick();
+                        Ui.Get<UltraButton>(d, "cmdDeletePreset").PerformClick();
+                        listedAfterDelete = presets.FindStringExact("Grouped") >= 0;
+                        Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                    };
+                    Ui.MessageAnswer = DialogResult.Yes;
+                    Ui.Click(host.Verbs, "Grid Designer...");
+                    Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
+                    Assert.False(System.IO.File.Exists(file));
+                    Assert.False(listedAfterDelete);
+                });
+            }
+            finally { System.IO.File.Delete(file); }
+        }
+    
+
+        [Fact]
+        public void ANewPresetInitializedFromTheGridIsSavedAndAppliesBack()
+        {
+            string file = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Presets", "Win", "UltraGrid", "Mine.xml");
+            try
+            {
+                Run(() =>
+                {
+                    UltraGrid grid;
+                    HostForm host = Open(out grid);
+                    grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    Ui.OnDialog = d =>
+                    {
+                        if (d.GetType().Name == "EditPresetDialog")
+                        {
+                            Ui.Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(d, "txtName").Text = "Mine";
+                            Ui.Get<UltraButton>(d, "cmdInitializeFromControl").PerformClick();
+                            Ui.Get<UltraButton>(d, "cmdSave").PerformClick();
+                            Ui.Get<UltraButton>(d, "cmdClose").PerformClick();
+                            return;
+                        }
+                        Select(d, "nodeManagePresets");
+                        Ui.Get<UltraButton>(d, "cmdNewPreset").PerformClick();
+                        Application.DoEvents();
+                        grid.DisplayLayout.ViewStyleBand = ViewStyleBand.Vertical;
+                        var presets = Ui.Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(d, "coPresets");
+                        presets.SelectedIndex = presets.FindStringExact("Mine");
+                        Ui.Get<UltraButton>(d, "cmdApplyPreset").PerformClick();
+                        Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                    };
+                    Ui.Click(host.Verbs, "Grid Designer...");
+                    Assert.True(System.IO.File.Exists(file));
+                    Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
+                });
+            }
+            finally
+            {
+                if (System.IO.File.Exists(file)) System.IO.File.SetAttributes(file, System.IO.FileAttributes.Normal);
+                System.IO.File.Delete(file);
+            }
+        }
+    
+
+        [Fact]
+        public void ANewGridDroppedOnTheFormOpensTheQuickStartUnlessTheRegistrySaysNotAndPromptsWhileEmpty()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                var modes = new System.Collections.Generic.List<string>();
+                Ui.OnDialog = d => { modes.Add(Ui.Get<UltraTabControl>(d, "tabMain").SelectedTab.Key); d.Close(); };
+                Ui.Click(host.Toolbox, "UltraGrid");
+                Assert.Equal(new[] { "B" }, modes);
+
+                Registry.CurrentUser.CreateSubKey(DesignerKey + @"\DesignerDialog").SetValue("ShowQuickStartOnNewControlInstance", false);
+                Ui.Click(host.Toolbox, "UltraGrid");
+                Assert.Single(modes);
+                UltraGrid dropped = (UltraGrid)host.Host.Container.Components[host.Host.Container.Components.Count - 1];
+                Assert.Same(host.Host.GetDesigner(dropped), dropped.CreationFilter);
+            });
+        }
+    
+
+        [Fact]
+        public void ThePresetsOptionsDialogRemovesAUserDefinedPresetsFolderFromTheRegistry()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                string temp = System.IO.Path.GetTempPath().TrimEnd('/');
+                RegistryKey folders = Registry.CurrentUser.CreateSubKey(DesignerKey + @"\DesignerDialog\UserDefinedPresetsFolders");
+                folders.SetValue("Folder0", "1," + temp + "/a");
+                folders.SetValue("Folder1", "1," + temp + "/b");
+                Ui.OnDialog = d =>
+                {
+                    if (d.GetType().Name == "PresetsOptionsDialog")
+                    {
+                        Ui.Get<CheckedListBox>(d, "liUserDefinedFolders").SelectedIndex = 0;
+                        Ui.Get<UltraButton>(d, "cmdRemovePreset").PerformClick();
+                        Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                        return;
+                    }
+                    Select(d, "nodeManagePresets");
+                    Ui.Get<UltraButton>(d, "cmdPresetsMoreOptions").PerformClick();
+                    Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
+                };
+                Ui.MessageAnswer = DialogResult.Yes;
+                Ui.Click(host.Verbs, "Grid Designer...");
+                folders = Registry.CurrentUser.OpenSubKey(DesignerKey + @"\DesignerDialog\UserDefinedPresetsFolders");
+                Assert.Equal("1," + temp + "/b", folders.GetValue("Folder0"));
+                Assert.Null(folders.GetValue("Folder1"));
+            });
+        }
+    
+
+        [Fact]
+        public void ThePrintDocumentsSmartTagSetsItsDocumentNameAndGrid()
+        {
+            Run(() =>
+            {
+                HostForm host = Ui.Design("UltraGridPrintDocument");
+                UltraGridPrintDocument document = (UltraGridPrintDocument)host.Component;
+                UltraGrid grid = (UltraGrid)host.Host.CreateComponent(typeof(UltraGrid));
+                Ui.Click(host.SmartTag, "Document name");
+                object list = host.Properties.SelectedObject;
+                TypeDescriptor.GetProperties(list)["DocumentName"].SetValue(list, "Accounts");
+                TypeDescriptor.GetProperties(list)["Grid"].SetValue(list, grid);
+                Assert.Equal("Accounts", document.DocumentName);
+                Assert.Same(grid, document.Grid);
             });
         }
     }

@@ -16,12 +16,24 @@ namespace Infragistics.Win.UltraWinEditors
         {
             Controls.Add(list);
             items.Changed += delegate { ShowItems(); };
-            list.TextChanged += delegate { EventHandler h = ValueChanged; if (h != null) h(this, EventArgs.Empty); };
+            // ValueChanged is raised once per change of the pick or the typed text (a pick from a
+            // drop-down list changes no text box).
+            EventHandler changed = delegate
+            {
+                if (Equals(Value, lastValue) && list.Text == lastText) return;
+                lastValue = Value;
+                lastText = list.Text;
+                EventHandler h = ValueChanged; if (h != null) h(this, EventArgs.Empty);
+            };
+            list.TextChanged += changed;
+            list.SelectedIndexChanged += changed;
             list.SelectedIndexChanged += delegate { EventHandler h = SelectionChanged; if (h != null) h(this, EventArgs.Empty); };
             list.Enter += delegate { CancelEventHandler h = BeforeEnterEditMode; if (h != null) h(this, new CancelEventArgs()); };
         }
 
         public event EventHandler ValueChanged;
+        private object lastValue;
+        private string lastText = "";
         public event CancelEventHandler BeforeEnterEditMode;
 
         /// <summary>The list's items when it is not bound to a DataSource.</summary>

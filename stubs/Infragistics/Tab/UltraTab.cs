@@ -32,7 +32,18 @@ namespace Infragistics.Win.UltraWinTabControl
         public string ToolTipText { get; set; }
         public UltraTabPageControl TabPage { get; set; }
         public int Index { get { return Owner == null ? -1 : Owner.Tabs.IndexOf(this); } }
-        public bool Visible { get { return visible; } set { visible = value; if (Owner != null) Owner.ShowSelected(); } }
+        /// <summary>Shows or hides the tab's button; a hidden selected tab gives way to the first visible one.</summary>
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                visible = value;
+                if (Owner == null) return;
+                if (!value && Owner.SelectedTab == this) foreach (UltraTab tab in Owner.Tabs) if (tab.Visible) { Owner.SelectedTab = tab; return; }
+                Owner.ShowSelected();
+            }
+        }
         public Appearance Appearance { get; set; }
         /// <summary>Whether it is its control's selected tab; setting true selects it.</summary>
         public bool Selected { get { return Owner != null && Owner.SelectedTab == this; } set { if (value && Owner != null) Owner.SelectedTab = this; } }
