@@ -339,6 +339,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance Appearance { get; set; }
         public UltraComboStyle DropDownStyle { get; set; }
         public bool AutoEdit { get; set; }
+        public bool LimitToList { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
     }
 
     /// <summary>A grid shown as the drop-down list of a column.</summary>
