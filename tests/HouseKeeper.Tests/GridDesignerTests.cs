@@ -28,7 +28,16 @@ namespace HouseKeeper.Tests
         static void Run(Action body)
         {
             try { Ui.Run(body); }
-            finally { Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false); }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false);
+                // the designer makes the (empty) preset folders it looks in
+                foreach (var root in new[] { Environment.SpecialFolder.ApplicationData, Environment.SpecialFolder.CommonApplicationData })
+                {
+                    var presets = new System.IO.DirectoryInfo(System.IO.Path.Combine(Environment.GetFolderPath(root), "Presets"));
+                    if (presets.Exists && presets.GetFiles("*", System.IO.SearchOption.AllDirectories).Length == 0) presets.Delete(true);
+                }
+            }
         }
 
         [Fact]
