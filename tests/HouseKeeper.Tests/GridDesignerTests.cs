@@ -28,15 +28,17 @@ namespace HouseKeeper.Tests
         static void Run(Action body)
         {
             try { Ui.Run(body); }
-            finally
+            finally { CleanUp(); }
+        }
+
+        // The designer's registry settings, and the (empty) preset folders it makes where it looks.
+        static void CleanUp()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false);
+            foreach (var root in new[] { Environment.SpecialFolder.ApplicationData, Environment.SpecialFolder.CommonApplicationData })
             {
-                Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false);
-                // the designer makes the (empty) preset folders it looks in
-                foreach (var root in new[] { Environment.SpecialFolder.ApplicationData, Environment.SpecialFolder.CommonApplicationData })
-                {
-                    var presets = new System.IO.DirectoryInfo(System.IO.Path.Combine(Environment.GetFolderPath(root), "Presets"));
-                    if (presets.Exists && presets.GetFiles("*", System.IO.SearchOption.AllDirectories).Length == 0) presets.Delete(true);
-                }
+                var presets = new System.IO.DirectoryInfo(System.IO.Path.Combine(Environment.GetFolderPath(root), "Presets"));
+                if (presets.Exists && presets.GetFiles("*", System.IO.SearchOption.AllDirectories).Length == 0) presets.Delete(true);
             }
         }
 
@@ -225,7 +227,7 @@ namespace HouseKeeper.Tests
                     Assert.False(listedAfterDelete);
                 });
             }
-            finally { System.IO.File.Delete(file); }
+            finally { System.IO.File.Delete(file); CleanUp(); }
         }
     
 
@@ -268,6 +270,7 @@ namespace HouseKeeper.Tests
             {
                 if (System.IO.File.Exists(file)) System.IO.File.SetAttributes(file, System.IO.FileAttributes.Normal);
                 System.IO.File.Delete(file);
+                CleanUp();
             }
         }
     
