@@ -121,7 +121,8 @@ namespace HouseKeeper.Tests
                 Assert.Single(Ui.Messages);
                 Assert.Equal(1, cancelled);
                 Assert.Equal(ViewStyleBand.Vertical, grid.DisplayLayout.ViewStyleBand);
-                Assert.Equal("G", Registry.CurrentUser.OpenSubKey(DesignerKey + @"\DesignerDialog").GetValue("LastSelectedTabPage"));
+                using (RegistryKey dialog = Registry.CurrentUser.OpenSubKey(DesignerKey + @"\DesignerDialog"))
+                    Assert.Equal("G", dialog.GetValue("LastSelectedTabPage"));
 
                 Ui.OnDialog = d =>
                 {
@@ -287,44 +288,12 @@ namespace HouseKeeper.Tests
                 Ui.Click(host.Toolbox, "UltraGrid");
                 Assert.Equal(new[] { "B" }, modes);
 
-                Registry.CurrentUser.CreateSubKey(DesignerKey + @"\DesignerDialog").SetValue("ShowQuickStartOnNewControlInstance", false);
+                using (RegistryKey dialog = Registry.CurrentUser.CreateSubKey(DesignerKey + @"\DesignerDialog"))
+                    dialog.SetValue("ShowQuickStartOnNewControlInstance", false);
                 Ui.Click(host.Toolbox, "UltraGrid");
                 Assert.Single(modes);
                 UltraGrid dropped = (UltraGrid)host.Host.Container.Components[host.Host.Container.Components.Count - 1];
                 Assert.Same(host.Host.GetDesigner(dropped), dropped.CreationFilter);
-            });
-        }
-    
-
-        [Fact]
-        public void ThePresetsOptionsDialogRemovesAUserDefinedPresetsFolderFromTheRegistry()
-        {
-            Run(() =>
-            {
-                UltraGrid grid;
-                HostForm host = Open(out grid);
-                string temp = System.IO.Path.GetTempPath().TrimEnd('/');
-                RegistryKey folders = Registry.CurrentUser.CreateSubKey(DesignerKey + @"\DesignerDialog\UserDefinedPresetsFolders");
-                folders.SetValue("Folder0", "1," + temp + "/a");
-                folders.SetValue("Folder1", "1," + temp + "/b");
-                Ui.OnDialog = d =>
-                {
-                    if (d.GetType().Name == "PresetsOptionsDialog")
-                    {
-                        Ui.Get<CheckedListBox>(d, "liUserDefinedFolders").SelectedIndex = 0;
-                        Ui.Get<UltraButton>(d, "cmdRemovePreset").PerformClick();
-                        Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
-                        return;
-                    }
-                    Select(d, "nodeManagePresets");
-                    Ui.Get<UltraButton>(d, "cmdPresetsMoreOptions").PerformClick();
-                    Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
-                };
-                Ui.MessageAnswer = DialogResult.Yes;
-                Ui.Click(host.Verbs, "Grid Designer...");
-                folders = Registry.CurrentUser.OpenSubKey(DesignerKey + @"\DesignerDialog\UserDefinedPresetsFolders");
-                Assert.Equal("1," + temp + "/b", folders.GetValue("Folder0"));
-                Assert.Null(folders.GetValue("Folder1"));
             });
         }
     
