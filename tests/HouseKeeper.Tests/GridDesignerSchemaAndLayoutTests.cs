@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DesignerHost;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTree;
+using Microsoft.Win32;
+using Xunit;
+
+namespace HouseKeeper.Tests
+{
+    public class GridDesignerSchemaAndLayoutTests
+    {
+        const string DesignerKey = @"Software\Infragistics\UltraWinGrid";
+
+        /// <summary>A row of the list the designed grid is bound to.</summary>
+        public class Payment
+        {
+            public string Payee { get; set; }
+            public decimal Amount { get; set; }
+        }
+
+        // The host example with a grid bound to a list of payments, the designer's registry settings cleared.
+        static HostForm Open(out UltraGrid grid)
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false);
+            HostForm host = Ui.Design("UltraGrid");
+            grid = (UltraGrid)host.Component;
+            grid.DataSource = new BindingList<Payment> { new Payment { Payee = "Grocer", Amount = 12 } };
+            return host;
+        }
+
+        static void Run(Action body)
+        {
+            try { Ui.Run(body); }
+            finally { Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false); }
+        }
+
+        // Selects the node of the designer dialog's navigation tree with that text (under the parent's text, if given).
+        static void Select(Form dialog, string text, string parent = null)
+        {
+            UltraTree tree = Ui.Get<UltraTree>(dialog, "treeView1");
+            Func<IEnumerable<UltraTreeNode>, IEnumerable<UltraTreeNode>> all = null;
+            all = nodes => nodes.SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+            all(tree.Nodes).First(n => n.Text == text && (parent == null || n.Parent.Text == parent)).Selected = true;
+        }
+
+        // Types a value into the property of that name in a property grid.
+        static void Edit(PropertyGrid properties, string name, object value)
+        {
+            GridItem root = properties.SelectedGridItem;
+            while (root.Parent != null) root = root.Parent;
+            Func<GridItem, IEnumerable<GridItem>> all = null;
+            all = i => new[] { i }.Concat(i.GridItems.Cast<GridItem>().SelectMany(all));
+            GridItem item = all(root).First(i => i.PropertyDescriptor != null && i.PropertyDescriptor.Name == name);
+            object old = item.Value;
+            item.PropertyDescriptor.SetValue(properties.SelectedObject, value);
+            Ui.Call(properties, "OnPropertyValueChanged", new PropertyValueChangedEventArgs(item, old));
+        }
+
+        [Fact]
+        public void TheColumnEditorAddsAndRemovesAnUnboundColumnAndEditsAColumn()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                bool removable = true;
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "Columns");
+                    object page = Ui.Field(d, "columnEditorPageControl");
+                    UltraButton add = Ui.Get<UltraButton>(page, "cmdAddUnboundColumn"), remove = Ui.Get<UltraButton>(page, "cmdRemoveUnboundColumn");
+                    add.PerformClick();
+                    add.PerformClick();
+                    remove.PerformClick();
+                    Ui.Get<ListView>(page, "lvColumns").Items[0].Selected = true;
+                    removable = remove.Enabled;
+                    Edit(Ui.Get<PropertyGrid>(page, "propertyGrid1"), "Width", 150);
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(new[] { "Payee", "Amount", "UnboundColumn1" }, grid.DisplayLayout.Bands[0].Columns.Select(c => c.Key));
+                Assert.False(removable);
+                Assert.Equal(150, grid.DisplayLayout.Bands[0].Columns["Payee"].Width);
+            });
+        }
+    }
+}
