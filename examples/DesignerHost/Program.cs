@@ -8,6 +8,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Design;
+using System.ComponentModel.Design.Serialization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -24,6 +25,7 @@ namespace DesignerHost
 
         public HostForm(Type componentType)
         {
+            ((IServiceContainer)Surface.GetService(typeof(IServiceContainer))).AddService(typeof(INameCreationService), new NameCreation());
             Surface.BeginLoad(typeof(Form));
             Host = (IDesignerHost)Surface.GetService(typeof(IDesignerHost));
             new TransactionUndo(Host);
@@ -159,6 +161,26 @@ namespace DesignerHost
                     item.Restore();
                 }
             }
+        }
+    }
+
+    /// <summary>Names a component put on the form without a name (Mono's host leaves it unnamed):
+    /// its type's name in camel case with the first free number.</summary>
+    public class NameCreation : INameCreationService
+    {
+        public string CreateName(IContainer container, Type dataType)
+        {
+            string stem = char.ToLower(dataType.Name[0]) + dataType.Name.Substring(1);
+            int number = 1;
+            while (container != null && container.Components[stem + number] != null) number++;
+            return stem + number;
+        }
+
+        public bool IsValidName(string name) { return !string.IsNullOrEmpty(name); }
+
+        public void ValidateName(string name)
+        {
+            if (!IsValidName(name)) throw new ArgumentException("A component needs a name.");
         }
     }
 

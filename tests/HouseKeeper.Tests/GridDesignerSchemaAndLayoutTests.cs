@@ -4,7 +4,10 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DesignerHost;
+using Infragistics.Win;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinDataSource;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.Win32;
@@ -23,13 +26,13 @@ namespace HouseKeeper.Tests
             public decimal Amount { get; set; }
         }
 
-        // The host example with a grid bound to a list of payments, the designer's registry settings cleared.
-        static HostForm Open(out UltraGrid grid)
+        // The host example with a grid (bound to a list of payments), the designer's registry settings cleared.
+        static HostForm Open(out UltraGrid grid, bool bound = true)
         {
             Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false);
             HostForm host = Ui.Design("UltraGrid");
             grid = (UltraGrid)host.Component;
-            grid.DataSource = new BindingList<Payment> { new Payment { Payee = "Grocer", Amount = 12 } };
+            if (bound) grid.DataSource = new BindingList<Payment> { new Payment { Payee = "Grocer", Amount = 12 } };
             return host;
         }
 
@@ -86,6 +89,42 @@ namespace HouseKeeper.Tests
                 Assert.Equal(new[] { "Payee", "Amount", "UnboundColumn1" }, grid.DisplayLayout.Bands[0].Columns.Select(c => c.Key));
                 Assert.False(removable);
                 Assert.Equal(150, grid.DisplayLayout.Bands[0].Columns["Payee"].Width);
+            });
+        }
+
+        [Fact]
+        public void EditSchemaMakesAnUltraDataSourceOnTheFormBoundToTheGrid()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid, false);
+                Ui.OnDialog = d =>
+                {
+                    switch (d.GetType().Name)
+                    {
+                        case "UltraGridDesignerDialog":
+                            Ui.Get<UltraTreeNode>(d, "nodeDataSchema").Selected = true;
+                            Ui.Get<UltraButton>(d, "cmdEditSchema").PerformClick();
+                            Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                            break;
+                        case "EditSchemaDialog":
+                            Control schema = Ui.Get<Control>(d, "ultraDataSourceDesignerControl");
+                            schema.Controls.Find("txtKey", true)[0].Text = "Payee";
+                            ((Button)schema.Controls.Find("btnAddColumn", true)[0]).PerformClick();
+                            Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                            break;
+                        case "EditSchemaSaveOptionsDialog":
+                            Ui.Get<UltraOptionSet>(d, "ultraOptionSet1").CheckedIndex = 0;
+                            Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                            break;
+                    }
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                UltraDataSource source = Assert.IsType<UltraDataSource>(grid.DataSource);
+                Assert.Contains(source, host.Host.Container.Components.Cast<IComponent>());
+                Assert.Equal("Payee", source.Band.Columns[0].Key);
+                Assert.Equal("Payee", grid.DisplayLayout.Bands[0].Columns[0].Key);
             });
         }
     }
