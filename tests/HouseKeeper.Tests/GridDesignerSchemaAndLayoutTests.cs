@@ -127,5 +127,46 @@ namespace HouseKeeper.Tests
                 Assert.Equal("Payee", grid.DisplayLayout.Bands[0].Columns[0].Key);
             });
         }
+
+        // The node of a tree with that text.
+        static TreeNode Node(TreeView tree, string text)
+        {
+            Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+            all = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+            return all(tree.Nodes).First(n => n.Text == text);
+        }
+
+        [Fact]
+        public void GroupsAndLevelsAddAGroupWithTwoLevelsMoveAColumnIntoTheSecondAndHideAnother()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "Column arrangement designer");
+                    object page = Ui.Field(d, "groupsAndLevelsPageControl");
+                    TreeView tree = Ui.Get<TreeView>(page, "treeGroupCols");
+                    tree.SelectedNode = tree.Nodes[0];
+                    Ui.Get<UltraButton>(page, "cmdAddGroup").PerformClick();
+                    Ui.Get<UltraButton>(page, "cmdAddLevel").PerformClick();
+                    TreeNode level = Node(tree, "Level1");
+                    System.Drawing.Point drop = tree.PointToScreen(new System.Drawing.Point(level.Bounds.X + 2, level.Bounds.Y + 2));
+                    DataObject dragged = new DataObject(Node(tree, "Payee"));
+                    Ui.Call(page, "treeGroupCols_DragDrop", tree, new DragEventArgs(dragged, 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move));
+                    tree.SelectedNode = Node(tree, "Amount");
+                    Ui.Get<UltraButton>(page, "cmdShowHide").PerformClick();
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                UltraGridBand band = grid.DisplayLayout.Bands[0];
+                Assert.Equal(1, band.Groups.Count);
+                Assert.Equal(2, band.LevelCount);
+                Assert.True(band.Columns["Amount"].Hidden);
+                Assert.Same(band.Groups[0], band.Columns["Payee"].Group);
+                Assert.Equal(1, band.Columns["Payee"].Level);
+            });
+        }
     }
 }

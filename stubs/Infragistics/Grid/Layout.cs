@@ -491,7 +491,8 @@ namespace Infragistics.Win.UltraWinGrid
         private int visiblePosition = -1;
         internal ColumnHeader(UltraGridColumn column) { this.column = column; }
 
-        public override int VisiblePosition { get { return visiblePosition; } set { visiblePosition = value; column.Changed(); } }
+        /// <summary>The column's place among the band's columns; until one is set, its place in the band.</summary>
+        public override int VisiblePosition { get { return visiblePosition < 0 ? column.Index : visiblePosition; } set { visiblePosition = value; column.Changed(); } }
         public override UltraGridColumn Column { get { return column; } }
         public override UltraGridBand Band { get { return column.Band; } }
         protected override string DefaultCaption { get { return column.Key; } }
