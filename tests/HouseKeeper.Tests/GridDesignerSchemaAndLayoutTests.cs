@@ -168,5 +168,38 @@ namespace HouseKeeper.Tests
                 Assert.Equal(1, band.Columns["Payee"].Level);
             });
         }
+
+        [Fact]
+        public void TheLayoutWizardSavesTheDisplayLayoutToAFile()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                Run(() =>
+                {
+                    UltraGrid grid;
+                    HostForm host = Open(out grid);
+                    grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    Ui.OnDialog = d =>
+                    {
+                        Ui.Get<RadioButton>(d, "radioButtonLoadSave").Checked = true;
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<RadioButton>(d, "radioButtonSourceDisplayLayout").Checked = true;
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<RadioButton>(d, "radioButtonDestFile").Checked = true;
+                        Ui.Get<TextBox>(d, "textBoxDestFileName").Text = file;
+                        Ui.Get<RadioButton>(d, "radioButtonDestinationReset").Checked = true;
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<Button>(d, "buttonFinish").PerformClick();
+                    };
+                    Ui.Click(host.Verbs, "Layout Wizard...");
+                    UltraGridLayout saved = new UltraGridLayout();
+                    using (System.IO.Stream stream = System.IO.File.OpenRead(file)) saved.Load(stream);
+                    Assert.Equal(ViewStyleBand.OutlookGroupBy, saved.ViewStyleBand);
+                });
+            }
+            finally { System.IO.File.Delete(file); }
+        }
     }
 }
