@@ -303,6 +303,17 @@ namespace Infragistics.Win.UltraWinGrid.Design
 				// with this mechanism. Bail out without a control.
 				return null;
 			}
+			catch (EntryPointNotFoundException)
+			{
+				// No native window lookup (Mono off Windows): the deepest child under the point
+				// of the last shown form that holds it.
+				control = null;
+				foreach (Form form in Application.OpenForms)
+					if (form.Visible && form.Bounds.Contains(pt))
+						control = form;
+				for (Control child = control; child != null; child = child.GetChildAtPoint(child.PointToClient(pt)))
+					control = child;
+			}
 			return control;
 
 		}

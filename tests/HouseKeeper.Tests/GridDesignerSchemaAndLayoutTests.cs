@@ -9,6 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinGrid.Design;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.Win32;
 using Xunit;
@@ -200,6 +201,30 @@ namespace HouseKeeper.Tests
                 });
             }
             finally { System.IO.File.Delete(file); }
+        }
+
+        [Fact]
+        public void TheFinderToolReportsTheControlUnderTheCrossHairWhileDragged()
+        {
+            Run(() =>
+            {
+                HostForm host = Ui.Design("UltraGrid");
+                FinderTool finder = new FinderTool();
+                host.Controls.Add(finder);
+                finder.BringToFront();
+                Application.DoEvents();
+                List<string> events = new List<string>();
+                Control found = null;
+                finder.CaptureStarted += (s, e) => events.Add("started");
+                finder.CapturedControl += (s, e) => { events.Add("captured"); found = e.Control; };
+                finder.CaptureEnded += (s, e) => events.Add("ended");
+                Ui.Call(finder, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Cursor.Position = host.Properties.PointToScreen(new System.Drawing.Point(host.Properties.Width / 2, host.Properties.Height / 2));
+                Ui.Call(finder, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 5, 5, 0));
+                Ui.Call(finder, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Assert.Equal(new[] { "started", "captured", "ended" }, events);
+                Assert.True(host.Properties.Contains(found));
+            });
         }
     }
 }
