@@ -226,5 +226,37 @@ namespace HouseKeeper.Tests
                 Assert.True(host.Properties.Contains(found));
             });
         }
+
+        [Fact]
+        public void TheRowLayoutDesignerResetsTheColumnsPlacesOnOkAndCancelPutsThemBack()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                UltraGridBand band = grid.DisplayLayout.Bands[0];
+                band.UseRowLayout = true;
+                band.Columns["Amount"].RowLayoutColumnInfo.OriginX = 4;
+                string answer = "cmdCancel";
+                Ui.OnDialog = d =>
+                {
+                    if (d.GetType().Name == "RowLayoutDesignerDialog")
+                    {
+                        Ui.Get<UltraButton>(Ui.Field(d, "rowLayoutPageControl"), "cmdResetLayout").PerformClick();
+                        Ui.Get<Button>(d, answer).PerformClick();
+                        return;
+                    }
+                    Select(d, "Column arrangement designer");
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(4, grid.DisplayLayout.Bands[0].Columns["Amount"].RowLayoutColumnInfo.OriginX);
+
+                answer = "cmdOK";
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(2, Ui.Messages.Count);
+                Assert.Equal(0, grid.DisplayLayout.Bands[0].Columns["Amount"].RowLayoutColumnInfo.OriginX);
+            });
+        }
     }
 }
