@@ -1,0 +1,262 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DesignerHost;
+using Infragistics.Win;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinDataSource;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinGrid.Design;
+using Infragistics.Win.UltraWinTree;
+using Microsoft.Win32;
+using Xunit;
+
+namespace HouseKeeper.Tests
+{
+    public class GridDesignerSchemaAndLayoutTests
+    {
+        const string DesignerKey = @"Software\Infragistics\UltraWinGrid";
+
+        /// <summary>A row of the list the designed grid is bound to.</summary>
+        public class Payment
+        {
+            public string Payee { get; set; }
+            public decimal Amount { get; set; }
+        }
+
+        // The host example with a grid (bound to a list of payments), the designer's registry settings cleared.
+        static HostForm Open(out UltraGrid grid, bool bound = true)
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false);
+            HostForm host = Ui.Design("UltraGrid");
+            grid = (UltraGrid)host.Component;
+            if (bound) grid.DataSource = new BindingList<Payment> { new Payment { Payee = "Grocer", Amount = 12 } };
+            return host;
+        }
+
+        static void Run(Action body)
+        {
+            try { Ui.Run(body); }
+            finally { Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false); }
+        }
+
+        // Selects the node of the designer dialog's navigation tree with that text (under the parent's text, if given).
+        static void Select(Form dialog, string text, string parent = null)
+        {
+            UltraTree tree = Ui.Get<UltraTree>(dialog, "treeView1");
+            Func<IEnumerable<UltraTreeNode>, IEnumerable<UltraTreeNode>> all = null;
+            all = nodes => nodes.SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+            all(tree.Nodes).First(n => n.Text == text && (parent == null || n.Parent.Text == parent)).Selected = true;
+        }
+
+        // Types a value into the property of that name in a property grid.
+        static void Edit(PropertyGrid properties, string name, object value)
+        {
+            GridItem root = properties.SelectedGridItem;
+            while (root.Parent != null) root = root.Parent;
+            Func<GridItem, IEnumerable<GridItem>> all = null;
+            all = i => new[] { i }.Concat(i.GridItems.Cast<GridItem>().SelectMany(all));
+            GridItem item = all(root).First(i => i.PropertyDescriptor != null && i.PropertyDescriptor.Name == name);
+            object old = item.Value;
+            item.PropertyDescriptor.SetValue(properties.SelectedObject, value);
+            Ui.Call(properties, "OnPropertyValueChanged", new PropertyValueChangedEventArgs(item, old));
+        }
+
+        [Fact]
+        public void TheColumnEditorAddsAndRemovesAnUnboundColumnAndEditsAColumn()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                bool removable = true;
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "Columns");
+                    object page = Ui.Field(d, "columnEditorPageControl");
+                    UltraButton add = Ui.Get<UltraButton>(page, "cmdAddUnboundColumn"), remove = Ui.Get<UltraButton>(page, "cmdRemoveUnboundColumn");
+                    add.PerformClick();
+                    add.PerformClick();
+                    remove.PerformClick();
+                    Ui.Get<ListView>(page, "lvColumns").Items[0].Selected = true;
+                    removable = remove.Enabled;
+                    Edit(Ui.Get<PropertyGrid>(page, "propertyGrid1"), "Width", 150);
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(new[] { "Payee", "Amount", "UnboundColumn1" }, grid.DisplayLayout.Bands[0].Columns.Select(c => c.Key));
+                Assert.False(removable);
+                Assert.Equal(150, grid.DisplayLayout.Bands[0].Columns["Payee"].Width);
+            });
+        }
+
+        [Fact]
+        public void EditSchemaMakesAnUltraDataSourceOnTheFormBoundToTheGrid()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid, false);
+                Ui.OnDialog = d =>
+                {
+                    switch (d.GetType().Name)
+                    {
+                        case "UltraGridDesignerDialog":
+                            Ui.Get<UltraTreeNode>(d, "nodeDataSchema").Selected = true;
+                            Ui.Get<UltraButton>(d, "cmdEditSchema").PerformClick();
+                            Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                            break;
+                        case "EditSchemaDialog":
+                            Control schema = Ui.Get<Control>(d, "ultraDataSourceDesignerControl");
+                            schema.Controls.Find("txtKey", true)[0].Text = "Payee";
+                            ((Button)schema.Controls.Find("btnAddColumn", true)[0]).PerformClick();
+                            Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                            break;
+                        case "EditSchemaSaveOptionsDialog":
+                            Ui.Get<UltraOptionSet>(d, "ultraOptionSet1").CheckedIndex = 0;
+                            Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                            break;
+                    }
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                UltraDataSource source = Assert.IsType<UltraDataSource>(grid.DataSource);
+                Assert.Contains(source, host.Host.Container.Components.Cast<IComponent>());
+                Assert.Equal("Payee", source.Band.Columns[0].Key);
+                Assert.Equal("Payee", grid.DisplayLayout.Bands[0].Columns[0].Key);
+            });
+        }
+
+        // The node of a tree with that text.
+        static TreeNode Node(TreeView tree, string text)
+        {
+            Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+            all = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+            return all(tree.Nodes).First(n => n.Text == text);
+        }
+
+        [Fact]
+        public void GroupsAndLevelsAddAGroupWithTwoLevelsMoveAColumnIntoTheSecondAndHideAnother()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "Column arrangement designer");
+                    object page = Ui.Field(d, "groupsAndLevelsPageControl");
+                    TreeView tree = Ui.Get<TreeView>(page, "treeGroupCols");
+                    tree.SelectedNode = tree.Nodes[0];
+                    Ui.Get<UltraButton>(page, "cmdAddGroup").PerformClick();
+                    Ui.Get<UltraButton>(page, "cmdAddLevel").PerformClick();
+                    TreeNode level = Node(tree, "Level1");
+                    System.Drawing.Point drop = tree.PointToScreen(new System.Drawing.Point(level.Bounds.X + 2, level.Bounds.Y + 2));
+                    DataObject dragged = new DataObject(Node(tree, "Payee"));
+                    Ui.Call(page, "treeGroupCols_DragDrop", tree, new DragEventArgs(dragged, 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move));
+                    tree.SelectedNode = Node(tree, "Amount");
+                    Ui.Get<UltraButton>(page, "cmdShowHide").PerformClick();
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                UltraGridBand band = grid.DisplayLayout.Bands[0];
+                Assert.Equal(1, band.Groups.Count);
+                Assert.Equal(2, band.LevelCount);
+                Assert.True(band.Columns["Amount"].Hidden);
+                Assert.Same(band.Groups[0], band.Columns["Payee"].Group);
+                Assert.Equal(1, band.Columns["Payee"].Level);
+            });
+        }
+
+        [Fact]
+        public void TheLayoutWizardSavesTheDisplayLayoutToAFile()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                Run(() =>
+                {
+                    UltraGrid grid;
+                    HostForm host = Open(out grid);
+                    grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    Ui.OnDialog = d =>
+                    {
+                        Ui.Get<RadioButton>(d, "radioButtonLoadSave").Checked = true;
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<RadioButton>(d, "radioButtonSourceDisplayLayout").Checked = true;
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<RadioButton>(d, "radioButtonDestFile").Checked = true;
+                        Ui.Get<TextBox>(d, "textBoxDestFileName").Text = file;
+                        Ui.Get<RadioButton>(d, "radioButtonDestinationReset").Checked = true;
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<Button>(d, "buttonFinish").PerformClick();
+                    };
+                    Ui.Click(host.Verbs, "Layout Wizard...");
+                    UltraGridLayout saved = new UltraGridLayout();
+                    using (System.IO.Stream stream = System.IO.File.OpenRead(file)) saved.Load(stream);
+                    Assert.Equal(ViewStyleBand.OutlookGroupBy, saved.ViewStyleBand);
+                });
+            }
+            finally { System.IO.File.Delete(file); }
+        }
+
+        [Fact]
+        public void TheFinderToolReportsTheControlUnderTheCrossHairWhileDragged()
+        {
+            Run(() =>
+            {
+                HostForm host = Ui.Design("UltraGrid");
+                FinderTool finder = new FinderTool();
+                host.Controls.Add(finder);
+                finder.BringToFront();
+                Application.DoEvents();
+                List<string> events = new List<string>();
+                Control found = null;
+                finder.CaptureStarted += (s, e) => events.Add("started");
+                finder.CapturedControl += (s, e) => { events.Add("captured"); found = e.Control; };
+                finder.CaptureEnded += (s, e) => events.Add("ended");
+                Ui.Call(finder, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Cursor.Position = host.Properties.PointToScreen(new System.Drawing.Point(host.Properties.Width / 2, host.Properties.Height / 2));
+                Ui.Call(finder, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 5, 5, 0));
+                Ui.Call(finder, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Assert.Equal(new[] { "started", "captured", "ended" }, events);
+                Assert.True(host.Properties.Contains(found));
+            });
+        }
+
+        [Fact]
+        public void TheRowLayoutDesignerResetsTheColumnsPlacesOnOkAndCancelPutsThemBack()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                UltraGridBand band = grid.DisplayLayout.Bands[0];
+                band.UseRowLayout = true;
+                band.Columns["Amount"].RowLayoutColumnInfo.OriginX = 4;
+                string answer = "cmdCancel";
+                Ui.OnDialog = d =>
+                {
+                    if (d.GetType().Name == "RowLayoutDesignerDialog")
+                    {
+                        Ui.Get<UltraButton>(Ui.Field(d, "rowLayoutPageControl"), "cmdResetLayout").PerformClick();
+                        Ui.Get<Button>(d, answer).PerformClick();
+                        return;
+                    }
+                    Select(d, "Column arrangement designer");
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(4, grid.DisplayLayout.Bands[0].Columns["Amount"].RowLayoutColumnInfo.OriginX);
+
+                answer = "cmdOK";
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(2, Ui.Messages.Count);
+                Assert.Equal(0, grid.DisplayLayout.Bands[0].Columns["Amount"].RowLayoutColumnInfo.OriginX);
+            });
+        }
+    }
+}
