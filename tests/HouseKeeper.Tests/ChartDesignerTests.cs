@@ -415,5 +415,72 @@ namespace HouseKeeper.Tests
                 Assert.True(changed > 0);
             });
         }
+
+        // Selects the property grid's entry at the dotted path of labels and clicks its "..." button, as a user does.
+        static void ClickEditButton(PropertyGrid grid, string path)
+        {
+            GridItem item = grid.SelectedGridItem;
+            while (item.Parent != null) item = item.Parent;
+            foreach (string label in path.Split('.')) item = Child(item, label);
+            grid.SelectedGridItem = item;
+            Ui.Call(Ui.Field(grid, "property_grid_view"), "DialogButtonClicked", null, EventArgs.Empty);
+        }
+
+        // The entry with that label among the item's entries (those of its categories included).
+        static GridItem Child(GridItem parent, string label)
+        {
+            foreach (GridItem child in parent.GridItems)
+            {
+                GridItem found = child.Label == label ? child : child.GridItemType == GridItemType.Category ? Child(child, label) : null;
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        // In a collection editor: adds two items with the tool, selects the first and removes it.
+        static void AddTwoRemoveFirst(Form editor, string tool)
+        {
+            ClickTool(editor, tool);
+            ClickTool(editor, tool);
+            Ui.Get<RoundBorderListBox>(editor, "listBox").SelectedIndex = 0;
+            ClickTool(editor, "Remove");
+        }
+
+        [Fact]
+        public void TheCollectionEditorsOpenedInThePropertyGridsAddAndRemoveItems()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                Ui.OnDialog = areas =>
+                {
+                    AddTwoRemoveFirst(areas, "Chart Area");
+                    Ui.Get<RoundBorderListBox>(areas, "listBox").SelectedIndex = 0;
+                    Ui.OnDialog = axes =>
+                    {
+                        AddTwoRemoveFirst(axes, "Vertical Axis");
+                        ClickTool(axes, "Horizontal Axis");
+                        axes.DialogResult = DialogResult.OK;
+                    };
+                    ClickEditButton(Ui.Get<PropertyGrid>(areas, "propertyGrid"), "Axes");
+                    areas.DialogResult = DialogResult.OK;
+                };
+                ClickEditButton(host.Properties, "CompositeChart.ChartAreas");
+                ChartArea area = chart.CompositeChart.ChartAreas.Cast<ChartArea>().Single();
+                Assert.Equal(new[] { AxisNumber.Y_Axis, AxisNumber.X_Axis }, area.Axes.Cast<AxisItem>().Select(a => a.OrientationType).ToArray());
+
+                foreach (string[] edit in new[] { new[] { "CompositeChart.ChartLayers", "Chart Layer" }, new[] { "Overrides", "Override" },
+                    new[] { "LineChart.ChartText", "Chart Text" }, new[] { "Axis.X.Labels.BehaviorCollection", "Rotate Behavior" } })
+                {
+                    Ui.OnDialog = d => { AddTwoRemoveFirst(d, edit[1]); d.DialogResult = DialogResult.OK; };
+                    ClickEditButton(host.Properties, edit[0]);
+                }
+                Assert.IsType<ChartLayerAppearance>(chart.CompositeChart.ChartLayers.Cast<object>().Single());
+                Assert.IsType<Override>(chart.Overrides.Cast<object>().Single());
+                Assert.IsType<ChartTextAppearance>(chart.LineChart.ChartText.Cast<object>().Single());
+                Assert.IsType<RotateAxisLabelLayoutBehavior>(chart.Axis.X.Labels.BehaviorCollection.Cast<object>().Single());
+            });
+        }
     }
 }
