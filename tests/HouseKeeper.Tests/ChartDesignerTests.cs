@@ -384,17 +384,14 @@ namespace HouseKeeper.Tests
             });
         }
     
-        // Selects the host's property grid entry and clicks its drop-down button, as a user does;
-        // the action then runs on the editor's drop-down control.
-        static void DropDownInGrid(HostForm host, string label, Action<Control> pick)
+        // Selects the property grid's entry at the dotted path of labels and clicks its drop-down button,
+        // as a user does; the action then runs on the editor's drop-down control.
+        static void DropDownInGrid(PropertyGrid grid, string path, Action<Control> pick)
         {
-            GridItem root = host.Properties.SelectedGridItem;
-            while (root.Parent != null) root = root.Parent;
-            GridItem item = Find(root, label);
-            host.Properties.SelectedGridItem = item;
-            UITypeEditor editor = (UITypeEditor)item.PropertyDescriptor.GetEditor(typeof(UITypeEditor));
-            host.BeginInvoke((Action)(() => pick((Control)typeof(ChartUIEditorBase).GetProperty("EditorControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor, null))));
-            Ui.Call(Ui.Field(host.Properties, "property_grid_view"), "DropDownButtonClicked", null, EventArgs.Empty);
+            SelectInGrid(grid, path);
+            UITypeEditor editor = (UITypeEditor)grid.SelectedGridItem.PropertyDescriptor.GetEditor(typeof(UITypeEditor));
+            grid.BeginInvoke((Action)(() => pick((Control)typeof(ChartUIEditorBase).GetProperty("EditorControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor, null))));
+            Ui.Call(Ui.Field(grid, "property_grid_view"), "DropDownButtonClicked", null, EventArgs.Empty);
         }
 
         [Fact]
@@ -406,7 +403,7 @@ namespace HouseKeeper.Tests
                 HostForm host = Open(out chart);
                 int changed = 0;
                 ((IComponentChangeService)host.Host.GetService(typeof(IComponentChangeService))).ComponentChanged += (s, e) => { if (e.Component == chart) changed++; };
-                DropDownInGrid(host, "ChartType", icons =>
+                DropDownInGrid(host.Properties, "ChartType", icons =>
                 {
                     PictureBox pie = (PictureBox)icons.Controls.Find("all_PieChart", true).Single();
                     Ui.Call(pie, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 4, 4, 0));
@@ -416,13 +413,19 @@ namespace HouseKeeper.Tests
             });
         }
 
-        // Selects the property grid's entry at the dotted path of labels and clicks its "..." button, as a user does.
-        static void ClickEditButton(PropertyGrid grid, string path)
+        // Selects the property grid's entry at the dotted path of labels.
+        static void SelectInGrid(PropertyGrid grid, string path)
         {
             GridItem item = grid.SelectedGridItem;
             while (item.Parent != null) item = item.Parent;
             foreach (string label in path.Split('.')) item = Child(item, label);
             grid.SelectedGridItem = item;
+        }
+
+        // Selects the property grid's entry at the dotted path of labels and clicks its "..." button, as a user does.
+        static void ClickEditButton(PropertyGrid grid, string path)
+        {
+            SelectInGrid(grid, path);
             Ui.Call(Ui.Field(grid, "property_grid_view"), "DialogButtonClicked", null, EventArgs.Empty);
         }
 
@@ -480,6 +483,56 @@ namespace HouseKeeper.Tests
                 Assert.IsType<Override>(chart.Overrides.Cast<object>().Single());
                 Assert.IsType<ChartTextAppearance>(chart.LineChart.ChartText.Cast<object>().Single());
                 Assert.IsType<RotateAxisLabelLayoutBehavior>(chart.Axis.X.Labels.BehaviorCollection.Cast<object>().Single());
+            });
+        }
+    
+        // In a line drop-down: points at the sample of that place and clicks it.
+        static void PickSample(Control samples, int index)
+        {
+            System.Drawing.Rectangle sample = ((StyleCtrl)samples).rects[index];
+            Ui.Call(samples, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, sample.X + sample.Width / 2, sample.Y + sample.Height / 2, 0));
+            Ui.Call(samples, "OnClick", EventArgs.Empty);
+            samples.Refresh();
+        }
+
+        [Fact]
+        public void TheDropDownEditorsSetTheAxisExtentLineStyleCapAndThicknessAndAFillOpacity()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                DropDownInGrid(host.Properties, "Axis", editor =>
+                {
+                    Control grid = editor.Controls[0];
+                    grid.Refresh();
+                    // drags the X axis' extent line (the plot's bottom edge) 30 pixels up, then clicks away
+                    int line = grid.Bottom - chart.Axis.X.Extent - 2;
+                    Ui.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 90, line, 0));
+                    Ui.Call(grid, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 90, line - 30, 0));
+                    Ui.Call(grid, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 90, line - 30, 0));
+                    ((ChartEditorControlBase)editor).Editor.edSvc.CloseDropDown();
+                });
+                Assert.Equal(72, chart.Axis.X.Extent);
+                DropDownInGrid(host.Properties, "Axis.X.LineDrawStyle", styles => PickSample(styles, 1));
+                DropDownInGrid(host.Properties, "Axis.X.LineEndCapStyle", caps => PickSample(caps, 1));
+                DropDownInGrid(host.Properties, "Axis.X.LineThickness", widths => PickSample(widths, 2));
+                Assert.Equal(LineDrawStyle.Dash, chart.Axis.X.LineDrawStyle);
+                Assert.Equal(LineCapStyle.ArrowAnchor, chart.Axis.X.LineEndCapStyle);
+                Assert.Equal(4, chart.Axis.X.LineThickness);
+
+                Ui.OnDialog = overrides =>
+                {
+                    ClickTool(overrides, "Override");
+                    DropDownInGrid(Ui.Get<PropertyGrid>(overrides, "propertyGrid"), "PE.FillOpacity", opacity =>
+                    {
+                        Ui.Get<NumericUpDown>(opacity, "numericUpDown1").Value = 128;
+                        Ui.Get<Button>(opacity, "button1").PerformClick();
+                    });
+                    overrides.DialogResult = DialogResult.OK;
+                };
+                ClickEditButton(host.Properties, "Overrides");
+                Assert.Equal(128, chart.Overrides[0].PE.FillOpacity);
             });
         }
     }

@@ -21,6 +21,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		public PaintElementType ElementType { get; set; }
 		public Color Fill { get; set; }
 		public Color FillStopColor { get; set; }
+		[Editor("Infragistics.UltraChart.Resources.Editor.OpacityEditor, DesignTime", typeof(System.Drawing.Design.UITypeEditor))]
 		public byte FillOpacity { get; set; }
 		public byte FillStopOpacity { get; set; }
 		public GradientStyle FillGradientStyle { get; set; }
@@ -92,7 +93,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		private readonly GridlinesAppearance major = new GridlinesAppearance { Visible = true }, minor = new GridlinesAppearance();
 		private readonly AxisMarginsAppearance margin = new AxisMarginsAppearance();
 
-		public AxisAppearance() { Visible = true; Extent = 40; LineColor = Color.Gray; LineThickness = 1; }
+		public AxisAppearance() { Visible = true; Extent = 40; LineColor = Color.Gray; LineThickness = 1; LineEndCapStyle = LineCapStyle.Flat; }
 		internal AxisAppearance(AxisNumber number) : this() { axisNumber = number; Visible = number == AxisNumber.X_Axis || number == AxisNumber.Y_Axis; }
 
 		/// <summary>Which axis of the chart this is.</summary>
@@ -101,6 +102,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		public bool Visible { get; set; }
 		public int Extent { get; set; }
 		public Color LineColor { get; set; }
+		[Editor("Infragistics.UltraChart.Resources.Editor.LineThicknessEditor, DesignTime", typeof(System.Drawing.Design.UITypeEditor))]
 		public int LineThickness { get; set; }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public AxisLabelAppearance Labels { get { return labels; } }
@@ -110,6 +112,12 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		public GridlinesAppearance MinorGridLines { get { return minor; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public AxisMarginsAppearance Margin { get { return margin; } }
+		/// <summary>The dashes of the axis line.</summary>
+		[Editor("Infragistics.UltraChart.Resources.Editor.LineStyleEditor, DesignTime", typeof(System.Drawing.Design.UITypeEditor))]
+		public LineDrawStyle LineDrawStyle { get; set; }
+		/// <summary>The end of the axis line.</summary>
+		[Editor("Infragistics.UltraChart.Resources.Editor.LineCapStyleEditor, DesignTime", typeof(System.Drawing.Design.UITypeEditor))]
+		public LineCapStyle LineEndCapStyle { get; set; }
 	}
 
 	/// <summary>The chart's six axes.</summary>

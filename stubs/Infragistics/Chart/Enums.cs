@@ -55,8 +55,8 @@ namespace Infragistics.UltraChart.Shared.Styles
 
 	public enum ColorModels { AlphaLinearRange, Custom, CustomLinear, LinearRange, LogarithmicRange, PieLinearRange, RandomColorSet }
 	public enum ColorScaling { Decreasing, Increasing, None, Oscillating, Random }
-	public enum LineDrawStyle { Dash, DashDot, DashDotDot, Dot, Solid }
-	public enum LineCapStyle { ArrowAnchor, DiamondAnchor, Flat, NoAnchor, Round, RoundAnchor, Square, SquareAnchor, Triangle }
+	public enum LineDrawStyle { Solid, Dash, DashDot, DashDotDot, Dot }
+	public enum LineCapStyle { NoAnchor, ArrowAnchor, DiamondAnchor, Flat, Round, RoundAnchor, Square, SquareAnchor, Triangle }
 	public enum LegendLocation { Bottom, Left, Right, Top }
 	public enum TooltipDisplay { MouseClick, MouseMove, Never }
 	public enum LocationType { AutoEntire, AutoOuter, Percentage, Pixels, Proportional }

@@ -228,14 +228,23 @@ namespace Infragistics.Win.UltraWinChart
 								g.FillRectangle(b, plot.X + r * slot + c * bar, top, bar, Math.Max(1, plot.Bottom - top));
 						}
 				}
-				if (chart.Axis.X.Visible) g.DrawLine(Pens.Gray, plot.Left, plot.Bottom, plot.Right, plot.Bottom);
-				if (chart.Axis.Y.Visible) g.DrawLine(Pens.Gray, plot.Left, plot.Top, plot.Left, plot.Bottom);
+				if (chart.Axis.X.Visible) using (Pen pen = AxisPen(chart.Axis.X)) g.DrawLine(pen, plot.Left, plot.Bottom, plot.Right, plot.Bottom);
+				if (chart.Axis.Y.Visible) using (Pen pen = AxisPen(chart.Axis.Y)) g.DrawLine(pen, plot.Left, plot.Bottom, plot.Left, plot.Top);
 				if (chart.Legend.Visible)
 					for (int c = 0; c < cols; c++)
 					{
 						using (Brush b = new SolidBrush(colors[c % colors.Length])) g.FillRectangle(b, Width - 95, 30 + c * 16, 10, 10);
 						g.DrawString(chart.Data.ColumnName(c), Font, Brushes.Black, Width - 80, 27 + c * 16);
 					}
+			}
+
+			// The axis line's pen: its colour, thickness, dashes and end cap (named as the drawing ones are).
+			private static Pen AxisPen(AxisAppearance axis)
+			{
+				Pen pen = new Pen(axis.LineColor, axis.LineThickness);
+				pen.DashStyle = (System.Drawing.Drawing2D.DashStyle)Enum.Parse(typeof(System.Drawing.Drawing2D.DashStyle), axis.LineDrawStyle.ToString());
+				pen.EndCap = (System.Drawing.Drawing2D.LineCap)Enum.Parse(typeof(System.Drawing.Drawing2D.LineCap), axis.LineEndCapStyle.ToString());
+				return pen;
 			}
 
 			private static float X(Rectangle plot, int row, int rows) { return plot.X + plot.Width * (row + 0.5f) / rows; }
