@@ -389,9 +389,9 @@ namespace HouseKeeper.Tests
         static void DropDownInGrid(PropertyGrid grid, string path, Action<Control> pick)
         {
             SelectInGrid(grid, path);
-            UITypeEditor editor = (UITypeEditor)grid.SelectedGridItem.PropertyDescriptor.GetEditor(typeof(UITypeEditor));
-            grid.BeginInvoke((Action)(() => pick((Control)typeof(ChartUIEditorBase).GetProperty("EditorControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor, null))));
-            Ui.Call(Ui.Field(grid, "property_grid_view"), "DropDownButtonClicked", null, EventArgs.Empty);
+            object view = Ui.Field(grid, "property_grid_view");
+            grid.BeginInvoke((Action)(() => pick(Ui.Get<Form>(view, "dropdown_form").Controls[0])));
+            Ui.Call(view, "DropDownButtonClicked", null, EventArgs.Empty);
         }
 
         [Fact]
@@ -533,6 +533,56 @@ namespace HouseKeeper.Tests
                 };
                 ClickEditButton(host.Properties, "Overrides");
                 Assert.Equal(128, chart.Overrides[0].PE.FillOpacity);
+            });
+        }
+    
+        [Fact]
+        public void ThePickersGiveALayerItsAreaAndAxesAndALegendItsLayers()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                ChartArea area = new ChartArea(chart);
+                AxisItem x = new AxisItem(chart, AxisNumber.X_Axis), y = new AxisItem(chart, AxisNumber.Y_Axis);
+                area.Axes.Add(x);
+                area.Axes.Add(y);
+                chart.CompositeChart.ChartAreas.Add(area);
+                Ui.OnDialog = layers =>
+                {
+                    ClickTool(layers, "Chart Layer");
+                    ClickTool(layers, "Chart Layer");
+                    PropertyGrid grid = Ui.Get<PropertyGrid>(layers, "propertyGrid");
+                    DropDownInGrid(grid, "ChartArea", list => ((ListBox)list).SelectedIndex = 0);
+                    DropDownInGrid(grid, "AxisX", list => ((ListBox)list).SelectedIndex = 0);
+                    DropDownInGrid(grid, "AxisY", list => ((ListBox)list).SelectedIndex = 1);
+                    layers.DialogResult = DialogResult.OK;
+                };
+                ClickEditButton(host.Properties, "CompositeChart.ChartLayers");
+                ChartLayerAppearance layer = chart.CompositeChart.ChartLayers[1];
+                Assert.Same(area, layer.ChartArea);
+                Assert.Same(x, layer.AxisX);
+                Assert.Same(y, layer.AxisY);
+
+                CompositeLegend legend = new CompositeLegend(chart);
+                chart.CompositeChart.Legends.Add(legend);
+                Ui.OnDialog = legends =>
+                {
+                    Ui.OnDialog = picker =>
+                    {
+                        ListBox list = picker.Controls.OfType<ListBox>().Single();
+                        list.SetSelected(0, true);
+                        list.SetSelected(1, true);
+                        // Mono's ShowDialog disables a form that was shown and hidden before (it takes it for its own owner)
+                        picker.Enabled = true;
+                        UltraButton ok = picker.Controls.OfType<UltraButton>().Single();
+                        ok.PerformClick();
+                    };
+                    ClickEditButton(Ui.Get<PropertyGrid>(legends, "itemDisplay"), "ChartLayers");
+                    Ui.Get<Button>(legends, "doClose").PerformClick();
+                };
+                ClickEditButton(host.Properties, "CompositeChart.Legends");
+                Assert.Equal(chart.CompositeChart.ChartLayers.Cast<object>(), legend.ChartLayers.Cast<object>());
             });
         }
     }

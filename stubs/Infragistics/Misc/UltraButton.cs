@@ -41,5 +41,11 @@ namespace Infragistics.Win.Misc
             set { buttonStyle = value; button.FlatStyle = value == UIElementButtonStyle.Flat || value == UIElementButtonStyle.FlatBorderless ? FlatStyle.Flat : FlatStyle.Standard; }
         }
         private UIElementButtonStyle buttonStyle;
+
+        /// <summary>A button's size where its code sets none.</summary>
+        protected override System.Drawing.Size DefaultSize
+        {
+            get { return new System.Drawing.Size(75, 23); }
+        }
     }
 }
