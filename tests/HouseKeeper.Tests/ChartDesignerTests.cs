@@ -585,5 +585,72 @@ namespace HouseKeeper.Tests
                 Assert.Equal(chart.CompositeChart.ChartLayers.Cast<object>(), legend.ChartLayers.Cast<object>());
             });
         }
+    
+        [Fact]
+        public void TheCompositeChartWizardRemovesItemsAndEditsBoundsAxesALayerAndSeriesPoints()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                Ui.OnDialog = d =>
+                {
+                    Ui.Call(Ui.Field(d, "compositeChartWizardLabel"), "OnClick", EventArgs.Empty);
+                    CompositeChartWizardPane pane = Ui.Get<CompositeChartWizardPane>(d, "compositeChartWizardPane1");
+                    UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(pane, "ultraToolbarsManager1");
+                    // the buttons' click handlers (some sit on inner tabs); the first item is removed each time
+                    Ui.Call(pane, "addButtons_Click", Ui.Field(pane, "addChartAreaButton"), EventArgs.Empty);
+                    Ui.Call(pane, "addButtons_Click", Ui.Field(pane, "addChartAreaButton"), EventArgs.Empty);
+                    Ui.Get<RoundBorderListBox>(pane, "chartAreasListBox").SelectedIndex = 0;
+                    Ui.Call(pane, "removeButtons_Click", Ui.Field(pane, "removeChartAreaButton"), EventArgs.Empty);
+                    Ui.Get<RoundBorderListBox>(pane, "chartAreasListBox").SelectedIndex = 0;
+                    Ui.Get<UltraNumericEditor>(Ui.Get<BoundsEditor>(pane, "chartAreaBoundsEditor"), "rectEditorW").Value = 60;
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addYAxisButtonTool"]);
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addXAxisButtonTool"]);
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addYAxisButtonTool"]);
+                    Ui.Get<RoundBorderListBox>(pane, "axesListBox").SelectedIndex = 0;
+                    Ui.Call(pane, "removeButtons_Click", Ui.Field(pane, "removeAxisButton"), EventArgs.Empty);
+                    Ui.Get<RoundBorderListBox>(pane, "axesListBox").SelectedIndex = 0;
+                    Ui.Get<UltraNumericEditor>(pane, "axisExtentEditor").Value = 60;
+                    Ui.Get<UltraCheckEditor>(pane, "axisSmartTicksEditor").Checked = false;
+
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addNumericSeriesButtonTool"]);
+                    NumericSeries series = (NumericSeries)Ui.Get<RoundBorderListBox>(pane, "seriesListBox").Items[0];
+                    // a point is given in code (Mono's grid fails on a row added through its new-row line); the series is picked again to show it
+                    series.Points.Add(new NumericDataPoint { Label = "Jan", Value = 1 });
+                    Ui.Get<RoundBorderListBox>(pane, "seriesListBox").SelectedIndex = -1;
+                    Ui.Get<RoundBorderListBox>(pane, "seriesListBox").SelectedIndex = 0;
+                    DataGridView points = Ui.Get<DataGridView>(Ui.Get<Infragistics.Win.UltraWinGrid.UltraGrid>(pane, "ultraGrid1"), "View");
+                    points.Rows[0].Cells["Value"].Value = 42.0;
+
+                    Ui.Call(pane, "addButtons_Click", Ui.Field(pane, "addChartLayerButton"), EventArgs.Empty);
+                    UltraComboEditor type = Ui.Get<UltraComboEditor>(pane, "chartLayerChartTypeEditor");
+                    type.SelectedIndex = type.FindString("LineChart");
+                    Ui.Get<UltraComboEditor>(pane, "chartLayerChartAreaEditor").SelectedIndex = 0;
+                    Ui.Get<UltraComboEditor>(pane, "chartLayerAxisXEditor").SelectedIndex = 0;
+                    Ui.Get<UltraComboEditor>(pane, "chartLayerAxisYEditor").SelectedIndex = 1;
+                    Ui.Get<RoundBorderListBox>(pane, "chartLayerSeriesListBox").L.SetSelected(0, true);
+                    Ui.Call(pane, "addButtons_Click", Ui.Field(pane, "addLegendButton"), EventArgs.Empty);
+                    Ui.Get<RoundBorderListBox>(pane, "legendsListbox").SelectedIndex = 0;
+                    Ui.Call(pane, "removeButtons_Click", Ui.Field(pane, "removeLegendButton"), EventArgs.Empty);
+                    Ui.Get<UltraButton>(d, "button1").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Chart Wizard...");
+                ChartArea area = chart.CompositeChart.ChartAreas.Cast<ChartArea>().Single();
+                Assert.Equal(60, area.Bounds.Width);
+                AxisItem x = area.Axes[0], y = area.Axes[1];
+                Assert.Equal(new[] { AxisNumber.X_Axis, AxisNumber.Y_Axis }, area.Axes.Cast<AxisItem>().Select(a => a.OrientationType).ToArray());
+                Assert.Equal(60, x.Extent);
+                Assert.NotEqual(AxisTickStyle.Smart, x.TickmarkStyle);
+                ChartLayerAppearance layer = chart.CompositeChart.ChartLayers[0];
+                Assert.Equal(ChartType.LineChart, layer.ChartType);
+                Assert.Same(area, layer.ChartArea);
+                Assert.Same(x, layer.AxisX);
+                Assert.Same(y, layer.AxisY);
+                Assert.Same(chart.CompositeChart.Series[0], layer.Series.Cast<object>().Single());
+                Assert.Equal(42, ((NumericSeries)chart.CompositeChart.Series[0]).Points[0].Value);
+                Assert.Equal(0, chart.CompositeChart.Legends.Count);
+            });
+        }
     }
 }

@@ -39,13 +39,13 @@ namespace Infragistics.UltraChart.Design
 			set { this.list.SelectedIndex = value; }
 		}
 
-		/// <summary>Raised when the list's selection changes.</summary>
+		/// <summary>Raised when the list's selection changes; the sender is the list (L).</summary>
 		public event EventHandler SelectedIndexChanged;
 
 		private void list_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (this.SelectedIndexChanged != null)
-				this.SelectedIndexChanged(this, e);
+				this.SelectedIndexChanged(sender, e);
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
