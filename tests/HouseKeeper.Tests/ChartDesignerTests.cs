@@ -384,17 +384,14 @@ namespace HouseKeeper.Tests
             });
         }
     
-        // Selects the host's property grid entry and clicks its drop-down button, as a user does;
-        // the action then runs on the editor's drop-down control.
-        static void DropDownInGrid(HostForm host, string label, Action<Control> pick)
+        // Selects the property grid's entry at the dotted path of labels and clicks its drop-down button,
+        // as a user does; the action then runs on the editor's drop-down control.
+        static void DropDownInGrid(PropertyGrid grid, string path, Action<Control> pick)
         {
-            GridItem root = host.Properties.SelectedGridItem;
-            while (root.Parent != null) root = root.Parent;
-            GridItem item = Find(root, label);
-            host.Properties.SelectedGridItem = item;
-            UITypeEditor editor = (UITypeEditor)item.PropertyDescriptor.GetEditor(typeof(UITypeEditor));
-            host.BeginInvoke((Action)(() => pick((Control)typeof(ChartUIEditorBase).GetProperty("EditorControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor, null))));
-            Ui.Call(Ui.Field(host.Properties, "property_grid_view"), "DropDownButtonClicked", null, EventArgs.Empty);
+            SelectInGrid(grid, path);
+            object view = Ui.Field(grid, "property_grid_view");
+            grid.BeginInvoke((Action)(() => pick(Ui.Get<Form>(view, "dropdown_form").Controls[0])));
+            Ui.Call(view, "DropDownButtonClicked", null, EventArgs.Empty);
         }
 
         [Fact]
@@ -406,13 +403,253 @@ namespace HouseKeeper.Tests
                 HostForm host = Open(out chart);
                 int changed = 0;
                 ((IComponentChangeService)host.Host.GetService(typeof(IComponentChangeService))).ComponentChanged += (s, e) => { if (e.Component == chart) changed++; };
-                DropDownInGrid(host, "ChartType", icons =>
+                DropDownInGrid(host.Properties, "ChartType", icons =>
                 {
                     PictureBox pie = (PictureBox)icons.Controls.Find("all_PieChart", true).Single();
                     Ui.Call(pie, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 4, 4, 0));
                 });
                 Assert.Equal(ChartType.PieChart, chart.ChartType);
                 Assert.True(changed > 0);
+            });
+        }
+
+        // Selects the property grid's entry at the dotted path of labels.
+        static void SelectInGrid(PropertyGrid grid, string path)
+        {
+            GridItem item = grid.SelectedGridItem;
+            while (item.Parent != null) item = item.Parent;
+            foreach (string label in path.Split('.')) item = Child(item, label);
+            grid.SelectedGridItem = item;
+        }
+
+        // Selects the property grid's entry at the dotted path of labels and clicks its "..." button, as a user does.
+        static void ClickEditButton(PropertyGrid grid, string path)
+        {
+            SelectInGrid(grid, path);
+            Ui.Call(Ui.Field(grid, "property_grid_view"), "DialogButtonClicked", null, EventArgs.Empty);
+        }
+
+        // The entry with that label among the item's entries (those of its categories included).
+        static GridItem Child(GridItem parent, string label)
+        {
+            foreach (GridItem child in parent.GridItems)
+            {
+                GridItem found = child.Label == label ? child : child.GridItemType == GridItemType.Category ? Child(child, label) : null;
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        // In a collection editor: adds two items with the tool, selects the first and removes it.
+        static void AddTwoRemoveFirst(Form editor, string tool)
+        {
+            ClickTool(editor, tool);
+            ClickTool(editor, tool);
+            Ui.Get<RoundBorderListBox>(editor, "listBox").SelectedIndex = 0;
+            ClickTool(editor, "Remove");
+        }
+
+        [Fact]
+        public void TheCollectionEditorsOpenedInThePropertyGridsAddAndRemoveItems()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                Ui.OnDialog = areas =>
+                {
+                    AddTwoRemoveFirst(areas, "Chart Area");
+                    Ui.Get<RoundBorderListBox>(areas, "listBox").SelectedIndex = 0;
+                    Ui.OnDialog = axes =>
+                    {
+                        AddTwoRemoveFirst(axes, "Vertical Axis");
+                        ClickTool(axes, "Horizontal Axis");
+                        axes.DialogResult = DialogResult.OK;
+                    };
+                    ClickEditButton(Ui.Get<PropertyGrid>(areas, "propertyGrid"), "Axes");
+                    areas.DialogResult = DialogResult.OK;
+                };
+                ClickEditButton(host.Properties, "CompositeChart.ChartAreas");
+                ChartArea area = chart.CompositeChart.ChartAreas.Cast<ChartArea>().Single();
+                Assert.Equal(new[] { AxisNumber.Y_Axis, AxisNumber.X_Axis }, area.Axes.Cast<AxisItem>().Select(a => a.OrientationType).ToArray());
+
+                foreach (string[] edit in new[] { new[] { "CompositeChart.ChartLayers", "Chart Layer" }, new[] { "Overrides", "Override" },
+                    new[] { "LineChart.ChartText", "Chart Text" }, new[] { "Axis.X.Labels.BehaviorCollection", "Rotate Behavior" } })
+                {
+                    Ui.OnDialog = d => { AddTwoRemoveFirst(d, edit[1]); d.DialogResult = DialogResult.OK; };
+                    ClickEditButton(host.Properties, edit[0]);
+                }
+                Assert.IsType<ChartLayerAppearance>(chart.CompositeChart.ChartLayers.Cast<object>().Single());
+                Assert.IsType<Override>(chart.Overrides.Cast<object>().Single());
+                Assert.IsType<ChartTextAppearance>(chart.LineChart.ChartText.Cast<object>().Single());
+                Assert.IsType<RotateAxisLabelLayoutBehavior>(chart.Axis.X.Labels.BehaviorCollection.Cast<object>().Single());
+            });
+        }
+    
+        // In a line drop-down: points at the sample of that place and clicks it.
+        static void PickSample(Control samples, int index)
+        {
+            System.Drawing.Rectangle sample = ((StyleCtrl)samples).rects[index];
+            Ui.Call(samples, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, sample.X + sample.Width / 2, sample.Y + sample.Height / 2, 0));
+            Ui.Call(samples, "OnClick", EventArgs.Empty);
+            samples.Refresh();
+        }
+
+        [Fact]
+        public void TheDropDownEditorsSetTheAxisExtentLineStyleCapAndThicknessAndAFillOpacity()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                DropDownInGrid(host.Properties, "Axis", editor =>
+                {
+                    Control grid = editor.Controls[0];
+                    grid.Refresh();
+                    // drags the X axis' extent line (the plot's bottom edge) 30 pixels up, then clicks away
+                    int line = grid.Bottom - chart.Axis.X.Extent - 2;
+                    Ui.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 90, line, 0));
+                    Ui.Call(grid, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 90, line - 30, 0));
+                    Ui.Call(grid, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 90, line - 30, 0));
+                    ((ChartEditorControlBase)editor).Editor.edSvc.CloseDropDown();
+                });
+                Assert.Equal(72, chart.Axis.X.Extent);
+                DropDownInGrid(host.Properties, "Axis.X.LineDrawStyle", styles => PickSample(styles, 1));
+                DropDownInGrid(host.Properties, "Axis.X.LineEndCapStyle", caps => PickSample(caps, 1));
+                DropDownInGrid(host.Properties, "Axis.X.LineThickness", widths => PickSample(widths, 2));
+                Assert.Equal(LineDrawStyle.Dash, chart.Axis.X.LineDrawStyle);
+                Assert.Equal(LineCapStyle.ArrowAnchor, chart.Axis.X.LineEndCapStyle);
+                Assert.Equal(4, chart.Axis.X.LineThickness);
+
+                Ui.OnDialog = overrides =>
+                {
+                    ClickTool(overrides, "Override");
+                    DropDownInGrid(Ui.Get<PropertyGrid>(overrides, "propertyGrid"), "PE.FillOpacity", opacity =>
+                    {
+                        Ui.Get<NumericUpDown>(opacity, "numericUpDown1").Value = 128;
+                        Ui.Get<Button>(opacity, "button1").PerformClick();
+                    });
+                    overrides.DialogResult = DialogResult.OK;
+                };
+                ClickEditButton(host.Properties, "Overrides");
+                Assert.Equal(128, chart.Overrides[0].PE.FillOpacity);
+            });
+        }
+    
+        [Fact]
+        public void ThePickersGiveALayerItsAreaAndAxesAndALegendItsLayers()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                ChartArea area = new ChartArea(chart);
+                AxisItem x = new AxisItem(chart, AxisNumber.X_Axis), y = new AxisItem(chart, AxisNumber.Y_Axis);
+                area.Axes.Add(x);
+                area.Axes.Add(y);
+                chart.CompositeChart.ChartAreas.Add(area);
+                Ui.OnDialog = layers =>
+                {
+                    ClickTool(layers, "Chart Layer");
+                    ClickTool(layers, "Chart Layer");
+                    PropertyGrid grid = Ui.Get<PropertyGrid>(layers, "propertyGrid");
+                    DropDownInGrid(grid, "ChartArea", list => ((ListBox)list).SelectedIndex = 0);
+                    DropDownInGrid(grid, "AxisX", list => ((ListBox)list).SelectedIndex = 0);
+                    DropDownInGrid(grid, "AxisY", list => ((ListBox)list).SelectedIndex = 1);
+                    layers.DialogResult = DialogResult.OK;
+                };
+                ClickEditButton(host.Properties, "CompositeChart.ChartLayers");
+                ChartLayerAppearance layer = chart.CompositeChart.ChartLayers[1];
+                Assert.Same(area, layer.ChartArea);
+                Assert.Same(x, layer.AxisX);
+                Assert.Same(y, layer.AxisY);
+
+                CompositeLegend legend = new CompositeLegend(chart);
+                chart.CompositeChart.Legends.Add(legend);
+                Ui.OnDialog = legends =>
+                {
+                    Ui.OnDialog = picker =>
+                    {
+                        ListBox list = picker.Controls.OfType<ListBox>().Single();
+                        list.SetSelected(0, true);
+                        list.SetSelected(1, true);
+                        // Mono's ShowDialog disables a form that was shown and hidden before (it takes it for its own owner)
+                        picker.Enabled = true;
+                        UltraButton ok = picker.Controls.OfType<UltraButton>().Single();
+                        ok.PerformClick();
+                    };
+                    ClickEditButton(Ui.Get<PropertyGrid>(legends, "itemDisplay"), "ChartLayers");
+                    Ui.Get<Button>(legends, "doClose").PerformClick();
+                };
+                ClickEditButton(host.Properties, "CompositeChart.Legends");
+                Assert.Equal(chart.CompositeChart.ChartLayers.Cast<object>(), legend.ChartLayers.Cast<object>());
+            });
+        }
+    
+        [Fact]
+        public void TheCompositeChartWizardRemovesItemsAndEditsBoundsAxesALayerAndSeriesPoints()
+        {
+            Ui.Run(() =>
+            {
+                UltraChart chart;
+                HostForm host = Open(out chart);
+                Ui.OnDialog = d =>
+                {
+                    Ui.Call(Ui.Field(d, "compositeChartWizardLabel"), "OnClick", EventArgs.Empty);
+                    CompositeChartWizardPane pane = Ui.Get<CompositeChartWizardPane>(d, "compositeChartWizardPane1");
+                    UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(pane, "ultraToolbarsManager1");
+                    // the buttons' click handlers (some sit on inner tabs); the first item is removed each time
+                    Ui.Call(pane, "addButtons_Click", Ui.Field(pane, "addChartAreaButton"), EventArgs.Empty);
+                    Ui.Call(pane, "addButtons_Click", Ui.Field(pane, "addChartAreaButton"), EventArgs.Empty);
+                    Ui.Get<RoundBorderListBox>(pane, "chartAreasListBox").SelectedIndex = 0;
+                    Ui.Call(pane, "removeButtons_Click", Ui.Field(pane, "removeChartAreaButton"), EventArgs.Empty);
+                    Ui.Get<RoundBorderListBox>(pane, "chartAreasListBox").SelectedIndex = 0;
+                    Ui.Get<UltraNumericEditor>(Ui.Get<BoundsEditor>(pane, "chartAreaBoundsEditor"), "rectEditorW").Value = 60;
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addYAxisButtonTool"]);
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addXAxisButtonTool"]);
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addYAxisButtonTool"]);
+                    Ui.Get<RoundBorderListBox>(pane, "axesListBox").SelectedIndex = 0;
+                    Ui.Call(pane, "removeButtons_Click", Ui.Field(pane, "removeAxisButton"), EventArgs.Empty);
+                    Ui.Get<RoundBorderListBox>(pane, "axesListBox").SelectedIndex = 0;
+                    Ui.Get<UltraNumericEditor>(pane, "axisExtentEditor").Value = 60;
+                    Ui.Get<UltraCheckEditor>(pane, "axisSmartTicksEditor").Checked = false;
+
+                    Ui.Call(tools, "OnToolClick", tools.Tools["addNumericSeriesButtonTool"]);
+                    NumericSeries series = (NumericSeries)Ui.Get<RoundBorderListBox>(pane, "seriesListBox").Items[0];
+                    // a point is given in code (Mono's grid fails on a row added through its new-row line); the series is picked again to show it
+                    series.Points.Add(new NumericDataPoint { Label = "Jan", Value = 1 });
+                    Ui.Get<RoundBorderListBox>(pane, "seriesListBox").SelectedIndex = -1;
+                    Ui.Get<RoundBorderListBox>(pane, "seriesListBox").SelectedIndex = 0;
+                    DataGridView points = Ui.Get<DataGridView>(Ui.Get<Infragistics.Win.UltraWinGrid.UltraGrid>(pane, "ultraGrid1"), "View");
+                    points.Rows[0].Cells["Value"].Value = 42.0;
+
+                    Ui.Call(pane, "addButtons_Click", Ui.Field(pane, "addChartLayerButton"), EventArgs.Empty);
+                    UltraComboEditor type = Ui.Get<UltraComboEditor>(pane, "chartLayerChartTypeEditor");
+                    type.SelectedIndex = type.FindString("LineChart");
+                    Ui.Get<UltraComboEditor>(pane, "chartLayerChartAreaEditor").SelectedIndex = 0;
+                    Ui.Get<UltraComboEditor>(pane, "chartLayerAxisXEditor").SelectedIndex = 0;
+                    Ui.Get<UltraComboEditor>(pane, "chartLayerAxisYEditor").SelectedIndex = 1;
+                    Ui.Get<RoundBorderListBox>(pane, "chartLayerSeriesListBox").L.SetSelected(0, true);
+                    Ui.Call(pane, "addButtons_Click", Ui.Field(pane, "addLegendButton"), EventArgs.Empty);
+                    Ui.Get<RoundBorderListBox>(pane, "legendsListbox").SelectedIndex = 0;
+                    Ui.Call(pane, "removeButtons_Click", Ui.Field(pane, "removeLegendButton"), EventArgs.Empty);
+                    Ui.Get<UltraButton>(d, "button1").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Chart Wizard...");
+                ChartArea area = chart.CompositeChart.ChartAreas.Cast<ChartArea>().Single();
+                Assert.Equal(60, area.Bounds.Width);
+                AxisItem x = area.Axes[0], y = area.Axes[1];
+                Assert.Equal(new[] { AxisNumber.X_Axis, AxisNumber.Y_Axis }, area.Axes.Cast<AxisItem>().Select(a => a.OrientationType).ToArray());
+                Assert.Equal(60, x.Extent);
+                Assert.NotEqual(AxisTickStyle.Smart, x.TickmarkStyle);
+                ChartLayerAppearance layer = chart.CompositeChart.ChartLayers[0];
+                Assert.Equal(ChartType.LineChart, layer.ChartType);
+                Assert.Same(area, layer.ChartArea);
+                Assert.Same(x, layer.AxisX);
+                Assert.Same(y, layer.AxisY);
+                Assert.Same(chart.CompositeChart.Series[0], layer.Series.Cast<object>().Single());
+                Assert.Equal(42, ((NumericSeries)chart.CompositeChart.Series[0]).Points[0].Value);
+                Assert.Equal(0, chart.CompositeChart.Legends.Count);
             });
         }
     }
