@@ -31,7 +31,7 @@ namespace DesignerHost
             Surface.BeginLoad(typeof(Form));
             Host = (IDesignerHost)Surface.GetService(typeof(IDesignerHost));
             new TransactionUndo(Host);
-            Component = Host.CreateComponent(componentType, char.ToLower(componentType.Name[0]) + componentType.Name.Substring(1) + "1");
+            Component = Host.CreateComponent(componentType);
             Properties.SelectedObject = Component;
             Verbs.DropDownOpening += delegate { FillVerbs(); };
             SmartTag.DropDownOpening += delegate { FillSmartTag(); };
