@@ -11,15 +11,12 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.Design;
 using Infragistics.Win.UltraWinTree;
-using Microsoft.Win32;
 using Xunit;
 
 namespace HouseKeeper.Tests
 {
     public class GridDesignerSchemaAndLayoutTests
     {
-        const string DesignerKey = @"Software\Infragistics\UltraWinGrid";
-
         /// <summary>A row of the list the designed grid is bound to.</summary>
         public class Payment
         {
@@ -30,18 +27,12 @@ namespace HouseKeeper.Tests
         // The host example with a grid (bound to a list of payments), the designer's registry settings cleared.
         static HostForm Open(out UltraGrid grid, bool bound = true)
         {
-            Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false);
-            HostForm host = Ui.Design("UltraGrid");
-            grid = (UltraGrid)host.Component;
+            HostForm host = GridDesignerTests.Open(out grid);
             if (bound) grid.DataSource = new BindingList<Payment> { new Payment { Payee = "Grocer", Amount = 12 } };
             return host;
         }
 
-        static void Run(Action body)
-        {
-            try { Ui.Run(body); }
-            finally { Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false); }
-        }
+        static void Run(Action body) { GridDesignerTests.Run(body); }
 
         // Selects the node of the designer dialog's navigation tree with that text (under the parent's text, if given).
         static void Select(Form dialog, string text, string parent = null)

@@ -17,7 +17,7 @@ namespace HouseKeeper.Tests
         const string DesignerKey = @"Software\Infragistics\UltraWinGrid";
 
         // The host example with a grid on its form, the designer's registry settings cleared.
-        static HostForm Open(out UltraGrid grid)
+        internal static HostForm Open(out UltraGrid grid)
         {
             Registry.CurrentUser.DeleteSubKeyTree(DesignerKey, false);
             HostForm host = Ui.Design("UltraGrid");
@@ -25,7 +25,7 @@ namespace HouseKeeper.Tests
             return host;
         }
 
-        static void Run(Action body)
+        internal static void Run(Action body)
         {
             try { Ui.Run(body); }
             finally { CleanUp(); }
