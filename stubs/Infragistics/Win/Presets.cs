@@ -110,6 +110,8 @@ namespace Infragistics.Win
         {
             var names = new List<string>();
             foreach (var e in Entries(grid.DisplayLayout)) if (Wanted(type, e[1]) && !names.Contains(e[1])) names.Add(e[1]);
+            // the grid's own preset property, beside its layout's (callers read it off the grid)
+            if (Wanted(type, "UseOsThemes")) names.Add("UseOsThemes");
             return names;
         }
 
