@@ -314,5 +314,41 @@ namespace HouseKeeper.Tests
                 Assert.Same(grid, document.Grid);
             });
         }
+
+        [Fact]
+        public void ThePresetsOptionsDialogRemovesAUserDefinedPresetsFolderFromTheRegistry()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                string temp = System.IO.Path.GetTempPath().TrimEnd('/');
+                using (RegistryKey folders = Registry.CurrentUser.CreateSubKey(DesignerKey + @"\DesignerDialog\UserDefinedPresetsFolders"))
+                {
+                    folders.SetValue("Folder0", "1," + temp + "/a");
+                    folders.SetValue("Folder1", "1," + temp + "/b");
+                }
+                Ui.OnDialog = d =>
+                {
+                    if (d.GetType().Name == "PresetsOptionsDialog")
+                    {
+                        Ui.Get<CheckedListBox>(d, "liUserDefinedFolders").SelectedIndex = 0;
+                        Ui.Get<UltraButton>(d, "cmdRemovePreset").PerformClick();
+                        Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                        return;
+                    }
+                    Select(d, "nodeManagePresets");
+                    Ui.Get<UltraButton>(d, "cmdPresetsMoreOptions").PerformClick();
+                    Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
+                };
+                Ui.MessageAnswer = DialogResult.Yes;
+                Ui.Click(host.Verbs, "Grid Designer...");
+                using (RegistryKey folders = Registry.CurrentUser.OpenSubKey(DesignerKey + @"\DesignerDialog\UserDefinedPresetsFolders"))
+                {
+                    Assert.Equal("1," + temp + "/b", folders.GetValue("Folder0"));
+                    Assert.Null(folders.GetValue("Folder1"));
+                }
+            });
+        }
     }
 }
