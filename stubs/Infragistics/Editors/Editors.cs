@@ -1,6 +1,6 @@
-// Stands in for Infragistics.Win.UltraWinEditors' text editor (with editor buttons), check editor,
-// colour picker, font name editor and option set: composed WinForms controls whose Value and Text
-// agree and raise ValueChanged.
+// Stands in for Infragistics.Win.UltraWinEditors' text editor (with editor buttons), colour picker,
+// font name editor and option set (the check editor is in UltraCheckEditor.cs): composed WinForms
+// controls whose Value and Text agree and raise ValueChanged.
 using System;
 using System.ComponentModel;
 using System.Drawing;
