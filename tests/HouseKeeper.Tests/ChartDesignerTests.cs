@@ -175,12 +175,12 @@ namespace HouseKeeper.Tests
         }
     
         [Fact]
-        public void TheFirstRunSavesDefaultPreferencesWhichTheDialogChangesAndTheDefaultPresetFollowsThem()
+        public void TheFirstDroppedChartSavesDefaultPreferencesWhichTheDialogChangesAndTheNextDroppedChartFollows()
         {
             Ui.Run(() =>
             {
                 UltraChart chart;
-                Open(out chart);
+                HostForm host = Open(out chart);
                 DeleteSettings();
                 string preset = Path.Combine(Path.GetTempPath(), "chart-preset-" + Guid.NewGuid().ToString("N") + ".xml");
                 try
@@ -194,6 +194,7 @@ namespace HouseKeeper.Tests
                     {
                         Ui.OnDialog = preferences =>
                         {
+                            Assert.True(Ui.Get<UltraCheckEditor>(preferences, "ultraCheckEditor1").Enabled);
                             Ui.Get<UltraCheckEditor>(preferences, "ultraCheckEditor1").Checked = false;
                             Ui.Get<UltraCheckEditor>(preferences, "ultraCheckEditor2").Checked = true;
                             Ui.Get<UltraTextEditor>(preferences, "defaultPresetPathEditor").Text = preset;
@@ -202,7 +203,7 @@ namespace HouseKeeper.Tests
                         Ui.Get<UltraButton>(wizard, "preferencesButton").PerformClick();
                         Ui.Get<UltraButton>(wizard, "button4").PerformClick();
                     };
-                    ChartWizard.Create().ShowDialogOutOfBox(chart);
+                    host.Drop(typeof(UltraChart));
                     Assert.Equal(new[] { "The changes take effect the next time a chart is added." }, Ui.Messages);
                     DesignerSettings kept = DesignerSettings.Load("ChartDesignerSettings");
                     Assert.False(kept.LaunchOnce);
@@ -210,7 +211,7 @@ namespace HouseKeeper.Tests
                     Assert.Equal(preset, kept.DefaultPresetPath);
                     bool shown = false;
                     Ui.OnDialog = wizard => { shown = true; Ui.Get<UltraButton>(wizard, "button4").PerformClick(); };
-                    ChartWizard.Create().ShowDialogOutOfBox(chart);
+                    Assert.Equal(ChartType.PieChart, ((UltraChart)host.Drop(typeof(UltraChart))).ChartType);
                     Assert.False(shown);
 
                     UseSettings(null);
@@ -262,10 +263,11 @@ namespace HouseKeeper.Tests
             return null;
         }
 
-        // Clicks the collection editor's toolbar button of that caption.
+        // Clicks the collection editor's toolbar button of that caption (wholly shown in its toolbar).
         static void ClickTool(Form editor, string caption)
         {
             Button button = (Button)editor.Controls.Find(caption, true).Single();
+            Assert.InRange(button.Bottom, 1, button.Parent.Height);
             button.PerformClick();
         }
 
@@ -526,6 +528,7 @@ namespace HouseKeeper.Tests
                     ClickTool(overrides, "Override");
                     DropDownInGrid(Ui.Get<PropertyGrid>(overrides, "propertyGrid"), "PE.FillOpacity", opacity =>
                     {
+                        Assert.Equal(255, Ui.Get<NumericUpDown>(opacity, "numericUpDown1").Value);
                         Ui.Get<NumericUpDown>(opacity, "numericUpDown1").Value = 128;
                         Ui.Get<Button>(opacity, "button1").PerformClick();
                     });

@@ -30,6 +30,15 @@ namespace Infragistics.UltraChart.Design
 		}
 
 		/// <summary>
+		/// A new chart gets the default preset, then the wizard out of the box (Mono's base has no such step).
+		/// </summary>
+		public override void InitializeNewComponent(IDictionary defaultValues)
+		{
+			DefaultPreset.LoadDefaultPreset(this.Component as Infragistics.Win.UltraWinChart.UltraChart);
+			ChartWiz.ShowDialogOutOfBox(this.Component);
+		}
+
+		/// <summary>
 		/// Remove any properties that are used for internal purposes only.
 		/// </summary>
 		/// <param name="properties"></param>

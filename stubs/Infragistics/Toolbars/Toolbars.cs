@@ -318,7 +318,8 @@ namespace Infragistics.Win.UltraWinToolbars
         void ISupportInitialize.EndInit() { }
     }
 
-    // The top area shows the toolbars, one row of buttons each; the other areas stay empty.
+    // The top area shows the toolbars' buttons, wrapped into as many rows as its width needs, and is
+    // as high as they are; the other areas stay empty.
     public class UltraToolbarsDockArea : UltraControlBase
     {
         private readonly FlowLayoutPanel row = new FlowLayoutPanel { Dock = DockStyle.Fill };
@@ -350,6 +351,12 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (row.Controls.Count > 0) height = row.GetPreferredSize(new Size(width, 0)).Height;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
         private void OnManagerChanged(object sender, EventArgs e) { Build(); }
         private void OnStateChanged(object sender, EventArgs e) { ShowState(); }
 
@@ -366,6 +373,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     b.Text = manager.Caption(t);
                     row.Controls.Add(b);
                 }
+            Height = Height;
             ShowState();
         }
 

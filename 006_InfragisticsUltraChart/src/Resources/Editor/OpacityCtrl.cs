@@ -138,8 +138,8 @@ namespace Infragistics.UltraChart.Resources.Editor
 
 		public override void SetValue(object val)
 		{
-			// val must be a boxed byte.
-			this.curr = (byte)val;
+			// val must be a boxed byte; the spin box shows it and its handler moves the track bar.
+			this.numericUpDown1.Value = this.curr = (byte)val;
 		}
 
 		public override object GetValue()
