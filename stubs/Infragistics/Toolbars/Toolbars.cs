@@ -373,7 +373,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     b.Text = manager.Caption(t);
                     row.Controls.Add(b);
                 }
-            Height = Height;
+            Height = Height; // as high as the rows of its tools
             ShowState();
         }
 
