@@ -76,7 +76,7 @@ namespace HouseKeeper.Tests
             {
                 UltraGrid grid;
                 HostForm host = Open(out grid);
-                Ui.Click(host.SmartTag, "Display layout view style");
+                Ui.Click(host.SmartTag, "View style");
                 TypeDescriptor.GetProperties(host.Properties.SelectedObject)["DisplayLayout_ViewStyle"].SetValue(host.Properties.SelectedObject, ViewStyle.SingleBand);
                 Assert.Equal(ViewStyle.SingleBand, grid.DisplayLayout.ViewStyle);
 
