@@ -172,6 +172,7 @@ namespace HouseKeeper.Tests
                     UltraGrid grid;
                     HostForm host = Open(out grid);
                     grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    string step = null, summary = null;
                     Ui.OnDialog = d =>
                     {
                         Ui.Get<RadioButton>(d, "radioButtonLoadSave").Checked = true;
@@ -183,9 +184,13 @@ namespace HouseKeeper.Tests
                         Ui.Get<RadioButton>(d, "radioButtonDestinationReset").Checked = true;
                         Ui.Get<Button>(d, "buttonNext").PerformClick();
                         Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        step = Ui.Get<Label>(d, "labelTitle").Text;
+                        summary = Ui.Get<TextBox>(d, "textBoxSummary").Text;
                         Ui.Get<Button>(d, "buttonFinish").PerformClick();
                     };
                     Ui.Click(host.Verbs, "Layout Wizard...");
+                    Assert.Equal("Layout Wizard - Step 5 of 5", step);
+                    Assert.StartsWith("Copy the layout from the grid's layout to the layout file '" + file + "'.", summary);
                     UltraGridLayout saved = new UltraGridLayout();
                     using (System.IO.Stream stream = System.IO.File.OpenRead(file)) saved.Load(stream);
                     Assert.Equal(ViewStyleBand.OutlookGroupBy, saved.ViewStyleBand);

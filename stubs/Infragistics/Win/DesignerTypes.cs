@@ -115,7 +115,10 @@ namespace Infragistics.Win
         public ValueListItem(object dataValue, string displayText) : this() { DataValue = dataValue; DisplayText = displayText; }
 
         public object DataValue { get; set; }
-        public string DisplayText { get; set; }
+        private string displayText;
+        /// <summary>Raised when the shown text changes, so the list's owner can show the new text.</summary>
+        internal event EventHandler DisplayTextChanged;
+        public string DisplayText { get { return displayText; } set { displayText = value; if (DisplayTextChanged != null) DisplayTextChanged(this, EventArgs.Empty); } }
         public Appearance Appearance { get; set; }
         public object Tag { get; set; }
 

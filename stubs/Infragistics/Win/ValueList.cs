@@ -24,7 +24,7 @@ namespace Infragistics.Win
 		}
 
 		protected override void OnValidate(object value) { }
-		protected override void OnInsertComplete(int index, object value) { if (!(value is ValueListItem)) List[index] = new ValueListItem(value, null); OnChanged(); }
+		protected override void OnInsertComplete(int index, object value) { if (!(value is ValueListItem)) List[index] = new ValueListItem(value, null); this[index].DisplayTextChanged += delegate { OnChanged(); }; OnChanged(); }
 		protected override void OnRemoveComplete(int index, object value) { OnChanged(); }
 		protected override void OnClearComplete() { OnChanged(); }
 		protected override void OnSetComplete(int index, object oldValue, object newValue) { OnChanged(); }
