@@ -392,6 +392,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 					// screen, so the Contains check is what finds a stale position, e.g. one saved
 					// on a monitor that is now gone.
 					Screen screen = Screen.FromPoint(location);
+					if (regKey.GetValue("DialogX") != null)
+						this.StartPosition = FormStartPosition.Manual;
 					if (screen.Bounds.Contains(location))
 						this.Location = location;
 					else

@@ -431,47 +431,13 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			this.pnlBasicSettings.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.pnlBasicSettings.Name = "pnlBasicSettings";
+			this.pnlBasicSettings.AutoScroll = true;
 			this.pnlBasicSettings.Controls.AddRange(new System.Windows.Forms.Control[] {
-				this.pictureBox3,
-				this.pictureBox7,
 				this.cmdDataSchema,
-				this.pictureBox8,
-				this.pictureBox9,
-				this.label39,
-				this.label43,
-				this.label48,
-				this.pictureBox10,
-				this.label37,
-				this.label49,
-				this.pictureBox14,
-				this.pictureBox6,
-				this.pictureBox11,
-				this.pictureBox12,
-				this.pictureBox16,
-				this.pictureBox17,
-				this.pictureBox18,
-				this.pictureBox19,
-				this.pictureBox21,
-				this.label21,
-				this.pictureBox29,
-				this.pictureBox30,
-				this.pictureBox32,
-				this.pictureBox34,
 				this.cmdPresets,
 				this.cmdManagePresets,
-				this.pictureBox15,
-				this.pictureBox13,
-				this.pictureBox31,
-				this.label10,
 				this.cmdFeaturePicker,
-				this.pictureBox1,
-				this.pictureBox2,
-				this.label11,
-				this.pictureBox20,
-				this.pictureBox22,
 				this.cmdAppearanceBrowser,
-				this.pictureBox23,
-				this.pictureBox24,
 				this.lblBasicSettings1,
 				this.lblBasicSettingsHeading4,
 				this.lblBasicSettingsHeading1,
@@ -494,7 +460,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// cmdDataSchema
 			// 
-			this.cmdDataSchema.Location = new System.Drawing.Point(8, 64);
+			this.cmdDataSchema.Location = new System.Drawing.Point(8, 104);
 			this.cmdDataSchema.Size = new System.Drawing.Size(400, 26);
 			this.cmdDataSchema.Name = "cmdDataSchema";
 			this.cmdDataSchema.Click += new System.EventHandler(this.cmdDataSchema_Click);
@@ -827,8 +793,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// cmdPresets
 			// 
-			this.cmdPresets.Location = new System.Drawing.Point(8, 710);
-			this.cmdPresets.Size = new System.Drawing.Size(400, 26);
+			this.cmdPresets.Location = new System.Drawing.Point(8, 208);
+			this.cmdPresets.Size = new System.Drawing.Size(196, 26);
 			this.cmdPresets.Name = "cmdPresets";
 			this.cmdPresets.Click += new System.EventHandler(this.cmdPresets_Click);
 			// 
@@ -936,8 +902,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// cmdManagePresets
 			// 
-			this.cmdManagePresets.Location = new System.Drawing.Point(8, 740);
-			this.cmdManagePresets.Size = new System.Drawing.Size(400, 26);
+			this.cmdManagePresets.Location = new System.Drawing.Point(212, 208);
+			this.cmdManagePresets.Size = new System.Drawing.Size(196, 26);
 			this.cmdManagePresets.Name = "cmdManagePresets";
 			this.cmdManagePresets.Click += new System.EventHandler(this.cmdManagePresets_Click);
 			// 
@@ -1089,8 +1055,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			this.ultraTabPageControl19.Name = "ultraTabPageControl19";
 			this.ultraTabPageControl19.Controls.AddRange(new System.Windows.Forms.Control[] {
 				this.pnlFrames,
-				this.pnlNavigation,
-				this.splitterMain});
+				this.splitterMain,
+				this.pnlNavigation});
 			// 
 			// ultraTabPageControl20
 			// 
@@ -1249,7 +1215,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// cmdFeaturePicker
 			// 
-			this.cmdFeaturePicker.Location = new System.Drawing.Point(8, 882);
+			this.cmdFeaturePicker.Location = new System.Drawing.Point(8, 312);
 			this.cmdFeaturePicker.Size = new System.Drawing.Size(400, 26);
 			this.cmdFeaturePicker.Name = "cmdFeaturePicker";
 			this.cmdFeaturePicker.Click += new System.EventHandler(this.cmdFeaturePicker_Click);
@@ -1310,7 +1276,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// cmdAppearanceBrowser
 			// 
-			this.cmdAppearanceBrowser.Location = new System.Drawing.Point(8, 1052);
+			this.cmdAppearanceBrowser.Location = new System.Drawing.Point(8, 416);
 			this.cmdAppearanceBrowser.Size = new System.Drawing.Size(400, 26);
 			this.cmdAppearanceBrowser.Name = "cmdAppearanceBrowser";
 			this.cmdAppearanceBrowser.Click += new System.EventHandler(this.cmdAppearanceBrowser_Click);
@@ -1335,79 +1301,79 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// lblBasicSettings1
 			// 
-			this.lblBasicSettings1.Location = new System.Drawing.Point(8, 1138);
+			this.lblBasicSettings1.Location = new System.Drawing.Point(8, 8);
 			this.lblBasicSettings1.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettings1.Name = "lblBasicSettings1";
 			// 
 			// lblBasicSettingsHeading4
 			// 
-			this.lblBasicSettingsHeading4.Location = new System.Drawing.Point(8, 1166);
+			this.lblBasicSettingsHeading4.Location = new System.Drawing.Point(8, 348);
 			this.lblBasicSettingsHeading4.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading4.Name = "lblBasicSettingsHeading4";
 			// 
 			// lblBasicSettingsHeading1
 			// 
-			this.lblBasicSettingsHeading1.Location = new System.Drawing.Point(8, 1194);
+			this.lblBasicSettingsHeading1.Location = new System.Drawing.Point(8, 36);
 			this.lblBasicSettingsHeading1.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading1.Name = "lblBasicSettingsHeading1";
 			// 
 			// lblBasicSettingsHeading2
 			// 
-			this.lblBasicSettingsHeading2.Location = new System.Drawing.Point(8, 1222);
+			this.lblBasicSettingsHeading2.Location = new System.Drawing.Point(8, 140);
 			this.lblBasicSettingsHeading2.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading2.Name = "lblBasicSettingsHeading2";
 			// 
 			// lblBasicSettingsHeading1_1
 			// 
-			this.lblBasicSettingsHeading1_1.Location = new System.Drawing.Point(8, 1250);
+			this.lblBasicSettingsHeading1_1.Location = new System.Drawing.Point(8, 58);
 			this.lblBasicSettingsHeading1_1.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading1_1.Name = "lblBasicSettingsHeading1_1";
 			// 
 			// lblBasicSettingsHeading1_2
 			// 
-			this.lblBasicSettingsHeading1_2.Location = new System.Drawing.Point(8, 1278);
+			this.lblBasicSettingsHeading1_2.Location = new System.Drawing.Point(8, 80);
 			this.lblBasicSettingsHeading1_2.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading1_2.Name = "lblBasicSettingsHeading1_2";
 			// 
 			// lblBasicSettingsHeading2_1
 			// 
-			this.lblBasicSettingsHeading2_1.Location = new System.Drawing.Point(8, 1306);
+			this.lblBasicSettingsHeading2_1.Location = new System.Drawing.Point(8, 162);
 			this.lblBasicSettingsHeading2_1.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading2_1.Name = "lblBasicSettingsHeading2_1";
 			// 
 			// lblBasicSettingsHeading2_2
 			// 
-			this.lblBasicSettingsHeading2_2.Location = new System.Drawing.Point(8, 1334);
+			this.lblBasicSettingsHeading2_2.Location = new System.Drawing.Point(8, 184);
 			this.lblBasicSettingsHeading2_2.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading2_2.Name = "lblBasicSettingsHeading2_2";
 			// 
 			// lblBasicSettingsHeading3_2
 			// 
-			this.lblBasicSettingsHeading3_2.Location = new System.Drawing.Point(8, 1362);
+			this.lblBasicSettingsHeading3_2.Location = new System.Drawing.Point(8, 288);
 			this.lblBasicSettingsHeading3_2.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading3_2.Name = "lblBasicSettingsHeading3_2";
 			// 
 			// lblBasicSettingsHeading3
 			// 
-			this.lblBasicSettingsHeading3.Location = new System.Drawing.Point(8, 1390);
+			this.lblBasicSettingsHeading3.Location = new System.Drawing.Point(8, 244);
 			this.lblBasicSettingsHeading3.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading3.Name = "lblBasicSettingsHeading3";
 			// 
 			// lblBasicSettingsHeading3_1
 			// 
-			this.lblBasicSettingsHeading3_1.Location = new System.Drawing.Point(8, 1418);
+			this.lblBasicSettingsHeading3_1.Location = new System.Drawing.Point(8, 266);
 			this.lblBasicSettingsHeading3_1.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading3_1.Name = "lblBasicSettingsHeading3_1";
 			// 
 			// lblBasicSettingsHeading4_1
 			// 
-			this.lblBasicSettingsHeading4_1.Location = new System.Drawing.Point(8, 1446);
+			this.lblBasicSettingsHeading4_1.Location = new System.Drawing.Point(8, 370);
 			this.lblBasicSettingsHeading4_1.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading4_1.Name = "lblBasicSettingsHeading4_1";
 			// 
 			// lblBasicSettingsHeading4_2
 			// 
-			this.lblBasicSettingsHeading4_2.Location = new System.Drawing.Point(8, 1474);
+			this.lblBasicSettingsHeading4_2.Location = new System.Drawing.Point(8, 392);
 			this.lblBasicSettingsHeading4_2.Size = new System.Drawing.Size(400, 20);
 			this.lblBasicSettingsHeading4_2.Name = "lblBasicSettingsHeading4_2";
 			// 
