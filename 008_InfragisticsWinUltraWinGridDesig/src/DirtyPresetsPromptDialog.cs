@@ -25,6 +25,9 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// Must run first, so the localized strings set below replace the English literals the
 			// designer assigns.
 			InitializeComponent();
+			// Mono sizes the frame while Text is still empty (no caption with ControlBox off) and
+			// keeps it once Text is set, which cuts the caption's height off the bottom.
+			this.ClientSize = this.ClientSize;
 
 			// Set all text constants
 			this.Text = Shared.SR.GetString("DirtyPresetsPrompt_Title");

@@ -13,6 +13,9 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			// Mono sizes the frame while Text is still empty (no caption with ControlBox off) and
+			// keeps it once Text is set, which cuts the caption's height off the bottom.
+			this.ClientSize = this.ClientSize;
 
 			// Preselects the first option so OK starts enabled; the designer leaves OK disabled
 			// until a value change fires.

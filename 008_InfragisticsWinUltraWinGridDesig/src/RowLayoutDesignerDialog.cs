@@ -41,10 +41,10 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			//
 			// panelButtons
 			//
+			this.panelButtons.Size = new Size( 784, 40 );
 			this.panelButtons.Controls.Add( this.cmdOK );
 			this.panelButtons.Controls.Add( this.cmdCancel );
 			this.panelButtons.Dock = DockStyle.Bottom;
-			this.panelButtons.Height = 40;
 			this.panelButtons.Name = "panelButtons";
 			//
 			// cmdOK

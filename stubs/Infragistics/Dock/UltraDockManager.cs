@@ -1,12 +1,14 @@
 // Stands in for Infragistics.Win.UltraWinDock: the dock manager, its dock areas and panes, and the
 // host controls the designer places on the form. A docked window shows its pane's caption (Text)
-// above the pane's control; docking itself stays as the designer laid it out.
+// above the pane's control (a tab group's panes show the group's tabs there, and a tab brings its
+// pane in); docking itself stays as the designer laid it out.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinDock
@@ -98,8 +100,14 @@ namespace Infragistics.Win.UltraWinDock
         public DockableGroupPane(Guid id, Guid floatingParentId, int floatingIndex, Guid dockedParentId, int dockedIndex) { }
 
         public ChildPaneStyle ChildPaneStyle { get; set; }
-        public PanesCollection Panes { get { return new PanesCollection(panes); } }
+        public PanesCollection Panes { get { return new PanesCollection(this); } }
         internal List<DockablePaneBase> PaneList { get { return panes; } }
+
+        /// <summary>The control panes shown as tabs, when the group is a tab group.</summary>
+        internal List<DockableControlPane> Tabs
+        {
+            get { return ChildPaneStyle == ChildPaneStyle.TabGroup ? panes.OfType<DockableControlPane>().ToList() : new List<DockableControlPane>(); }
+        }
     }
 
     public class DockAreasCollection
@@ -146,6 +154,7 @@ namespace Infragistics.Win.UltraWinDock
     {
         public Size Size { get; set; }
         internal DockAreaPane Area { get; set; }
+        internal DockableGroupPane Group { get; set; }
     }
 
     public class DockAreaPane : DockablePaneBase
@@ -163,12 +172,12 @@ namespace Infragistics.Win.UltraWinDock
     {
         private readonly DockAreaPane area;
         internal PanesCollection(DockAreaPane area) { this.area = area; }
-        private readonly List<DockablePaneBase> group;
-        internal PanesCollection(List<DockablePaneBase> group) { this.group = group; }
+        private readonly DockableGroupPane group;
+        internal PanesCollection(DockableGroupPane group) { this.group = group; }
 
         public void AddRange(DockablePaneBase[] panes)
         {
-            if (group != null) { group.AddRange(panes); return; }
+            if (group != null) { foreach (DockablePaneBase pane in panes) pane.Group = group; group.PaneList.AddRange(panes); return; }
             foreach (DockablePaneBase pane in panes) pane.Area = area;
             area.PaneList.AddRange(panes);
         }
@@ -180,10 +189,17 @@ namespace Infragistics.Win.UltraWinDock
 
         public DockableControlPane(Guid id, Guid floatingParentId, int floatingIndex, Guid dockedParentId, int dockedIndex) { }
 
-        /// <summary>Brings the pane's control to the front and focuses it.</summary>
+        /// <summary>Brings the pane's control to the front and focuses it; in a tab group its window takes
+        /// the place of the shown tab's window, which moves off to x = -10000 as the designer leaves hidden tabs.</summary>
         public void Activate()
         {
             if (Control == null) return;
+            foreach (DockableControlPane tab in Group == null ? new List<DockableControlPane>() : Group.Tabs)
+                if (tab != this && tab.Control != null && tab.Control.Parent.Left >= 0 && Control.Parent.Left < 0)
+                {
+                    Control.Parent.Location = tab.Control.Parent.Location;
+                    tab.Control.Parent.Left = -10000;
+                }
             Control.BringToFront();
             Control.Focus();
         }
@@ -227,12 +243,25 @@ namespace Infragistics.Win.UltraWinDock
         public AutoHideControl() { Visible = false; }
     }
 
-    /// <summary>Holds a pane's control and paints the pane's caption above it.</summary>
+    /// <summary>Holds a pane's control and paints the pane's caption above it; a pane of a tab group gets
+    /// its group's tabs there instead, and a click on one activates that pane.</summary>
     public class DockableWindow : DockHostControl
     {
         public DockableWindow()
         {
             SetStyle(ControlStyles.ResizeRedraw, true);
+        }
+
+        private DockableControlPane Pane
+        {
+            get { return Owner == null ? null : Owner.ControlPanes.FirstOrDefault(p => p.Control != null && p.Control.Parent == this); }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            List<DockableControlPane> tabs = Pane == null || Pane.Group == null ? new List<DockableControlPane>() : Pane.Group.Tabs;
+            if (tabs.Count > 0 && e.Y < Pane.Control.Top) tabs[Math.Min(e.X * tabs.Count / Width, tabs.Count - 1)].Activate();
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -244,8 +273,17 @@ namespace Infragistics.Win.UltraWinDock
                 if (pane.Control == null || pane.Control.Parent != this) continue;
                 Rectangle caption = new Rectangle(0, 0, Width, Math.Max(pane.Control.Top, Font.Height + 4));
                 e.Graphics.FillRectangle(SystemBrushes.ActiveCaption, caption);
-                TextRenderer.DrawText(e.Graphics, pane.Text, Font, caption, SystemColors.ActiveCaptionText,
-                    TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+                List<DockableControlPane> tabs = pane.Group == null ? new List<DockableControlPane>() : pane.Group.Tabs;
+                if (tabs.Count == 0)
+                    TextRenderer.DrawText(e.Graphics, pane.Text, Font, caption, SystemColors.ActiveCaptionText,
+                        TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+                for (int i = 0; i < tabs.Count; i++)
+                {
+                    Rectangle tab = new Rectangle(i * Width / tabs.Count, 2, Width / tabs.Count - 1, caption.Height - 2);
+                    if (tabs[i] == pane) e.Graphics.FillRectangle(SystemBrushes.Window, tab);
+                    TextRenderer.DrawText(e.Graphics, tabs[i].TextTab, Font, tab, tabs[i] == pane ? SystemColors.ControlText : SystemColors.ActiveCaptionText,
+                        TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter | TextFormatFlags.EndEllipsis);
+                }
             }
         }
     }

@@ -181,7 +181,7 @@ namespace Infragistics.Win.UltraWinEditors
 			for (int i = 0; i < Items.Count; i++)
 			{
 				int index = i;
-				RadioButton r = new RadioButton { Text = Items[i].ToString(), AutoSize = true, Checked = i == checkedIndex };
+				RadioButton r = new RadioButton { Text = Items[i].ToString(), AutoSize = true, Checked = i == checkedIndex, Margin = new Padding(3, 0, 3, ItemSpacingVertical) };
 				r.CheckedChanged += delegate { if (r.Checked) CheckedIndex = index; };
 				panel.Controls.Add(r);
 			}
