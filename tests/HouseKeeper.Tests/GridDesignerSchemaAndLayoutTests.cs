@@ -64,6 +64,7 @@ namespace HouseKeeper.Tests
                 UltraGrid grid;
                 HostForm host = Open(out grid);
                 bool removable = true;
+                string title = null;
                 Ui.OnDialog = d =>
                 {
                     Select(d, "Columns");
@@ -74,12 +75,14 @@ namespace HouseKeeper.Tests
                     remove.PerformClick();
                     Ui.Get<ListView>(page, "lvColumns").Items[0].Selected = true;
                     removable = remove.Enabled;
+                    title = Ui.Get<Control>(page, "lblTitle2").Text;
                     Edit(Ui.Get<PropertyGrid>(page, "propertyGrid1"), "Width", 150);
                     Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
                 };
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.Equal(new[] { "Payee", "Amount", "UnboundColumn1" }, grid.DisplayLayout.Bands[0].Columns.Select(c => c.Key));
                 Assert.False(removable);
+                Assert.Equal("Properties of Columns Payee, UnboundColumn1", title);
                 Assert.Equal(150, grid.DisplayLayout.Bands[0].Columns["Payee"].Width);
             });
         }

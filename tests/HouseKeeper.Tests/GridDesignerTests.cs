@@ -147,15 +147,18 @@ namespace HouseKeeper.Tests
                 UltraGrid grid;
                 HostForm host = Open(out grid);
                 bool tickedAgain = false;
+                string caption = null;
                 Ui.OnDialog = d =>
                 {
                     Select(d, "nodeFeaturePicker");
                     UltraTree tree = Ui.Get<UltraTree>(Ui.Field(d, "featurePickerPageControl"), "treeFeatures");
                     tree.GetNodeByKey("B1").CheckedState = CheckState.Checked;
+                    caption = tree.GetNodeByKey("B1").Text;
                     Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
                 };
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
+                Assert.Equal("Group rows by columns", caption);
 
                 Ui.OnDialog = d =>
                 {
