@@ -31,12 +31,20 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		public Color Stroke { get; set; }
 		public int StrokeWidth { get; set; }
 
-		/// <summary>A brush that fills the rectangle as the element says: solid, gradient or image.</summary>
+		/// <summary>A brush that fills the rectangle as the element says: solid, gradient or image (tiled, or stretched over the rectangle).</summary>
 		public static Brush GetBrush(PaintElement pe, Rectangle rect)
 		{
 			Color fill = Color.FromArgb(pe.FillOpacity, pe.Fill);
 			if (pe.ElementType == PaintElementType.Image && pe.FillImage != null)
-				return new TextureBrush(pe.FillImage);
+			{
+				TextureBrush texture = new TextureBrush(pe.FillImage);
+				if (pe.ImageFitStyle == ImageFitStyle.StretchFit && rect.Width > 0 && rect.Height > 0)
+				{
+					texture.TranslateTransform(rect.X, rect.Y);
+					texture.ScaleTransform(rect.Width / (float)pe.FillImage.Width, rect.Height / (float)pe.FillImage.Height);
+				}
+				return texture;
+			}
 			if (pe.ElementType == PaintElementType.Gradient && rect.Width > 0 && rect.Height > 0)
 				return new LinearGradientBrush(rect, fill, Color.FromArgb(pe.FillStopOpacity, pe.FillStopColor),
 					pe.FillGradientStyle == GradientStyle.Horizontal ? 0f : 90f);
