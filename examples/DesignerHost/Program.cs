@@ -67,7 +67,9 @@ namespace DesignerHost
             foreach (DesignerVerb verb in ((ComponentDesigner)Designer).Verbs)
             {
                 DesignerVerb v = verb;
-                Verbs.DropDownItems.Add(verb.Text, null, delegate { v.Invoke(); Properties.Refresh(); });
+                // Mono leaves the host disabled when a modal dialog ends by Hide() (the Chart
+                // Wizard's Finish), where Windows ends the dialog and enables its owner again.
+                Verbs.DropDownItems.Add(verb.Text, null, delegate { v.Invoke(); Enabled = true; Properties.Refresh(); });
             }
         }
 
