@@ -91,6 +91,7 @@ namespace HouseKeeper.Tests
                     Ui.Get<UltraButton>(d, "button1").PerformClick();
                 };
                 Ui.Click(host.Verbs, "Chart Wizard...");
+                Assert.True(host.Enabled);
                 Assert.Equal(new[] { "Month", "Amount" }, bound);
                 Assert.Equal(5, boundRows);
                 Assert.Equal("Unbind", unbindText);
