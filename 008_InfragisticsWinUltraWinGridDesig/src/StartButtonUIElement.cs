@@ -7,23 +7,6 @@ using Infragistics.Win;
 namespace Infragistics.Win.UltraWinGrid.Design
 {
 	/// <summary>
-	/// The area an empty grid shows at design time in place of its rows; the designer's creation
-	/// filter puts the start button and the prompt text in it.
-	/// </summary>
-	internal class DesignerPromptAreaUIElement : UIElement
-	{
-		internal DesignerPromptAreaUIElement( UIElement parent )
-			: base( parent )
-		{
-		}
-
-		public override UIElementBorderStyle BorderStyle
-		{
-			get { return UIElementBorderStyle.Solid; }
-		}
-	}
-
-	/// <summary>
 	/// A button drawn in the designer prompt area; clicking it runs the designer's first verb
 	/// (the designer dialog).
 	/// </summary>

@@ -65,6 +65,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 		private System.Windows.Forms.TabPage tabPageSource;
 		private System.Windows.Forms.TabPage tabPageDestination;
 		private bool checkListChanging;
+		private bool sourceDisplayLayoutEnabled = true;
 		private System.Windows.Forms.ToolTip toolTip1;
 		private System.Windows.Forms.Label labelPageSourceLayoutDesc;
 		private System.Windows.Forms.Label labelPageGeneralPropertiesDesc;
@@ -997,8 +998,14 @@ namespace Infragistics.Win.UltraWinGrid.Design
 		private void radioButtonSourceDisplayLayout_EnabledChanged(object sender, System.EventArgs e)
 		{
 			// The source display layout is selected exactly when it is enabled, so disabling it
-			// also clears its selection.
-			this.radioButtonSourceDisplayLayout.Checked = this.radioButtonSourceDisplayLayout.Enabled;
+			// also clears its selection. Mono turns the whole form off while a modal dialog (a file
+			// dialog, a message box) is shown and on again after it, which raises this too but is
+			// no change of the option's own: that is told by the form being on and the state new.
+			if ( this.Enabled && this.radioButtonSourceDisplayLayout.Enabled != this.sourceDisplayLayoutEnabled )
+			{
+				this.sourceDisplayLayoutEnabled = this.radioButtonSourceDisplayLayout.Enabled;
+				this.radioButtonSourceDisplayLayout.Checked = this.sourceDisplayLayoutEnabled;
+			}
 		}
 
 		private void UltraGridLayoutWizard_Load(object sender, System.EventArgs e)

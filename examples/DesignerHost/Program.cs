@@ -1,7 +1,7 @@
 // The designer host example. The forms designer that loads the design-time library is not rebuilt:
 // Mono's DesignSurface does the host's part. The vendor component named on the command line is put
-// on a designed form; its designer's verbs and smart-tag items are on the menu, the component is
-// in a PropertyGrid (whose UI type editors open the library's editors), and a cancelled designer
+// on a designed form, shown beside it; its designer's verbs and smart-tag items are on the menu, the
+// component is in a PropertyGrid (whose UI type editors open the library's editors), and a cancelled designer
 // transaction puts back what the component held when the transaction first changed it.
 using System;
 using System.Collections;
@@ -40,11 +40,15 @@ namespace DesignerHost
             MenuStrip menu = new MenuStrip();
             Toolbox.DropDownItems.Add(componentType.Name, null, delegate { Drop(componentType); });
             menu.Items.AddRange(new ToolStripItem[] { Verbs, SmartTag, Toolbox });
+            Control view = (Control)Surface.View;
+            view.Dock = DockStyle.Left;
+            view.Width = 500;
             Controls.Add(Properties);
+            Controls.Add(view);
             Controls.Add(menu);
             MainMenuStrip = menu;
             Text = "Designer host - " + Component.Site.Name;
-            Size = new System.Drawing.Size(800, 600);
+            Size = new System.Drawing.Size(1200, 600);
         }
 
         public IDesigner Designer { get { return Host.GetDesigner(Component); } }

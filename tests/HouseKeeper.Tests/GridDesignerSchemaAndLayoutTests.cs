@@ -162,9 +162,10 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void TheLayoutWizardSavesTheDisplayLayoutToAFile()
+        public void TheLayoutWizardSavesTheDisplayLayoutToAFileOverALongerOneAndLoadsItBack()
         {
             string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, string.Concat(Enumerable.Repeat("Layout\tAutoFitStyle\tResizeAllColumns\n", 300)));
             try
             {
                 Run(() =>
@@ -172,6 +173,7 @@ namespace HouseKeeper.Tests
                     UltraGrid grid;
                     HostForm host = Open(out grid);
                     grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    grid.DisplayLayout.Appearance.BackColor = System.Drawing.Color.Red;
                     Ui.OnDialog = d =>
                     {
                         Ui.Get<RadioButton>(d, "radioButtonLoadSave").Checked = true;
@@ -189,6 +191,25 @@ namespace HouseKeeper.Tests
                     UltraGridLayout saved = new UltraGridLayout();
                     using (System.IO.Stream stream = System.IO.File.OpenRead(file)) saved.Load(stream);
                     Assert.Equal(ViewStyleBand.OutlookGroupBy, saved.ViewStyleBand);
+                    Assert.Equal(AutoFitStyle.None, saved.AutoFitStyle);
+                    Assert.Equal(System.Drawing.Color.Red, saved.Appearance.BackColor);
+
+                    // loaded back through the open dialog (answered with the file name the wizard gives it)
+                    grid.DisplayLayout.ViewStyleBand = ViewStyleBand.Vertical;
+                    Ui.OnDialog = d =>
+                    {
+                        if (d.GetType().Name == "DialogForm") { ((Button)d.AcceptButton).PerformClick(); return; }
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<TextBox>(d, "textBoxSrcFileName").Text = file;
+                        Ui.Get<Button>(d, "buttonSourceFile").PerformClick();
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<RadioButton>(d, "radioButtonDestDisplayLayout").Checked = true;
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<Button>(d, "buttonFinish").PerformClick();
+                    };
+                    Ui.Click(host.Verbs, "Layout Wizard...");
+                    Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
                 });
             }
             finally { System.IO.File.Delete(file); }

@@ -177,6 +177,8 @@ namespace HouseKeeper.Tests
             {
                 UltraGrid grid;
                 HostForm host = Open(out grid);
+                grid.DataSource = new BindingList<GridDesignerSchemaAndLayoutTests.Payment>();
+                object cells = null;
                 Ui.OnDialog = d =>
                 {
                     Select(d, "nodeAppearanceBrowser");
@@ -184,10 +186,14 @@ namespace HouseKeeper.Tests
                     Ui.Get<UltraTree>(page, "ultraTree1").GetNodeByKey("Row Alternate").Selected = true;
                     object appearance = Ui.Get<PropertyGrid>(page, "propertyGrid").SelectedObject;
                     TypeDescriptor.GetProperties(appearance)["BackColor"].SetValue(appearance, System.Drawing.Color.Red);
+                    Ui.Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "coAppearanceSet").SelectedIndex = 1;
+                    Ui.Get<UltraTree>(page, "ultraTree1").GetNodeByKey("Cells in Column Payee").Selected = true;
+                    cells = Ui.Get<PropertyGrid>(page, "propertyGrid").SelectedObject;
                     Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
                 };
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.Equal(System.Drawing.Color.Red, grid.DisplayLayout.Override.RowAlternateAppearance.BackColor);
+                Assert.Same(grid.DisplayLayout.Bands[0].Columns["Payee"].CellAppearance, cells);
             });
         }
     
@@ -254,6 +260,7 @@ namespace HouseKeeper.Tests
                             return;
                         }
                         Select(d, "nodeManagePresets");
+                        Ui.Get<UltraTabControl>(d, "tabPresets").Tabs["All"].Selected = true;
                         Ui.Get<UltraButton>(d, "cmdNewPreset").PerformClick();
                         Application.DoEvents();
                         grid.DisplayLayout.ViewStyleBand = ViewStyleBand.Vertical;
@@ -294,6 +301,14 @@ namespace HouseKeeper.Tests
                 Assert.Single(modes);
                 UltraGrid dropped = (UltraGrid)host.Host.Container.Components[host.Host.Container.Components.Count - 1];
                 Assert.Same(host.Host.GetDesigner(dropped), dropped.CreationFilter);
+
+                // the empty grid's start button, pressed and released as the designer gets the mouse, opens the designer
+                dropped.Refresh();
+                UIElement button = dropped.DisplayLayout.UIElement.GetDescendant(typeof(DesignerPromptAreaUIElement)).ChildElements[0];
+                IntPtr point = (IntPtr)((button.Rect.Y + 10) << 16 | (button.Rect.X + 10));
+                foreach (int message in new[] { 0x201, 0x202 })
+                    Ui.Call(host.Host.GetDesigner(dropped), "WndProc", Message.Create(dropped.Handle, message, IntPtr.Zero, point));
+                Assert.Equal(new[] { "B", "A" }, modes);
             });
         }
     

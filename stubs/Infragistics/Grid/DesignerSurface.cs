@@ -59,7 +59,8 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Fixed { get; set; }
         public virtual int VisiblePosition { get; set; }
         public int Height { get; set; } = 20;
-        public Appearance Appearance { get; set; }
+        private Appearance appearance;
+        public Appearance Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; } }
         public virtual UltraGridColumn Column { get { return null; } }
         public abstract UltraGridBand Band { get; }
         protected abstract string DefaultCaption { get; }
@@ -386,6 +387,24 @@ namespace Infragistics.Win.UltraWinGrid
             if ((categories & PropertyCategories.Groups) != 0)
                 foreach (UltraGridBand band in layout.Bands)
                     foreach (UltraGridGroup g in band.Groups) sb.Append("Band:" + band.Key + "\tGroup\t" + g.Key + "\n");
+            if ((categories & PropertyCategories.AppearanceCollection) != 0)
+            {
+                WriteAppearances(sb, "Layout", layout);
+                WriteAppearances(sb, "Override", layout.Override);
+                foreach (UltraGridBand band in layout.Bands)
+                {
+                    string b = "Band:" + band.Key;
+                    if (band.HasOverride) WriteAppearances(sb, b + "/Override", band.Override);
+                    WriteAppearances(sb, b + "/Header", band.Header);
+                    foreach (UltraGridColumn c in band.Columns)
+                    {
+                        WriteAppearances(sb, b + "/Column:" + c.Key, c);
+                        WriteAppearances(sb, b + "/Column:" + c.Key + "/Header", c.Header);
+                    }
+                }
+            }
+            // the end line: what follows it (the rest of a longer file written over) is not read
+            sb.Append(End).Append('\n');
             var bytes = Encoding.UTF8.GetBytes(sb.ToString());
             stream.Write(bytes, 0, bytes.Length);
         }
@@ -395,13 +414,16 @@ namespace Infragistics.Win.UltraWinGrid
             string text = new StreamReader(stream, Encoding.UTF8).ReadToEnd();
             foreach (var line in text.Split('\n'))
             {
+                if (line == End) break;
                 var parts = line.Split('\t');
                 if (parts.Length != 3) continue;
+                bool look = parts[0].EndsWith("Appearance");
+                if (look && (categories & PropertyCategories.AppearanceCollection) == 0) continue;
                 object target = Resolve(layout, parts[0], parts[1] == "Group" || parts[1] == "GroupKey");
                 if (target == null) continue;
                 bool general = parts[0] == "Layout" || parts[0] == "Override";
-                if (general && (categories & PropertyCategories.General) == 0) continue;
-                if (!general && (categories & PropertyCategories.Bands) == 0 && parts[1] != "Group") continue;
+                if (!look && general && (categories & PropertyCategories.General) == 0) continue;
+                if (!look && !general && (categories & PropertyCategories.Bands) == 0 && parts[1] != "Group") continue;
                 if (parts[1] == "Group")
                 {
                     var band = (UltraGridBand)target;
@@ -419,13 +441,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         private static object Resolve(UltraGridLayout layout, string path, bool raw)
         {
-            if (path == "Layout") return layout;
-            if (path == "Override") return layout.Override;
             object current = null;
             UltraGridBand band = null;
             foreach (var part in path.Split('/'))
             {
-                if (part.StartsWith("Band:"))
+                if (part == "Layout") current = layout;
+                else if (part.StartsWith("Band:"))
                 {
                     string key = part.Substring(5);
                     band = null;
@@ -440,9 +461,10 @@ namespace Infragistics.Win.UltraWinGrid
                     if (band != null && !band.Columns.Exists(key) && layout.Grid == null) band.Columns.Add(key);
                     current = band == null || !band.Columns.Exists(key) ? null : band.Columns[key];
                 }
-                else if (part == "Override") current = band == null ? null : band.Override;
-                else if (part == "Header") current = current is UltraGridColumn ? ((UltraGridColumn)current).Header : null;
+                else if (part == "Override") current = band == null ? layout.Override : band.Override;
+                else if (part == "Header") current = current is UltraGridColumn ? ((UltraGridColumn)current).Header : current is UltraGridBand ? (object)((UltraGridBand)current).Header : null;
                 else if (part == "RowLayoutColumnInfo") current = current is UltraGridColumn ? ((UltraGridColumn)current).RowLayoutColumnInfo : null;
+                else if (part.EndsWith("Appearance")) current = current.GetType().GetProperty(part).GetValue(current, null);
                 if (current == null) return null;
             }
             return current;
@@ -453,16 +475,27 @@ namespace Infragistics.Win.UltraWinGrid
             return t.IsEnum || t.IsPrimitive || t == typeof(string) || t == typeof(Color) || t == typeof(Size) || t == typeof(Point);
         }
 
-        private static void Write(StringBuilder sb, string path, object target)
+        private const string End = "End";
+
+        /// <summary>Writes the simple settings of the target (those that differ from the defaults object's, when given).</summary>
+        private static void Write(StringBuilder sb, string path, object target, object defaults = null)
         {
             foreach (var p in target.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
                 if (!p.CanRead || !p.CanWrite || p.GetSetMethod() == null || p.GetIndexParameters().Length > 0 || !Simple(p.PropertyType)) continue;
                 object value = p.GetValue(target, null);
-                if (value == null) continue;
+                if (value == null || defaults != null && Equals(value, p.GetValue(defaults, null))) continue;
                 sb.Append(path).Append('\t').Append(p.Name).Append('\t')
                   .Append(TypeDescriptor.GetConverter(p.PropertyType).ConvertToInvariantString(value)).Append('\n');
             }
+        }
+
+        /// <summary>Writes what is set in each appearance of the target, under the appearance's name.</summary>
+        private static void WriteAppearances(StringBuilder sb, string path, object target)
+        {
+            foreach (var p in target.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                if (p.PropertyType == typeof(Appearance) && p.GetIndexParameters().Length == 0 && p.GetValue(target, null) != null)
+                    Write(sb, path + "/" + p.Name, p.GetValue(target, null), new Appearance());
         }
 
         private static void Set(object target, string name, string value)

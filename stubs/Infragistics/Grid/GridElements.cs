@@ -1,6 +1,7 @@
 // Stands in for the grid's UI elements the row-layout designer builds on: the data area, the
-// row/column scroll region intersection, a row with its cells, a card area, and header and cell
-// elements. A row places its cells (and band headers their headers) by the band's row layout.
+// designer's prompt area of an empty grid, the row/column scroll region intersection, a row with
+// its cells, a card area, and header and cell elements. A row places its cells (and band headers
+// their headers) by the band's row layout.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -17,6 +18,14 @@ namespace Infragistics.Win.UltraWinGrid
     public class DataAreaUIElement : UIElement
     {
         public DataAreaUIElement(UIElement parent) : base(parent) { }
+    }
+
+    /// <summary>The area an empty grid shows in design mode in place of its rows (the designer fills it).</summary>
+    public class DesignerPromptAreaUIElement : UIElement
+    {
+        public DesignerPromptAreaUIElement(UIElement parent) : base(parent) { }
+
+        public override UIElementBorderStyle BorderStyle { get { return UIElementBorderStyle.Solid; } }
     }
 
     /// <summary>Where a row scroll region and a column scroll region cross: the rows shown.</summary>

@@ -95,7 +95,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridOverride Override { get { return overrides; } }
         public GroupByBox GroupByBox { get { return groupByBox; } }
         public AddNewBox AddNewBox { get; } = new AddNewBox();
-        public Appearance Appearance { get; set; }
+        private Appearance appearance;
+        public Appearance Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; } }
         public DefaultableBoolean CaptionVisible { get; set; }
         public int MaxColScrollRegions { get; set; }
         public int MaxRowScrollRegions { get; set; }
@@ -141,6 +142,7 @@ namespace Infragistics.Win.UltraWinGrid
         private DefaultableBoolean allowDelete, allowUpdate;
         private CellClickAction cellClickAction;
         private Appearance rowAlternateAppearance, selectedRowAppearance, headerAppearance;
+        private DefaultableBoolean wrapHeaderText;
 
         internal UltraGridOverride(UltraGridLayout layout) { this.layout = layout; }
 
@@ -150,7 +152,8 @@ namespace Infragistics.Win.UltraWinGrid
         public CellClickAction CellClickAction { get { return cellClickAction; } set { cellClickAction = value; layout.Changed(); } }
         public Appearance RowAlternateAppearance { get { return rowAlternateAppearance ?? (rowAlternateAppearance = new Appearance()); } set { rowAlternateAppearance = value; layout.Changed(); } }
         public Appearance SelectedRowAppearance { get { return selectedRowAppearance; } set { selectedRowAppearance = value; layout.Changed(); } }
-        public Appearance HeaderAppearance { get { return headerAppearance; } set { headerAppearance = value; layout.Changed(); } }
+        public Appearance HeaderAppearance { get { return headerAppearance ?? (headerAppearance = new Appearance()); } set { headerAppearance = value; layout.Changed(); } }
+        public DefaultableBoolean WrapHeaderText { get { return wrapHeaderText; } set { wrapHeaderText = value; layout.Changed(); } }
 
         public AllowRowSummaries AllowRowSummaries { get; set; }
         public string GroupByRowDescriptionMask { get; set; }
@@ -429,6 +432,8 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
         public bool IsBound { get; internal set; } = true;
         public Case Case { get; set; }
+        private Appearance cellAppearance;
+        public Appearance CellAppearance { get { return cellAppearance ?? (cellAppearance = new Appearance()); } set { cellAppearance = value; } }
         public UltraGridGroup Group { get; set; }
         public int Level { get; set; }
         /// <summary>Whether the column shows in the band's layout (not hidden).</summary>
@@ -510,7 +515,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal BandHeader(UltraGridBand band) { this.band = band; }
 
         public string Caption { get { return caption ?? band.Key; } set { caption = value; band.Changed(); } }
-        public Appearance Appearance { get; set; }
+        private Appearance appearance;
+        public Appearance Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; } }
         public bool Fixed { get; set; }
         public int Height { get; set; } = 20;
 

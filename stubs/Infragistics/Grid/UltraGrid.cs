@@ -21,6 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly Label footer = new Label();
         private readonly Label filterText = new Label();
         private IUIElementCreationFilter creationFilter;
+        private UltraGridUIElement element;
         private readonly UltraGridLayout layout;
         private readonly RowsCollection rows;
         private readonly Dictionary<object, UltraGridRow> rowsByItem = new Dictionary<object, UltraGridRow>();
@@ -69,6 +70,8 @@ namespace Infragistics.Win.UltraWinGrid
             set { creationFilter = value; ApplyLayout(); }
         }
         public RowsCollection Rows { get { return rows; } }
+        protected override Size DefaultSize { get { return new Size(400, 150); } }
+        protected override ControlUIElementBase ControlUIElement { get { return element ?? (element = new UltraGridUIElement(this)); } }
 
         public object DataSource
         {
@@ -342,6 +345,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (layout.Appearance != null && !layout.Appearance.BackColor.IsEmpty) View.BackgroundColor = layout.Appearance.BackColor;
             groupByBox.Visible = layout.ViewStyleBand == ViewStyleBand.OutlookGroupBy;
             groupByBox.Text = layout.GroupByBox.Prompt;
+            View.ColumnHeadersDefaultCellStyle.WrapMode = o.WrapHeaderText == DefaultableBoolean.False ? DataGridViewTriState.False : DataGridViewTriState.True;
 
             if (o.HeaderAppearance != null && !o.HeaderAppearance.BackColor.IsEmpty)
             {
@@ -380,7 +384,17 @@ namespace Infragistics.Win.UltraWinGrid
             }
             filterText.Text = text == null ? "" : text.Text;
             filterText.Visible = text != null;
-            View.Visible = text == null;
+            View.Visible = text == null && !ShowsDesignerPrompt;
+            UIElement.DirtyChildElements();
+        }
+
+        /// <summary>In design mode a grid or drop-down without columns shows the designer's prompt area in place of its rows.</summary>
+        internal bool ShowsDesignerPrompt { get { return DesignMode && !(this is UltraCombo) && (Band0 == null || Band0.Columns.Count == 0); } }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            UIElement.DirtyChildElements();
         }
 
         /// <summary>Gives the view one column per bound band column, in display order, and binds it
@@ -526,10 +540,17 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    /// <summary>The element a grid is drawn from.</summary>
-    public class UltraGridUIElement : UIElement
+    /// <summary>The element a grid is drawn from: the designer's prompt area along its top while it shows one.</summary>
+    public class UltraGridUIElement : ControlUIElementBase
     {
-        public UltraGridUIElement(UltraGridBase grid) : base(grid) { }
+        public UltraGridUIElement(UltraGridBase grid) : base(grid, grid) { }
+
+        protected override void PositionChildElements()
+        {
+            ChildElements.Clear();
+            Rectangle r = RectInsideBorders;
+            if (((UltraGridBase)Control).ShowsDesignerPrompt) ChildElements.Add(new DesignerPromptAreaUIElement(this) { Rect = new Rectangle(r.X, r.Y, r.Width, 32) });
+        }
     }
 
     /// <summary>The element of a band's column headers.</summary>

@@ -156,5 +156,14 @@ namespace Infragistics.Win
 
         /// <summary>A new control needs no defaults of the base (Mono's ControlDesigner has no such step).</summary>
         public override void InitializeNewComponent(System.Collections.IDictionary defaultValues) { }
+
+        /// <summary>A mouse message goes to the control where GetHitTest says so for the point in screen
+        /// coordinates, as the designers expect (Mono's ControlDesigner passes the message's client point).</summary>
+        protected override void WndProc(ref Message m)
+        {
+            Point point = new Point((short)(long)m.LParam, (short)((long)m.LParam >> 16));
+            if (m.Msg >= 0x200 && m.Msg <= 0x209 && GetHitTest(Control.PointToScreen(point))) DefWndProc(ref m);
+            else base.WndProc(ref m);
+        }
     }
 }

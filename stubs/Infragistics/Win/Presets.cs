@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 namespace Infragistics.Win
 {
     /// <summary>Appearance is the look, Layout the behavior (the designer names them both ways).</summary>
-    public enum PresetType { None = 0, Look = 1, Behavior = 2, All = 3, Appearance = Look, Layout = Behavior, Custom = 6, Unknown = 7 }
+    public enum PresetType { None = 0, Look = 1, Behavior = 2, All = -1, Appearance = Look, Layout = Behavior, Custom = 6, Unknown = 7 }
 
     /// <summary>A control that presets can be taken from and applied to.</summary>
     public interface ISupportPresets

@@ -298,7 +298,8 @@ namespace Infragistics.Win
                 var color = appearance.BorderColor.IsEmpty ? SystemColors.ControlDark : appearance.BorderColor;
                 ControlPaint.DrawBorder(graphics, rect, color, ButtonBorderStyle.Solid);
             }
-            else ControlPaint.DrawBorder3D(graphics, rect, style == UIElementBorderStyle.Raised ? Border3DStyle.Raised : Border3DStyle.Sunken, sides);
+            // a border leaves the middle as drawn (the middle side would fill it over the element's foreground)
+            else ControlPaint.DrawBorder3D(graphics, rect, style == UIElementBorderStyle.Raised ? Border3DStyle.Raised : Border3DStyle.Sunken, sides & ~Border3DSide.Middle);
         }
     }
 
