@@ -264,6 +264,10 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public bool ShowEmptyRows { get; set; }
         public EmptyRowStyle Style { get; set; }
+        private readonly Appearances looks = new Appearances();
+        public Appearance CellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance RowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance RowSelectorAppearance { get { return looks.Get(); } set { looks.Set(value); } }
     }
 
     /// <summary>A row standing for a group of rows with the same value.</summary>

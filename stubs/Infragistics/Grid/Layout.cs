@@ -95,8 +95,11 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridOverride Override { get { return overrides; } }
         public GroupByBox GroupByBox { get { return groupByBox; } }
         public AddNewBox AddNewBox { get; } = new AddNewBox();
-        private Appearance appearance;
-        public Appearance Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; } }
+        private readonly Appearances looks = new Appearances();
+        public Appearance Appearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance CaptionAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance SplitterBarHorizontalAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance SplitterBarVerticalAppearance { get { return looks.Get(); } set { looks.Set(value); } }
         public DefaultableBoolean CaptionVisible { get; set; }
         public int MaxColScrollRegions { get; set; }
         public int MaxRowScrollRegions { get; set; }
@@ -123,6 +126,9 @@ namespace Infragistics.Win.UltraWinGrid
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool Hidden { get; set; } = true;
         public string Prompt { get; set; }
+        private readonly Appearances looks = new Appearances();
+        public Appearance Appearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance ButtonAppearance { get { return looks.Get(); } set { looks.Set(value); } }
     }
 
     public class GroupByBox
@@ -133,6 +139,10 @@ namespace Infragistics.Win.UltraWinGrid
         public string Prompt { get { return prompt; } set { prompt = value; layout.Changed(); } }
         private bool hidden;
         public bool Hidden { get { return hidden; } set { hidden = value; layout.Changed(); } }
+        private readonly Appearances looks = new Appearances();
+        public Appearance Appearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance BandLabelAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance PromptAppearance { get { return looks.Get(); } set { looks.Set(value); } }
     }
 
     public class UltraGridOverride
@@ -158,12 +168,62 @@ namespace Infragistics.Win.UltraWinGrid
         public AllowRowSummaries AllowRowSummaries { get; set; }
         public string GroupByRowDescriptionMask { get; set; }
         public string NullText { get; set; }
-        public Appearance CardAreaAppearance { get; set; }
+        public Appearance CardAreaAppearance { get { return looks.Get(); } set { looks.Set(value); } }
         public ColumnSizingArea ColumnSizingArea { get; set; }
         public HeaderClickAction HeaderClickAction { get; set; }
-        public Appearance HotTrackRowAppearance { get; set; }
-        public Appearance HotTrackRowSelectorAppearance { get; set; }
-        public Appearance RowSelectorAppearance { get; set; }
+        public Appearance HotTrackRowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance HotTrackRowSelectorAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance RowSelectorAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        private readonly Appearances looks = new Appearances();
+        public Appearance ActiveCardCaptionAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance ActiveCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance ActiveRowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance AddRowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance AddRowCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance CardCaptionAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance CellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance CellButtonAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance DataErrorCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance DataErrorRowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance DataErrorRowSelectorAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance EditCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilterCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilterCellAppearanceActive { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilterClearButtonAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilterOperatorAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilterRowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilterRowAppearanceActive { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilterRowPromptAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilterRowSelectorAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilteredInCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilteredInRowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilteredOutCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FilteredOutRowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FixedCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FixedHeaderAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FixedRowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FixedRowCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FixedRowSelectorAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FormulaErrorAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance GroupByColumnAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance GroupByColumnHeaderAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance GroupByRowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance HotTrackCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance HotTrackHeaderAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance HotTrackRowCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance MergedCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance RowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance RowPreviewAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance RowSelectorHeaderAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance SelectedCardCaptionAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance SelectedCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance SpecialRowSeparatorAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance SummaryFooterAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance SummaryFooterCaptionAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance SummaryValueAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance TemplateAddRowAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance TemplateAddRowCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance TemplateAddRowPromptAppearance { get { return looks.Get(); } set { looks.Set(value); } }
         public RowSelectorHeaderStyle RowSelectorHeaderStyle { get; set; }
         public DefaultableBoolean RowSelectors { get; set; }
         public RowSizing RowSizing { get; set; }
@@ -432,8 +492,12 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
         public bool IsBound { get; internal set; } = true;
         public Case Case { get; set; }
-        private Appearance cellAppearance;
-        public Appearance CellAppearance { get { return cellAppearance ?? (cellAppearance = new Appearance()); } set { cellAppearance = value; } }
+        private readonly Appearances looks = new Appearances();
+        public Appearance CellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance CellButtonAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance FormulaErrorAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance MaskLiteralsAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance MergedCellAppearance { get { return looks.Get(); } set { looks.Set(value); } }
         public UltraGridGroup Group { get; set; }
         public int Level { get; set; }
         /// <summary>Whether the column shows in the band's layout (not hidden).</summary>

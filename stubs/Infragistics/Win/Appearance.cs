@@ -1,7 +1,9 @@
 // Stands in for Infragistics.Win.Appearance: the look settings the forms give to the vendor controls,
 // and AppearanceData, the resolved look of an element with the settings it holds.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Runtime.CompilerServices;
 
 namespace Infragistics.Win
 {
@@ -46,6 +48,21 @@ namespace Infragistics.Win
         }
         public Color BackColorDisabled { get; set; }
         public Color ForeColorDisabled { get; set; }
+    }
+
+    /// <summary>The appearances an object holds, by property name, each made on first use.</summary>
+    internal class Appearances
+    {
+        private readonly Dictionary<string, Appearance> byName = new Dictionary<string, Appearance>();
+
+        internal Appearance Get([CallerMemberName] string name = null)
+        {
+            Appearance appearance;
+            if (!byName.TryGetValue(name, out appearance)) byName[name] = appearance = new Appearance();
+            return appearance;
+        }
+
+        internal void Set(Appearance value, [CallerMemberName] string name = null) { byName[name] = value; }
     }
 
     public class FontData

@@ -212,8 +212,12 @@ namespace Infragistics.Win
     /// <summary>The look of scroll bars.</summary>
     public class ScrollBarLook
     {
-        public Appearance Appearance { get; set; }
         public ScrollBarViewStyle ViewStyle { get; set; }
+        private readonly Appearances looks = new Appearances();
+        public Appearance Appearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance ButtonAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance ThumbAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance TrackAppearance { get { return looks.Get(); } set { looks.Set(value); } }
     }
 
     public enum ScrollBarViewStyle { Default, Standard, Office2003 }
