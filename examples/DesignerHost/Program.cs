@@ -1,8 +1,9 @@
 // The designer host example. The forms designer that loads the design-time library is not rebuilt:
 // Mono's DesignSurface does the host's part. The vendor component named on the command line is put
-// on a designed form, shown beside it; its designer's verbs and smart-tag items are on the menu, the
-// component is in a PropertyGrid (whose UI type editors open the library's editors), and a cancelled designer
-// transaction puts back what the component held when the transaction first changed it.
+// on a designed form, shown beside it; its designer's verbs and smart-tag items are on the menu,
+// the component is in a PropertyGrid (whose UI type editors open the library's editors), and a
+// cancelled designer transaction puts back what the component held when the transaction first
+// changed it.
 using System;
 using System.Collections;
 using System.Collections.Generic;

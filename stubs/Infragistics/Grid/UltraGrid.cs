@@ -1,6 +1,7 @@
 // Stands in for Infragistics.Win.UltraWinGrid.UltraGrid (and its base UltraGridBase): a grid that
 // shows its DataSource through a composed DataGridView. Rows and cells read and write the bound
-// items; row/cell fore colours, column layout, the group-by prompt and band summaries are shown.
+// items; row/cell fore colours, column layout, the group-by prompt and band summaries are shown. In
+// design mode a grid without columns shows the designer's prompt area (its own UI elements) instead.
 using System;
 using System.Collections;
 using System.Collections.Generic;
