@@ -1,6 +1,7 @@
 // Stands in for Infragistics.Win.UltraWinGrid.UltraGrid (and its base UltraGridBase): a grid that
 // shows its DataSource through a composed DataGridView. Rows and cells read and write the bound
-// items; row/cell fore colours, column layout, the group-by prompt and band summaries are shown.
+// items; row/cell fore colours, column layout, the group-by prompt and band summaries are shown. In
+// design mode a grid without columns shows the designer's prompt area (its own UI elements) instead.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,6 +22,7 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly Label footer = new Label();
         private readonly Label filterText = new Label();
         private IUIElementCreationFilter creationFilter;
+        private UltraGridUIElement element;
         private readonly UltraGridLayout layout;
         private readonly RowsCollection rows;
         private readonly Dictionary<object, UltraGridRow> rowsByItem = new Dictionary<object, UltraGridRow>();
@@ -69,6 +71,8 @@ namespace Infragistics.Win.UltraWinGrid
             set { creationFilter = value; ApplyLayout(); }
         }
         public RowsCollection Rows { get { return rows; } }
+        protected override Size DefaultSize { get { return new Size(400, 150); } }
+        protected override ControlUIElementBase ControlUIElement { get { return element ?? (element = new UltraGridUIElement(this)); } }
 
         public object DataSource
         {
@@ -342,6 +346,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (layout.Appearance != null && !layout.Appearance.BackColor.IsEmpty) View.BackgroundColor = layout.Appearance.BackColor;
             groupByBox.Visible = layout.ViewStyleBand == ViewStyleBand.OutlookGroupBy;
             groupByBox.Text = layout.GroupByBox.Prompt;
+            View.ColumnHeadersDefaultCellStyle.WrapMode = o.WrapHeaderText == DefaultableBoolean.False ? DataGridViewTriState.False : DataGridViewTriState.True;
 
             if (o.HeaderAppearance != null && !o.HeaderAppearance.BackColor.IsEmpty)
             {
@@ -380,7 +385,17 @@ namespace Infragistics.Win.UltraWinGrid
             }
             filterText.Text = text == null ? "" : text.Text;
             filterText.Visible = text != null;
-            View.Visible = text == null;
+            View.Visible = text == null && !ShowsDesignerPrompt;
+            UIElement.DirtyChildElements();
+        }
+
+        /// <summary>In design mode a grid or drop-down without columns shows the designer's prompt area in place of its rows.</summary>
+        internal bool ShowsDesignerPrompt { get { return DesignMode && !(this is UltraCombo) && (Band0 == null || Band0.Columns.Count == 0); } }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            UIElement.DirtyChildElements();
         }
 
         /// <summary>Gives the view one column per bound band column, in display order, and binds it
@@ -526,10 +541,17 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    /// <summary>The element a grid is drawn from.</summary>
-    public class UltraGridUIElement : UIElement
+    /// <summary>The element a grid is drawn from: the designer's prompt area along its top while it shows one.</summary>
+    public class UltraGridUIElement : ControlUIElementBase
     {
-        public UltraGridUIElement(UltraGridBase grid) : base(grid) { }
+        public UltraGridUIElement(UltraGridBase grid) : base(grid, grid) { }
+
+        protected override void PositionChildElements()
+        {
+            ChildElements.Clear();
+            Rectangle r = RectInsideBorders;
+            if (((UltraGridBase)Control).ShowsDesignerPrompt) ChildElements.Add(new DesignerPromptAreaUIElement(this) { Rect = new Rectangle(r.X, r.Y, r.Width, 32) });
+        }
     }
 
     /// <summary>The element of a band's column headers.</summary>

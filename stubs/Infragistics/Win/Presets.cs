@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 namespace Infragistics.Win
 {
     /// <summary>Appearance is the look, Layout the behavior (the designer names them both ways).</summary>
-    public enum PresetType { None = 0, Look = 1, Behavior = 2, All = 3, Appearance = Look, Layout = Behavior, Custom = 6, Unknown = 7 }
+    public enum PresetType { None = 0, Look = 1, Behavior = 2, All = -1, Appearance = Look, Layout = Behavior, Custom = 6, Unknown = 7 }
 
     /// <summary>A control that presets can be taken from and applied to.</summary>
     public interface ISupportPresets
@@ -212,8 +212,12 @@ namespace Infragistics.Win
     /// <summary>The look of scroll bars.</summary>
     public class ScrollBarLook
     {
-        public Appearance Appearance { get; set; }
         public ScrollBarViewStyle ViewStyle { get; set; }
+        private readonly Appearances looks = new Appearances();
+        public Appearance Appearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance ButtonAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance ThumbAppearance { get { return looks.Get(); } set { looks.Set(value); } }
+        public Appearance TrackAppearance { get { return looks.Get(); } set { looks.Set(value); } }
     }
 
     public enum ScrollBarViewStyle { Default, Standard, Office2003 }
