@@ -40,7 +40,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
             // do this set first
             SetWindowPos(handle, HWND_TOPMOST, rect.X, rect.Y, rect.Width, rect.Height, SWP_NOACTIVATE);
 
-            ShowWindow(handle, SW_SHOWNA);
+            ShowWindowNoActivate(handle);
 
             
         }
@@ -71,7 +71,15 @@ namespace Infragistics.Win.UltraWinGrid.Design
             // do this set first
             SetWindowPos(handle, HWND_TOPMOST, rect.X, rect.Y, rect.Width, rect.Height, SWP_NOACTIVATE);
 
-            ShowWindow(handle, SW_SHOWNA);
+            ShowWindowNoActivate(handle);
+        }
+
+        // Where the native call can't run (user32 under Mono), the form is shown without it.
+        private void ShowWindowNoActivate(HandleRef handle)
+        {
+            try { ShowWindow(handle, SW_SHOWNA); }
+            catch (EntryPointNotFoundException) { this.Visible = true; }
+            catch (DllNotFoundException) { this.Visible = true; }
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for Infragistics.Win.UltraWinDataSource.UltraDataSource: a component that holds a
 // schema (a root band with columns and child bands) and the rows of its root band, which grids bind
-// to as a list whose fields are the band's columns. It saves and loads itself as binary.
+// to as a list whose fields are the band's columns and a list of child rows per child band. It
+// saves and loads itself as binary.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -263,6 +264,15 @@ namespace Infragistics.Win.UltraWinDataSource
 
         public void SetCellValue(UltraDataColumn column, object value) { values[column] = value; }
 
+        private readonly Dictionary<UltraDataBand, UltraDataRowsCollection> childRows = new Dictionary<UltraDataBand, UltraDataRowsCollection>();
+
+        internal UltraDataRowsCollection ChildRows(UltraDataBand child)
+        {
+            UltraDataRowsCollection rows;
+            if (!childRows.TryGetValue(child, out rows)) childRows.Add(child, rows = new UltraDataRowsCollection(child));
+            return rows;
+        }
+
         internal object[] Values(UltraDataBand band)
         {
             List<object> all = new List<object>();
@@ -298,14 +308,42 @@ namespace Infragistics.Win.UltraWinDataSource
             return row;
         }
 
+        /// <summary>The fields of the band's rows (of the child band the accessors lead to): a field per column
+        /// and a list of child rows per child band.</summary>
         public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
         {
+            UltraDataBand shown = Band(listAccessors);
             List<PropertyDescriptor> fields = new List<PropertyDescriptor>();
-            foreach (UltraDataColumn column in band.Columns) fields.Add(new CellDescriptor(column, this));
+            foreach (UltraDataColumn column in shown.Columns) fields.Add(new CellDescriptor(column, this));
+            foreach (UltraDataBand child in shown.ChildBands) fields.Add(new ChildRowsDescriptor(child));
             return new PropertyDescriptorCollection(fields.ToArray());
         }
 
-        public string GetListName(PropertyDescriptor[] listAccessors) { return band.Key; }
+        public string GetListName(PropertyDescriptor[] listAccessors) { return Band(listAccessors).Key; }
+
+        private UltraDataBand Band(PropertyDescriptor[] listAccessors)
+        {
+            UltraDataBand shown = band;
+            foreach (PropertyDescriptor accessor in listAccessors ?? new PropertyDescriptor[0])
+                shown = shown.ChildBands.First(b => b.Key == accessor.Name);
+            return shown;
+        }
+
+        /// <summary>A row's rows of a child band.</summary>
+        private class ChildRowsDescriptor : PropertyDescriptor
+        {
+            private readonly UltraDataBand child;
+            public ChildRowsDescriptor(UltraDataBand child) : base(child.Key, null) { this.child = child; }
+
+            public override Type ComponentType { get { return typeof(UltraDataRow); } }
+            public override Type PropertyType { get { return typeof(UltraDataRowsCollection); } }
+            public override bool IsReadOnly { get { return true; } }
+            public override bool CanResetValue(object component) { return false; }
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) { return false; }
+            public override void SetValue(object component, object value) { }
+            public override object GetValue(object component) { return ((UltraDataRow)component).ChildRows(child); }
+        }
 
         private class CellDescriptor : PropertyDescriptor
         {

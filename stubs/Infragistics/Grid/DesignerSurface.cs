@@ -193,11 +193,11 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void Reset() { Reset(true); }
 
-        /// <summary>Clears the kept infos (and the band's columns' infos when resetColumns).</summary>
-        public void Reset(bool resetColumns)
+        /// <summary>Clears the kept infos; with fromBand, keeps the band's current column infos instead.</summary>
+        public void Reset(bool fromBand)
         {
             infos.Clear();
-            if (resetColumns) foreach (UltraGridColumn c in band.Columns) c.ResetRowLayoutColumnInfo();
+            if (fromBand) Save();
         }
     }
 

@@ -217,9 +217,11 @@ namespace Infragistics.Win.UltraWinGrid
         internal void Clear() { list.Clear(); }
 
         /// <summary>Adds the empty root band a grid always has (no layout change raised).</summary>
-        internal void AddRoot()
+        internal void AddRoot() { Put(new UltraGridBand("", -1)); }
+
+        /// <summary>Adds the band without raising a layout change.</summary>
+        internal void Put(UltraGridBand band)
         {
-            var band = new UltraGridBand("", -1);
             band.Layout = layout;
             list.Add(band);
         }
@@ -369,6 +371,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal int IndexOf(UltraGridColumn column) { return list.IndexOf(column); }
+        internal void RemoveWhere(Predicate<UltraGridColumn> match) { list.RemoveAll(match); }
         public int Count { get { return list.Count; } }
 
         /// <summary>A key that names no column of the band throws.</summary>
@@ -453,16 +456,9 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Whether the bound field holds a list of child rows rather than a value.</summary>
         public bool IsChaptered { get { return typeof(IList).IsAssignableFrom(DataType); } }
 
-        /// <summary>The type of the bound field; text when the column is not bound.</summary>
-        public Type DataType
-        {
-            get
-            {
-                System.ComponentModel.PropertyDescriptor field = Band == null || Band.Layout == null || Band.Layout.Grid.Manager == null
-                    ? null : Band.Layout.Grid.Manager.GetItemProperties().Find(Key, true);
-                return field == null ? typeof(string) : field.PropertyType;
-            }
-        }
+        /// <summary>The type of the data source's field the column was taken from; text when it was taken from none.</summary>
+        public Type DataType { get { return FieldType ?? typeof(string); } }
+        internal Type FieldType { get; set; }
         public bool Hidden { get { return hidden; } set { hidden = value; Changed(); } }
         public int Width { get { return width; } set { width = value; Changed(); } }
         /// <summary>The control whose format shows this column's values (a currency editor here).</summary>

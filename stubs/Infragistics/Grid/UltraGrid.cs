@@ -166,24 +166,39 @@ namespace Infragistics.Win.UltraWinGrid
         void IGridDesignInfo.ExtractDataStructure(object dataSource, string dataMember)
         {
             layout.Bands.Clear();
-            if (dataSource == null) { layout.Bands.AddRoot(); return; }
-            // a list source gives its list, which names itself and its fields (Mono's ListBindingHelper
-            // does neither for a list source without a member)
-            object list = dataSource is IListSource && string.IsNullOrEmpty(dataMember) ? ((IListSource)dataSource).GetList() : dataSource;
-            AddBand(string.IsNullOrEmpty(dataMember) ? ListBindingHelper.GetListItemProperties(list) : ListBindingHelper.GetListItemProperties(list, dataMember, null), list is ITypedList ? ((ITypedList)list).GetListName(null) : ListBindingHelper.GetListName(list, null), -1);
+            if (dataSource == null) layout.Bands.AddRoot();
+            else SyncBands(((CurrencyManager)new BindingContext()[dataSource, dataMember ?? ""]).List);
             layout.Changed();
         }
 
-        private void AddBand(PropertyDescriptorCollection fields, string key, int parentIndex)
+        /// <summary>Gives the grid a band for the list (band 0) and one for each list nested in its items, with a
+        /// column per field typed as the field; bands and columns already there keep their settings, columns
+        /// taken from a field that is gone are dropped.</summary>
+        private void SyncBands(IList list)
         {
-            var band = new UltraGridBand(key, parentIndex);
-            layout.Bands.Add(band);
-            int index = layout.Bands.Count - 1;
+            var old = layout.Bands.ToList();
+            layout.Bands.Clear();
+            AddBand(list, new PropertyDescriptor[0], list is ITypedList ? ((ITypedList)list).GetListName(null) : ListBindingHelper.GetListName(list, null), -1, old);
+        }
+
+        private void AddBand(IList list, PropertyDescriptor[] path, string key, int parentIndex, List<UltraGridBand> old)
+        {
+            int index = layout.Bands.Count;
+            UltraGridBand band = index < old.Count && (index == 0 || old[index].Key == key) ? old[index] : new UltraGridBand(key, parentIndex);
+            if (string.IsNullOrEmpty(band.Key)) band.Key = key;
+            layout.Bands.Put(band);
+            PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(list, path);
+            band.Columns.RemoveWhere(c => c.FieldType != null && fields.Find(c.Key, true) == null);
             foreach (PropertyDescriptor field in fields)
             {
                 if (typeof(IList).IsAssignableFrom(field.PropertyType) && field.PropertyType != typeof(byte[]))
-                    AddBand(ListBindingHelper.GetListItemProperties(field.PropertyType), field.Name, index);
-                else band.Columns.Add(new UltraGridColumn(field.Name));
+                    AddBand(list, path.Concat(new[] { field }).ToArray(), field.Name, index, old);
+                else
+                {
+                    UltraGridColumn column = band.Columns.Find(field.Name);
+                    if (column == null) band.Columns.Add(column = new UltraGridColumn(field.Name));
+                    column.FieldType = field.PropertyType;
+                }
             }
         }
 
@@ -307,18 +322,19 @@ namespace Infragistics.Win.UltraWinGrid
         private void Manager_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.Reset) rowsByItem.Clear();
-            UpdateFooter();
+            // a changed schema (a data source component's reset, a field added or removed) reshapes the bands,
+            // unless a designer is rebuilding the data source
+            var design = dataSource as Infragistics.Win.UltraWinDataSource.IDataSourceDesignInfo;
+            if ((e.ListChangedType == ListChangedType.Reset || e.ListChangedType >= ListChangedType.PropertyDescriptorAdded)
+                && (design == null || !design.Initializing)) DataBind();
+            else UpdateFooter();
         }
 
-        /// <summary>Gives band 0 a column for every bound field the designer layout lacks.</summary>
+        /// <summary>Takes the bands and columns from the bound source (see SyncBands).</summary>
         private void SyncColumns()
         {
             CurrencyManager manager = Manager;
-            if (manager == null) return;
-            if (Band0 == null) layout.Bands.Add(new UltraGridBand(ListBindingHelper.GetListName(dataSource, null), -1));
-            else if (string.IsNullOrEmpty(Band0.Key)) Band0.Key = ListBindingHelper.GetListName(dataSource, null);
-            foreach (PropertyDescriptor property in manager.GetItemProperties())
-                if (Band0.Columns.Find(property.Name) == null) Band0.Columns.Add(new UltraGridColumn(property.Name));
+            if (manager != null) SyncBands(manager.List);
         }
 
         internal void ApplyLayout()
@@ -388,22 +404,24 @@ namespace Infragistics.Win.UltraWinGrid
         private void BuildColumns(bool rebind)
         {
             CurrencyManager manager = Manager;
-            if (manager == null || Band0 == null) return;
-            PropertyDescriptorCollection properties = manager.GetItemProperties();
-            List<PropertyDescriptor> wanted = DisplayOrder(Band0.Columns).Select(c => properties.Find(c.Key, true)).Where(p => p != null).ToList();
+            if (Band0 == null) return;
+            // an unbound grid shows its band's columns without rows
+            PropertyDescriptorCollection properties = manager == null ? null : manager.GetItemProperties();
+            List<UltraGridColumn> wanted = DisplayOrder(Band0.Columns).Where(c => properties == null || properties.Find(c.Key, true) != null).ToList();
             if (RightToLeft == RightToLeft.Yes) wanted.Reverse();
-            if (!rebind && View.Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName).SequenceEqual(wanted.Select(p => p.Name))) return;
+            if (!rebind && View.Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName).SequenceEqual(wanted.Select(c => properties == null ? c.Key : properties.Find(c.Key, true).Name))) return;
             View.DataSource = null;
             View.DataMember = "";
             View.Columns.Clear();
-            foreach (PropertyDescriptor property in wanted)
+            foreach (UltraGridColumn column in wanted)
             {
-                DataGridViewColumn shown = property.PropertyType == typeof(bool)
+                DataGridViewColumn shown = column.DataType == typeof(bool)
                     ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
-                shown.Name = shown.DataPropertyName = property.Name;
-                shown.ValueType = property.PropertyType;
+                shown.Name = shown.DataPropertyName = properties == null ? column.Key : properties.Find(column.Key, true).Name;
+                shown.ValueType = column.DataType;
                 View.Columns.Add(shown);
             }
+            if (manager == null) return;
             View.DataSource = dataSource;
             View.DataMember = dataMember;
             ApplyLayout();

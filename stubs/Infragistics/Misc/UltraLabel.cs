@@ -16,6 +16,7 @@ namespace Infragistics.Win.Misc
         public UltraLabel()
         {
             element = new LabelElement(this);
+            label.Click += delegate { OnClick(EventArgs.Empty); };
             Controls.Add(label);
         }
 

@@ -115,11 +115,13 @@ namespace Infragistics.Win
         public ValueListItem(object dataValue, string displayText) : this() { DataValue = dataValue; DisplayText = displayText; }
 
         public object DataValue { get; set; }
-        public string DisplayText { get; set; }
+        private string displayText;
+        /// <summary>The item's text; until one is set, its value's.</summary>
+        public string DisplayText { get { return displayText ?? (DataValue == null ? null : DataValue.ToString()); } set { displayText = value; } }
         public Appearance Appearance { get; set; }
         public object Tag { get; set; }
 
-        public override string ToString() { return DisplayText ?? (DataValue == null ? "" : DataValue.ToString()); }
+        public override string ToString() { return DisplayText ?? ""; }
     }
 
     public class PropertyChangedEventArgs : EventArgs

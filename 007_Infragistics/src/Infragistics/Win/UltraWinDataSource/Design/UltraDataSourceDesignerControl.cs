@@ -113,8 +113,8 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 		#region InitializeFrom
 
 		/// <summary>
-		/// Shows the data source. With a grid, the data source first takes the grid's root band and its
-		/// columns as its schema.
+		/// Shows the data source. With a grid, the data source first takes the grid's root band, its
+		/// columns and its child bands as its schema.
 		/// </summary>
 		public void InitializeFrom(UltraDataSource ultraDataSource, UltraGridBase grid)
 		{
@@ -127,16 +127,27 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 				UltraGridBand gridBand = grid.DisplayLayout.Bands[0];
 				ultraDataSource.Reset();
 				ultraDataSource.Band.Key = gridBand.Header.Caption;
-				foreach (UltraGridColumn column in gridBand.Columns)
-				{
-					if (!column.IsChaptered)
-						ultraDataSource.Band.Columns.Add(column.Key, column.DataType);
-				}
+				CopyBand(grid, gridBand, ultraDataSource.Band);
 			}
 
 			this.ultraDataSource.Rows.ListChanged += new ListChangedEventHandler(this.OnRowsChanged);
 			this.FillTree();
 			this.IsDirty = false;
+		}
+
+		// The grid band's columns and, below it, its child bands.
+		private static void CopyBand(UltraGridBase grid, UltraGridBand gridBand, UltraDataBand band)
+		{
+			foreach (UltraGridColumn column in gridBand.Columns)
+			{
+				if (!column.IsChaptered)
+					band.Columns.Add(column.Key, column.DataType);
+			}
+			foreach (UltraGridBand child in grid.DisplayLayout.Bands)
+			{
+				if (child.ParentBand == gridBand)
+					CopyBand(grid, child, band.ChildBands.Add(child.Key));
+			}
 		}
 
 		#endregion // InitializeFrom
