@@ -74,7 +74,10 @@ namespace Infragistics.Win.UltraWinGrid.Design
             ShowWindowNoActivate(handle);
         }
 
-        // Where the native call can't run (user32 under Mono), the form is shown without it.
+        // Where the native call can't run (user32 under Mono), the form is shown without it,
+        // and without activation either.
+        protected override bool ShowWithoutActivation { get { return true; } }
+
         private void ShowWindowNoActivate(HandleRef handle)
         {
             try { ShowWindow(handle, SW_SHOWNA); }

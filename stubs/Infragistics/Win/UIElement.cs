@@ -24,9 +24,10 @@ namespace Infragistics.Win
         /// <summary>The vendor control this element belongs to.</summary>
         public Control UltraControl { get { return control; } }
 
-        /// <summary>Marks the children for creation again: the control is redrawn.</summary>
+        /// <summary>Marks the children (and theirs) for creation again; redraws the control when asked.</summary>
         public virtual void DirtyChildElements(bool invalidate)
         {
+            MarkDirty();
             if (control != null && invalidate) control.Invalidate(true);
         }
 
@@ -34,7 +35,13 @@ namespace Infragistics.Win
         private bool childrenDirty = true;
 
         /// <summary>Marks the children for creation again and redraws.</summary>
-        public void DirtyChildElements() { childrenDirty = true; DirtyChildElements(true); }
+        public void DirtyChildElements() { MarkDirty(); DirtyChildElements(true); }
+
+        private void MarkDirty()
+        {
+            childrenDirty = true;
+            foreach (var child in childElements.ToArray()) if (child != null) child.MarkDirty();
+        }
 
         public UIElement Parent { get { return parent; } }
         public bool HasChildElements { get { return childElements.Count > 0; } }
@@ -298,7 +305,8 @@ namespace Infragistics.Win
                 var color = appearance.BorderColor.IsEmpty ? SystemColors.ControlDark : appearance.BorderColor;
                 ControlPaint.DrawBorder(graphics, rect, color, ButtonBorderStyle.Solid);
             }
-            else ControlPaint.DrawBorder3D(graphics, rect, style == UIElementBorderStyle.Raised ? Border3DStyle.Raised : Border3DStyle.Sunken, sides);
+            // a border is drawn over the children, so the middle (which All includes) is not filled
+            else ControlPaint.DrawBorder3D(graphics, rect, style == UIElementBorderStyle.Raised ? Border3DStyle.Raised : Border3DStyle.Sunken, sides & ~Border3DSide.Middle);
         }
     }
 
