@@ -102,8 +102,15 @@ namespace HouseKeeper.Tests
                             break;
                         case "EditSchemaDialog":
                             Control schema = Ui.Get<Control>(d, "ultraDataSourceDesignerControl");
-                            schema.Controls.Find("txtKey", true)[0].Text = "Payee";
-                            ((Button)schema.Controls.Find("btnAddColumn", true)[0]).PerformClick();
+                            Action<string, string> add = (key, button) =>
+                            {
+                                schema.Controls.Find("txtKey", true)[0].Text = key;
+                                ((Button)schema.Controls.Find(button, true)[0]).PerformClick();
+                            };
+                            add("Payee", "btnAddColumn");
+                            ((ComboBox)schema.Controls.Find("comboDataType", true)[0]).SelectedItem = typeof(decimal);
+                            add("Amount", "btnAddColumn");
+                            add("Splits", "btnAddBand");
                             Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
                             break;
                         case "EditSchemaSaveOptionsDialog":
@@ -117,6 +124,10 @@ namespace HouseKeeper.Tests
                 Assert.Contains(source, host.Host.Container.Components.Cast<IComponent>());
                 Assert.Equal("Payee", source.Band.Columns[0].Key);
                 Assert.Equal("Payee", grid.DisplayLayout.Bands[0].Columns[0].Key);
+                Assert.Equal(typeof(decimal), grid.DisplayLayout.Bands[0].Columns["Amount"].DataType);
+                Assert.Equal("Splits", grid.DisplayLayout.Bands[1].Key);
+                source.Band.Columns.Add("Memo");
+                Assert.True(grid.DisplayLayout.Bands[0].Columns.Exists("Memo"));
             });
         }
 
@@ -219,7 +230,7 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void TheRowLayoutDesignerResetsTheColumnsPlacesOnOkAndCancelPutsThemBack()
+        public void TheRowLayoutDesignerSavesANamedLayoutResetsTheColumnsPlacesOnOkAndCancelPutsThemBack()
         {
             Run(() =>
             {
@@ -231,9 +242,18 @@ namespace HouseKeeper.Tests
                 string answer = "cmdCancel";
                 Ui.OnDialog = d =>
                 {
+                    if (d.GetType().Name == "RowLayoutDesignerSaveLayoutDialog")
+                    {
+                        Ui.Get<ComboBox>(d, "cboKey").Text = "Compact";
+                        Ui.Get<Button>(d, "cmdOK").PerformClick();
+                        return;
+                    }
                     if (d.GetType().Name == "RowLayoutDesignerDialog")
                     {
-                        Ui.Get<UltraButton>(Ui.Field(d, "rowLayoutPageControl"), "cmdResetLayout").PerformClick();
+                        object page = Ui.Field(d, "rowLayoutPageControl");
+                        Ui.Get<UltraButton>(page, "cmdSaveLayoutAs").PerformClick();
+                        Ui.Get<UltraComboEditor>(page, "comboBoxLayout").SelectedIndex = 0;
+                        Ui.Get<UltraButton>(page, "cmdResetLayout").PerformClick();
                         Ui.Get<Button>(d, answer).PerformClick();
                         return;
                     }
@@ -247,6 +267,8 @@ namespace HouseKeeper.Tests
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.Equal(2, Ui.Messages.Count);
                 Assert.Equal(0, grid.DisplayLayout.Bands[0].Columns["Amount"].RowLayoutColumnInfo.OriginX);
+                grid.DisplayLayout.Bands[0].RowLayouts["Compact"].Apply();
+                Assert.Equal(4, grid.DisplayLayout.Bands[0].Columns["Amount"].RowLayoutColumnInfo.OriginX);
             });
         }
     }
