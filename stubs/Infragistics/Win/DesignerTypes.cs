@@ -118,11 +118,12 @@ namespace Infragistics.Win
         private string displayText;
         /// <summary>Raised when the shown text changes, so the list's owner can show the new text.</summary>
         internal event EventHandler DisplayTextChanged;
-        public string DisplayText { get { return displayText; } set { displayText = value; if (DisplayTextChanged != null) DisplayTextChanged(this, EventArgs.Empty); } }
+        /// <summary>The item's text; until one is set, its value's.</summary>
+        public string DisplayText { get { return displayText ?? (DataValue == null ? null : DataValue.ToString()); } set { displayText = value; if (DisplayTextChanged != null) DisplayTextChanged(this, EventArgs.Empty); } }
         public Appearance Appearance { get; set; }
         public object Tag { get; set; }
 
-        public override string ToString() { return DisplayText ?? (DataValue == null ? "" : DataValue.ToString()); }
+        public override string ToString() { return DisplayText ?? ""; }
     }
 
     public class PropertyChangedEventArgs : EventArgs
