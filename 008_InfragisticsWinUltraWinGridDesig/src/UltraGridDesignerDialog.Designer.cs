@@ -469,17 +469,17 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			this.ultraTabPageControl2.Name = "ultraTabPageControl2";
 			this.ultraTabPageControl2.Controls.AddRange(new System.Windows.Forms.Control[] {
-				this.cmdDesignColumnArrangement,
 				this.lblColumnArrangementOverviewTitle,
-				this.opColumnArrangementMode,
-				this.lblColumnArrangementHeading3_1,
-				this.lblColumnArrangementHeading3,
-				this.lblColumnArrangementHeading2,
-				this.lblColumnArrangementHeading1,
 				this.lblColumnArrangementOverview1,
+				this.lblColumnArrangementHeading1,
 				this.lblColumnArrangementHeading1_1,
 				this.lblColumnArrangementHeading1_2,
-				this.lblColumnArrangementHeading2_1});
+				this.lblColumnArrangementHeading2,
+				this.lblColumnArrangementHeading2_1,
+				this.lblColumnArrangementHeading3,
+				this.lblColumnArrangementHeading3_1,
+				this.opColumnArrangementMode,
+				this.cmdDesignColumnArrangement});
 			// 
 			// ultraTabPageControl3
 			// 
@@ -489,18 +489,17 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			this.ultraTabPageControl4.Name = "ultraTabPageControl4";
 			this.ultraTabPageControl4.Controls.AddRange(new System.Windows.Forms.Control[] {
-				this.cmdDataSchema2,
 				this.lblDataSchemaTitle,
-				this.cmdEditSchema,
-				this.cmdBindToDataSource,
-				this.lblCurrentSchema,
-				this.lblEditSchemaNote,
-				this.lblBindToDataSourceNote,
 				this.lblDataSchema1,
+				this.lblCurrentSchema,
+				this.cmdEditSchema,
+				this.lblEditSchemaNote,
+				this.cmdBindToDataSource,
+				this.lblBindToDataSourceNote,
 				this.lblDataSchemaHeading1,
-				this.lblDataSchemaHeading1_3,
 				this.lblDataSchemaHeading1_1,
 				this.lblDataSchemaHeading1_2,
+				this.lblDataSchemaHeading1_3,
 				this.lblDataSchemaHeading2});
 			// 
 			// ultraTabPageControl6
@@ -517,12 +516,12 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			this.pnlBandColumnSettingsOK.Name = "pnlBandColumnSettingsOK";
 			this.pnlBandColumnSettingsOK.Controls.AddRange(new System.Windows.Forms.Control[] {
 				this.pictureBox4,
-				this.lblBandAndColumnSettingsHeading6,
 				this.lblBandAndColumnSettingsHeading1,
-				this.lblBandAndColumnSettingsHeading5,
-				this.lblBandAndColumnSettingsHeading3,
 				this.lblBandAndColumnSettingsHeading2,
+				this.lblBandAndColumnSettingsHeading3,
 				this.lblBandAndColumnSettingsHeading4,
+				this.lblBandAndColumnSettingsHeading5,
+				this.lblBandAndColumnSettingsHeading6,
 				this.lblBandAndColumnSettingsHeading7,
 				this.lblBandAndColumnSettingsHeading8});
 			// 
@@ -537,7 +536,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			this.pnlBandColumnSettingsNG.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.pnlBandColumnSettingsNG.Name = "pnlBandColumnSettingsNG";
 			this.pnlBandColumnSettingsNG.Controls.AddRange(new System.Windows.Forms.Control[] {
-				this.pictureBox5});
+				this.pictureBox5,
+				this.cmdDataSchema2});
 			this.pnlBandColumnSettingsNG.Visible = false;
 			// 
 			// pictureBox5
@@ -566,9 +566,9 @@ namespace Infragistics.Win.UltraWinGrid.Design
 				this.splitterPresets,
 				this.pnlPresetLeft,
 				this.tabPresets,
+				this.lblManagePresetsHeading1,
 				this.lblManagePresetsTitle,
-				this.panel1,
-				this.lblManagePresetsHeading1});
+				this.panel1});
 			// 
 			// ultraTabPageControl10
 			// 
@@ -591,9 +591,10 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// cmdDataSchema2
 			// 
-			this.cmdDataSchema2.Location = new System.Drawing.Point(8, 8);
-			this.cmdDataSchema2.Size = new System.Drawing.Size(400, 26);
+			this.cmdDataSchema2.Location = new System.Drawing.Point(40, 8);
+			this.cmdDataSchema2.Size = new System.Drawing.Size(200, 26);
 			this.cmdDataSchema2.Name = "cmdDataSchema2";
+			this.cmdDataSchema2.Click += new System.EventHandler(this.cmdDataSchema_Click);
 			// 
 			// pictureBox9
 			// 
@@ -625,7 +626,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// cmdDesignColumnArrangement
 			// 
-			this.cmdDesignColumnArrangement.Location = new System.Drawing.Point(8, 8);
+			this.cmdDesignColumnArrangement.Location = new System.Drawing.Point(8, 286);
 			this.cmdDesignColumnArrangement.Size = new System.Drawing.Size(400, 26);
 			this.cmdDesignColumnArrangement.Name = "cmdDesignColumnArrangement";
 			this.cmdDesignColumnArrangement.Click += new System.EventHandler(this.cmdDesignColumnArrangement_Click);
@@ -705,21 +706,25 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// lblColumnArrangementOverviewTitle
 			// 
 			this.lblColumnArrangementOverviewTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblColumnArrangementOverviewTitle.Height = 24;
 			this.lblColumnArrangementOverviewTitle.Name = "lblColumnArrangementOverviewTitle";
 			// 
 			// lblBasicSettingsTitle
 			// 
 			this.lblBasicSettingsTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblBasicSettingsTitle.Height = 24;
 			this.lblBasicSettingsTitle.Name = "lblBasicSettingsTitle";
 			// 
 			// lblDataSchemaTitle
 			// 
 			this.lblDataSchemaTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblDataSchemaTitle.Height = 24;
 			this.lblDataSchemaTitle.Name = "lblDataSchemaTitle";
 			// 
 			// lblBandAndColumnSettingsOverviewTitle
 			// 
 			this.lblBandAndColumnSettingsOverviewTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblBandAndColumnSettingsOverviewTitle.Height = 24;
 			this.lblBandAndColumnSettingsOverviewTitle.Name = "lblBandAndColumnSettingsOverviewTitle";
 			// 
 			// pnlPropertyGrid
@@ -732,18 +737,19 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// lblPropertyGridTitle
 			// 
 			this.lblPropertyGridTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblPropertyGridTitle.Height = 24;
 			this.lblPropertyGridTitle.Name = "lblPropertyGridTitle";
 			// 
 			// cmdEditSchema
 			// 
-			this.cmdEditSchema.Location = new System.Drawing.Point(8, 38);
+			this.cmdEditSchema.Location = new System.Drawing.Point(8, 88);
 			this.cmdEditSchema.Size = new System.Drawing.Size(400, 26);
 			this.cmdEditSchema.Name = "cmdEditSchema";
 			this.cmdEditSchema.Click += new System.EventHandler(this.cmdEditSchema_Click);
 			// 
 			// cmdBindToDataSource
 			// 
-			this.cmdBindToDataSource.Location = new System.Drawing.Point(8, 68);
+			this.cmdBindToDataSource.Location = new System.Drawing.Point(8, 146);
 			this.cmdBindToDataSource.Size = new System.Drawing.Size(400, 26);
 			this.cmdBindToDataSource.Name = "cmdBindToDataSource";
 			this.cmdBindToDataSource.Click += new System.EventHandler(this.cmdBindToDataSource_Click);
@@ -775,9 +781,14 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// pnlPresets
 			// 
-			this.pnlPresets.Location = new System.Drawing.Point(8, 8);
-			this.pnlPresets.Size = new System.Drawing.Size(400, 20);
+			this.pnlPresets.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.pnlPresets.Name = "pnlPresets";
+			this.pnlPresets.Controls.AddRange(new System.Windows.Forms.Control[] {
+				this.lblPresetsHeading1,
+				this.lblPresetsHeading2,
+				this.lblPresetsHeading3,
+				this.lblPresetsHeading4,
+				this.lblPresetsHeading5});
 			// 
 			// pictureBox32
 			// 
@@ -808,7 +819,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// opColumnArrangementMode
 			// 
-			this.opColumnArrangementMode.Location = new System.Drawing.Point(8, 38);
+			this.opColumnArrangementMode.Location = new System.Drawing.Point(8, 256);
 			this.opColumnArrangementMode.Size = new System.Drawing.Size(400, 26);
 			this.opColumnArrangementMode.Name = "opColumnArrangementMode";
 			this.opColumnArrangementMode.Items.AddRange(new Infragistics.Win.ValueListItem[] {
@@ -867,16 +878,16 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// txtPresetDescription
 			// 
-			this.txtPresetDescription.Location = new System.Drawing.Point(8, 8);
-			this.txtPresetDescription.Size = new System.Drawing.Size(400, 26);
+			this.txtPresetDescription.Location = new System.Drawing.Point(8, 38);
+			this.txtPresetDescription.Size = new System.Drawing.Size(244, 80);
 			this.txtPresetDescription.Name = "txtPresetDescription";
 			this.txtPresetDescription.Multiline = true;
 			this.txtPresetDescription.ReadOnly = true;
 			// 
 			// coPresets
 			// 
-			this.coPresets.Location = new System.Drawing.Point(8, 38);
-			this.coPresets.Size = new System.Drawing.Size(400, 26);
+			this.coPresets.Location = new System.Drawing.Point(8, 8);
+			this.coPresets.Size = new System.Drawing.Size(244, 26);
 			this.coPresets.Name = "coPresets";
 			this.coPresets.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
 			this.coPresets.ImageList = this.imageListPresets;
@@ -885,8 +896,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// cmdApplyPreset
 			// 
-			this.cmdApplyPreset.Location = new System.Drawing.Point(8, 68);
-			this.cmdApplyPreset.Size = new System.Drawing.Size(400, 26);
+			this.cmdApplyPreset.Location = new System.Drawing.Point(8, 202);
+			this.cmdApplyPreset.Size = new System.Drawing.Size(244, 26);
 			this.cmdApplyPreset.Name = "cmdApplyPreset";
 			this.cmdApplyPreset.Click += new System.EventHandler(this.cmdApplyPreset_Click);
 			// 
@@ -898,6 +909,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// lblPresetPreviewTitle
 			// 
 			this.lblPresetPreviewTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblPresetPreviewTitle.Height = 24;
 			this.lblPresetPreviewTitle.Name = "lblPresetPreviewTitle";
 			// 
 			// cmdManagePresets
@@ -935,16 +947,19 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// lblPresetsTitle
 			// 
 			this.lblPresetsTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblPresetsTitle.Height = 24;
 			this.lblPresetsTitle.Name = "lblPresetsTitle";
 			// 
 			// lblManageControlLayoutsTitle
 			// 
 			this.lblManageControlLayoutsTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblManageControlLayoutsTitle.Height = 24;
 			this.lblManageControlLayoutsTitle.Name = "lblManageControlLayoutsTitle";
 			// 
 			// lblManagePresetsTitle
 			// 
 			this.lblManagePresetsTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblManagePresetsTitle.Height = 24;
 			this.lblManagePresetsTitle.Name = "lblManagePresetsTitle";
 			// 
 			// imageList2
@@ -965,17 +980,11 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			this.pnlPresetLeft.Dock = System.Windows.Forms.DockStyle.Left;
 			this.pnlPresetLeft.Name = "pnlPresetLeft";
 			this.pnlPresetLeft.Controls.AddRange(new System.Windows.Forms.Control[] {
-				this.txtPresetDescription,
 				this.coPresets,
-				this.cmdApplyPreset,
-				this.opPresetMode,
-				this.lblPresetsHeading1,
-				this.lblPresetsHeading5,
-				this.lblPresetsHeading4,
-				this.lblPresetsHeading3,
-				this.lblPresetsHeading2,
+				this.txtPresetDescription,
 				this.lblBeforeApplyPreset,
-				this.ultraGroupBox1});
+				this.opPresetMode,
+				this.cmdApplyPreset});
 			this.pnlPresetLeft.Width = 260;
 			// 
 			// pnlControlSettingsTop
@@ -1019,6 +1028,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// lblControlSettingsTitle
 			// 
 			this.lblControlSettingsTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblControlSettingsTitle.Height = 24;
 			this.lblControlSettingsTitle.Name = "lblControlSettingsTitle";
 			// 
 			// splitterMain
@@ -1083,8 +1093,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// opPresetMode
 			// 
-			this.opPresetMode.Location = new System.Drawing.Point(8, 98);
-			this.opPresetMode.Size = new System.Drawing.Size(400, 26);
+			this.opPresetMode.Location = new System.Drawing.Point(8, 146);
+			this.opPresetMode.Size = new System.Drawing.Size(244, 52);
 			this.opPresetMode.Name = "opPresetMode";
 			this.opPresetMode.Items.AddRange(new Infragistics.Win.ValueListItem[] {
 				new Infragistics.Win.ValueListItem(0, "0"),
@@ -1145,31 +1155,31 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// lblCurrentSchema
 			// 
-			this.lblCurrentSchema.Location = new System.Drawing.Point(8, 98);
+			this.lblCurrentSchema.Location = new System.Drawing.Point(8, 60);
 			this.lblCurrentSchema.Size = new System.Drawing.Size(400, 20);
 			this.lblCurrentSchema.Name = "lblCurrentSchema";
 			// 
 			// lblManagePresetsHeading1
 			// 
-			this.lblManagePresetsHeading1.Location = new System.Drawing.Point(8, 8);
-			this.lblManagePresetsHeading1.Size = new System.Drawing.Size(400, 20);
+			this.lblManagePresetsHeading1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblManagePresetsHeading1.Height = 24;
 			this.lblManagePresetsHeading1.Name = "lblManagePresetsHeading1";
 			// 
 			// lblPresetsHeading1
 			// 
-			this.lblPresetsHeading1.Location = new System.Drawing.Point(8, 128);
+			this.lblPresetsHeading1.Location = new System.Drawing.Point(8, 8);
 			this.lblPresetsHeading1.Size = new System.Drawing.Size(400, 20);
 			this.lblPresetsHeading1.Name = "lblPresetsHeading1";
 			// 
 			// lblEditSchemaNote
 			// 
-			this.lblEditSchemaNote.Location = new System.Drawing.Point(8, 126);
+			this.lblEditSchemaNote.Location = new System.Drawing.Point(8, 118);
 			this.lblEditSchemaNote.Size = new System.Drawing.Size(400, 20);
 			this.lblEditSchemaNote.Name = "lblEditSchemaNote";
 			// 
 			// lblBindToDataSourceNote
 			// 
-			this.lblBindToDataSourceNote.Location = new System.Drawing.Point(8, 154);
+			this.lblBindToDataSourceNote.Location = new System.Drawing.Point(8, 176);
 			this.lblBindToDataSourceNote.Size = new System.Drawing.Size(400, 20);
 			this.lblBindToDataSourceNote.Name = "lblBindToDataSourceNote";
 			// 
@@ -1183,6 +1193,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// ultraLabelEx2
 			// 
 			this.ultraLabelEx2.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabelEx2.Height = 24;
 			this.ultraLabelEx2.Name = "ultraLabelEx2";
 			// 
 			// pnlFeaturePicker
@@ -1200,6 +1211,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// ultraLabelEx3
 			// 
 			this.ultraLabelEx3.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabelEx3.Height = 24;
 			this.ultraLabelEx3.Name = "ultraLabelEx3";
 			// 
 			// pnlAppearanceBrowser
@@ -1222,25 +1234,25 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// lblPresetsHeading5
 			// 
-			this.lblPresetsHeading5.Location = new System.Drawing.Point(8, 156);
+			this.lblPresetsHeading5.Location = new System.Drawing.Point(8, 120);
 			this.lblPresetsHeading5.Size = new System.Drawing.Size(400, 20);
 			this.lblPresetsHeading5.Name = "lblPresetsHeading5";
 			// 
 			// lblPresetsHeading4
 			// 
-			this.lblPresetsHeading4.Location = new System.Drawing.Point(8, 184);
+			this.lblPresetsHeading4.Location = new System.Drawing.Point(8, 92);
 			this.lblPresetsHeading4.Size = new System.Drawing.Size(400, 20);
 			this.lblPresetsHeading4.Name = "lblPresetsHeading4";
 			// 
 			// lblPresetsHeading3
 			// 
-			this.lblPresetsHeading3.Location = new System.Drawing.Point(8, 212);
+			this.lblPresetsHeading3.Location = new System.Drawing.Point(8, 64);
 			this.lblPresetsHeading3.Size = new System.Drawing.Size(400, 20);
 			this.lblPresetsHeading3.Name = "lblPresetsHeading3";
 			// 
 			// lblPresetsHeading2
 			// 
-			this.lblPresetsHeading2.Location = new System.Drawing.Point(8, 240);
+			this.lblPresetsHeading2.Location = new System.Drawing.Point(8, 36);
 			this.lblPresetsHeading2.Size = new System.Drawing.Size(400, 20);
 			this.lblPresetsHeading2.Name = "lblPresetsHeading2";
 			// 
@@ -1295,8 +1307,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// lblBeforeApplyPreset
 			// 
-			this.lblBeforeApplyPreset.Location = new System.Drawing.Point(8, 268);
-			this.lblBeforeApplyPreset.Size = new System.Drawing.Size(400, 20);
+			this.lblBeforeApplyPreset.Location = new System.Drawing.Point(8, 122);
+			this.lblBeforeApplyPreset.Size = new System.Drawing.Size(244, 20);
 			this.lblBeforeApplyPreset.Name = "lblBeforeApplyPreset";
 			// 
 			// lblBasicSettings1
@@ -1379,133 +1391,133 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			// 
 			// lblColumnArrangementHeading3_1
 			// 
-			this.lblColumnArrangementHeading3_1.Location = new System.Drawing.Point(8, 68);
+			this.lblColumnArrangementHeading3_1.Location = new System.Drawing.Point(8, 228);
 			this.lblColumnArrangementHeading3_1.Size = new System.Drawing.Size(400, 20);
 			this.lblColumnArrangementHeading3_1.Name = "lblColumnArrangementHeading3_1";
 			// 
 			// lblColumnArrangementHeading3
 			// 
-			this.lblColumnArrangementHeading3.Location = new System.Drawing.Point(8, 96);
+			this.lblColumnArrangementHeading3.Location = new System.Drawing.Point(8, 200);
 			this.lblColumnArrangementHeading3.Size = new System.Drawing.Size(400, 20);
 			this.lblColumnArrangementHeading3.Name = "lblColumnArrangementHeading3";
 			// 
 			// lblColumnArrangementHeading2
 			// 
-			this.lblColumnArrangementHeading2.Location = new System.Drawing.Point(8, 124);
+			this.lblColumnArrangementHeading2.Location = new System.Drawing.Point(8, 144);
 			this.lblColumnArrangementHeading2.Size = new System.Drawing.Size(400, 20);
 			this.lblColumnArrangementHeading2.Name = "lblColumnArrangementHeading2";
 			// 
 			// lblColumnArrangementHeading1
 			// 
-			this.lblColumnArrangementHeading1.Location = new System.Drawing.Point(8, 152);
+			this.lblColumnArrangementHeading1.Location = new System.Drawing.Point(8, 60);
 			this.lblColumnArrangementHeading1.Size = new System.Drawing.Size(400, 20);
 			this.lblColumnArrangementHeading1.Name = "lblColumnArrangementHeading1";
 			// 
 			// lblColumnArrangementOverview1
 			// 
-			this.lblColumnArrangementOverview1.Location = new System.Drawing.Point(8, 180);
+			this.lblColumnArrangementOverview1.Location = new System.Drawing.Point(8, 32);
 			this.lblColumnArrangementOverview1.Size = new System.Drawing.Size(400, 20);
 			this.lblColumnArrangementOverview1.Name = "lblColumnArrangementOverview1";
 			// 
 			// lblColumnArrangementHeading1_1
 			// 
-			this.lblColumnArrangementHeading1_1.Location = new System.Drawing.Point(8, 208);
+			this.lblColumnArrangementHeading1_1.Location = new System.Drawing.Point(8, 88);
 			this.lblColumnArrangementHeading1_1.Size = new System.Drawing.Size(400, 20);
 			this.lblColumnArrangementHeading1_1.Name = "lblColumnArrangementHeading1_1";
 			// 
 			// lblColumnArrangementHeading1_2
 			// 
-			this.lblColumnArrangementHeading1_2.Location = new System.Drawing.Point(8, 236);
+			this.lblColumnArrangementHeading1_2.Location = new System.Drawing.Point(8, 116);
 			this.lblColumnArrangementHeading1_2.Size = new System.Drawing.Size(400, 20);
 			this.lblColumnArrangementHeading1_2.Name = "lblColumnArrangementHeading1_2";
 			// 
 			// lblColumnArrangementHeading2_1
 			// 
-			this.lblColumnArrangementHeading2_1.Location = new System.Drawing.Point(8, 264);
+			this.lblColumnArrangementHeading2_1.Location = new System.Drawing.Point(8, 172);
 			this.lblColumnArrangementHeading2_1.Size = new System.Drawing.Size(400, 20);
 			this.lblColumnArrangementHeading2_1.Name = "lblColumnArrangementHeading2_1";
 			// 
 			// lblDataSchema1
 			// 
-			this.lblDataSchema1.Location = new System.Drawing.Point(8, 182);
+			this.lblDataSchema1.Location = new System.Drawing.Point(8, 32);
 			this.lblDataSchema1.Size = new System.Drawing.Size(400, 20);
 			this.lblDataSchema1.Name = "lblDataSchema1";
 			// 
 			// lblDataSchemaHeading1
 			// 
-			this.lblDataSchemaHeading1.Location = new System.Drawing.Point(8, 210);
+			this.lblDataSchemaHeading1.Location = new System.Drawing.Point(8, 204);
 			this.lblDataSchemaHeading1.Size = new System.Drawing.Size(400, 20);
 			this.lblDataSchemaHeading1.Name = "lblDataSchemaHeading1";
 			// 
 			// lblDataSchemaHeading1_3
 			// 
-			this.lblDataSchemaHeading1_3.Location = new System.Drawing.Point(8, 238);
+			this.lblDataSchemaHeading1_3.Location = new System.Drawing.Point(8, 288);
 			this.lblDataSchemaHeading1_3.Size = new System.Drawing.Size(400, 20);
 			this.lblDataSchemaHeading1_3.Name = "lblDataSchemaHeading1_3";
 			// 
 			// lblDataSchemaHeading1_1
 			// 
-			this.lblDataSchemaHeading1_1.Location = new System.Drawing.Point(8, 266);
+			this.lblDataSchemaHeading1_1.Location = new System.Drawing.Point(8, 232);
 			this.lblDataSchemaHeading1_1.Size = new System.Drawing.Size(400, 20);
 			this.lblDataSchemaHeading1_1.Name = "lblDataSchemaHeading1_1";
 			// 
 			// lblDataSchemaHeading1_2
 			// 
-			this.lblDataSchemaHeading1_2.Location = new System.Drawing.Point(8, 294);
+			this.lblDataSchemaHeading1_2.Location = new System.Drawing.Point(8, 260);
 			this.lblDataSchemaHeading1_2.Size = new System.Drawing.Size(400, 20);
 			this.lblDataSchemaHeading1_2.Name = "lblDataSchemaHeading1_2";
 			// 
 			// lblDataSchemaHeading2
 			// 
-			this.lblDataSchemaHeading2.Location = new System.Drawing.Point(8, 322);
+			this.lblDataSchemaHeading2.Location = new System.Drawing.Point(8, 316);
 			this.lblDataSchemaHeading2.Size = new System.Drawing.Size(400, 20);
 			this.lblDataSchemaHeading2.Name = "lblDataSchemaHeading2";
 			// 
 			// lblBandAndColumnSettingsHeading6
 			// 
-			this.lblBandAndColumnSettingsHeading6.Location = new System.Drawing.Point(8, 36);
+			this.lblBandAndColumnSettingsHeading6.Location = new System.Drawing.Point(8, 180);
 			this.lblBandAndColumnSettingsHeading6.Size = new System.Drawing.Size(400, 20);
 			this.lblBandAndColumnSettingsHeading6.Name = "lblBandAndColumnSettingsHeading6";
 			// 
 			// lblBandAndColumnSettingsHeading1
 			// 
-			this.lblBandAndColumnSettingsHeading1.Location = new System.Drawing.Point(8, 64);
+			this.lblBandAndColumnSettingsHeading1.Location = new System.Drawing.Point(8, 40);
 			this.lblBandAndColumnSettingsHeading1.Size = new System.Drawing.Size(400, 20);
 			this.lblBandAndColumnSettingsHeading1.Name = "lblBandAndColumnSettingsHeading1";
 			// 
 			// lblBandAndColumnSettingsHeading5
 			// 
-			this.lblBandAndColumnSettingsHeading5.Location = new System.Drawing.Point(8, 92);
+			this.lblBandAndColumnSettingsHeading5.Location = new System.Drawing.Point(8, 152);
 			this.lblBandAndColumnSettingsHeading5.Size = new System.Drawing.Size(400, 20);
 			this.lblBandAndColumnSettingsHeading5.Name = "lblBandAndColumnSettingsHeading5";
 			// 
 			// lblBandAndColumnSettingsHeading3
 			// 
-			this.lblBandAndColumnSettingsHeading3.Location = new System.Drawing.Point(8, 120);
+			this.lblBandAndColumnSettingsHeading3.Location = new System.Drawing.Point(8, 96);
 			this.lblBandAndColumnSettingsHeading3.Size = new System.Drawing.Size(400, 20);
 			this.lblBandAndColumnSettingsHeading3.Name = "lblBandAndColumnSettingsHeading3";
 			// 
 			// lblBandAndColumnSettingsHeading2
 			// 
-			this.lblBandAndColumnSettingsHeading2.Location = new System.Drawing.Point(8, 148);
+			this.lblBandAndColumnSettingsHeading2.Location = new System.Drawing.Point(8, 68);
 			this.lblBandAndColumnSettingsHeading2.Size = new System.Drawing.Size(400, 20);
 			this.lblBandAndColumnSettingsHeading2.Name = "lblBandAndColumnSettingsHeading2";
 			// 
 			// lblBandAndColumnSettingsHeading4
 			// 
-			this.lblBandAndColumnSettingsHeading4.Location = new System.Drawing.Point(8, 176);
+			this.lblBandAndColumnSettingsHeading4.Location = new System.Drawing.Point(8, 124);
 			this.lblBandAndColumnSettingsHeading4.Size = new System.Drawing.Size(400, 20);
 			this.lblBandAndColumnSettingsHeading4.Name = "lblBandAndColumnSettingsHeading4";
 			// 
 			// lblBandAndColumnSettingsHeading7
 			// 
-			this.lblBandAndColumnSettingsHeading7.Location = new System.Drawing.Point(8, 204);
+			this.lblBandAndColumnSettingsHeading7.Location = new System.Drawing.Point(8, 208);
 			this.lblBandAndColumnSettingsHeading7.Size = new System.Drawing.Size(400, 20);
 			this.lblBandAndColumnSettingsHeading7.Name = "lblBandAndColumnSettingsHeading7";
 			// 
 			// lblBandAndColumnSettingsHeading8
 			// 
-			this.lblBandAndColumnSettingsHeading8.Location = new System.Drawing.Point(8, 232);
+			this.lblBandAndColumnSettingsHeading8.Location = new System.Drawing.Point(8, 236);
 			this.lblBandAndColumnSettingsHeading8.Size = new System.Drawing.Size(400, 20);
 			this.lblBandAndColumnSettingsHeading8.Name = "lblBandAndColumnSettingsHeading8";
 			// 
@@ -1552,7 +1564,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			this.Name = "UltraGridDesignerDialog";
 			this.Padding = new System.Windows.Forms.Padding(0, 0, 0, 44);
 			this.ShowInTaskbar = false;
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.HelpButtonClicked += new System.ComponentModel.CancelEventHandler(this.HelpButton_Clicked);
 			this.Closed += new System.EventHandler(this.UltraGridDesignerDialog_Closed);
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.UltraGridDesignerDialog_Closing);

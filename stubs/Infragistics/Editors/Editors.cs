@@ -53,6 +53,8 @@ namespace Infragistics.Win.UltraWinEditors
 
 		public object Value { get { return box.Text; } set { box.Text = value == null ? "" : value.ToString(); } }
 		public bool Multiline { get { return box.Multiline; } set { box.Multiline = value; } }
+		/// <summary>Mono gives the box its one-line height again when its handle is made; lays it out anew so a multiline box fills the editor.</summary>
+		protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
 		public bool ReadOnly { get { return box.ReadOnly; } set { box.ReadOnly = value; } }
 		public ScrollBars Scrollbars { get { return box.ScrollBars; } set { box.ScrollBars = value; } }
 		public int TextLength { get { return box.TextLength; } }
