@@ -264,9 +264,11 @@ namespace HouseKeeper.Tests
             Run(() =>
             {
                 UltraGrid grid;
-                HostForm host = Open(out grid);
+                HostForm host = Open(out grid, false);
+                grid.DataSource = new BindingList<Payment>();
                 UltraGridBand band = grid.DisplayLayout.Bands[0];
                 band.UseRowLayout = true;
+                bool cells = false;
                 band.Columns["Amount"].RowLayoutColumnInfo.OriginX = 4;
                 string answer = "cmdCancel";
                 Ui.OnDialog = d =>
@@ -280,6 +282,10 @@ namespace HouseKeeper.Tests
                     if (d.GetType().Name == "RowLayoutDesignerDialog")
                     {
                         object page = Ui.Field(d, "rowLayoutPageControl");
+                        // the layout area shows the band's cells to drag though the source has no rows
+                        UIElement area = ((UltraControlBase)Ui.Field(page, "rowLayoutGridControl")).UIElement;
+                        area.VerifyChildElements(true);
+                        cells = area.GetDescendant(typeof(CellUIElement)) != null;
                         Ui.Get<UltraButton>(page, "cmdSaveLayoutAs").PerformClick();
                         Ui.Get<UltraComboEditor>(page, "comboBoxLayout").SelectedIndex = 0;
                         Ui.Get<UltraButton>(page, "cmdResetLayout").PerformClick();
@@ -291,6 +297,7 @@ namespace HouseKeeper.Tests
                 };
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.Equal(4, grid.DisplayLayout.Bands[0].Columns["Amount"].RowLayoutColumnInfo.OriginX);
+                Assert.True(cells);
 
                 answer = "cmdOK";
                 Ui.Click(host.Verbs, "Grid Designer...");

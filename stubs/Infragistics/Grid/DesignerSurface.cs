@@ -273,7 +273,7 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>A row standing for a group of rows with the same value.</summary>
     public class UltraGridGroupByRow : UltraGridRow
     {
-        internal UltraGridGroupByRow(UltraGridBase grid, object value) : base(grid, value) { }
+        internal UltraGridGroupByRow(UltraGridBase grid, object value) : base(grid, value, grid.Rows) { }
     }
 
     public class CardSettings
@@ -407,10 +407,10 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                 }
             }
-            // the end line: what follows it (the rest of a longer file written over) is not read
-            sb.Append(End).Append('\n');
             var bytes = Encoding.UTF8.GetBytes(sb.ToString());
             stream.Write(bytes, 0, bytes.Length);
+            // a stream written over (a longer layout file) ends where the layout does
+            if (stream.CanSeek) stream.SetLength(stream.Position);
         }
 
         internal static void Load(UltraGridLayout layout, Stream stream, PropertyCategories categories)
@@ -418,7 +418,6 @@ namespace Infragistics.Win.UltraWinGrid
             string text = new StreamReader(stream, Encoding.UTF8).ReadToEnd();
             foreach (var line in text.Split('\n'))
             {
-                if (line == End) break;
                 var parts = line.Split('\t');
                 if (parts.Length != 3) continue;
                 bool look = parts[0].EndsWith("Appearance");
@@ -478,8 +477,6 @@ namespace Infragistics.Win.UltraWinGrid
         {
             return t.IsEnum || t.IsPrimitive || t == typeof(string) || t == typeof(Color) || t == typeof(Size) || t == typeof(Point);
         }
-
-        private const string End = "End";
 
         /// <summary>Writes the simple settings of the target (those that differ from the defaults object's, when given).</summary>
         private static void Write(StringBuilder sb, string path, object target, object defaults = null)

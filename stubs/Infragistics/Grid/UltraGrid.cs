@@ -1,7 +1,9 @@
 // Stands in for Infragistics.Win.UltraWinGrid.UltraGrid (and its base UltraGridBase): a grid that
 // shows its DataSource through a composed DataGridView. Rows and cells read and write the bound
-// items; row/cell fore colours, column layout, the group-by prompt and band summaries are shown. In
-// design mode a grid without columns shows the designer's prompt area (its own UI elements) instead.
+// items (a child band's rows are the list in the parent item's field; in design mode a band without
+// rows has one sample row, which the row layout designer lays out); row/cell fore colours, column
+// layout, the group-by prompt and band summaries are shown. In design mode a grid without columns
+// shows the designer's prompt area (its own UI elements) instead.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -257,7 +259,7 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridRow row;
             if (!rowsByItem.TryGetValue(item, out row))
             {
-                row = new UltraGridRow(this, item);
+                row = new UltraGridRow(this, item, rows);
                 rowsByItem.Add(item, row);
             }
             row.Index = index;
@@ -594,22 +596,69 @@ namespace Infragistics.Win.UltraWinGrid
     public class RowsCollection : IEnumerable<UltraGridRow>
     {
         private readonly UltraGridBase grid;
+        private readonly UltraGridRow parent;
+        private readonly UltraGridBand band;
+        private readonly Dictionary<object, UltraGridRow> childRows = new Dictionary<object, UltraGridRow>();
+        private UltraGridRow sample;
         internal RowsCollection(UltraGridBase grid) { this.grid = grid; }
+
+        /// <summary>A child band's rows under a row: the list in the row's item's field named as the band.</summary>
+        internal RowsCollection(UltraGridRow parent, UltraGridBand band)
+        {
+            grid = parent.Grid;
+            this.parent = parent;
+            this.band = band;
+        }
+
+        private IList List
+        {
+            get
+            {
+                if (parent == null) return grid.Manager == null ? null : grid.Manager.List;
+                PropertyDescriptor field = parent.ListObject == null ? null : parent.ParentCollection.Fields.Find(band.Key, true);
+                return field == null ? null : field.GetValue(parent.ListObject) as IList;
+            }
+        }
+
+        /// <summary>The fields of the rows' items.</summary>
+        internal PropertyDescriptorCollection Fields
+        {
+            get
+            {
+                IList list = List;
+                if (list == null) return PropertyDescriptorCollection.Empty;
+                return parent == null ? grid.Manager.GetItemProperties() : ListBindingHelper.GetListItemProperties(list);
+            }
+        }
+
+        /// <summary>In design mode a band without rows has one sample row (of no item), which the designers lay out.</summary>
+        private bool Sample
+        {
+            get { IList list = List; return (list == null || list.Count == 0) && grid.Site != null && grid.Site.DesignMode; }
+        }
 
         public int Count
         {
-            get { CurrencyManager manager = grid.Manager; return manager == null ? 0 : manager.Count; }
+            get { IList list = List; return Sample ? 1 : list == null ? 0 : list.Count; }
         }
 
         public UltraGridRow this[int index]
         {
             get
             {
-                CurrencyManager manager = grid.Manager;
-                if (manager == null || index < 0 || index >= manager.Count) throw new ArgumentOutOfRangeException("index");
-                return grid.RowFor(manager.List[index], index);
+                IList list = List;
+                if (index == 0 && Sample) return sample ?? (sample = new UltraGridRow(grid, null, this));
+                if (list == null || index < 0 || index >= list.Count) throw new ArgumentOutOfRangeException("index");
+                if (parent == null) return grid.RowFor(list[index], index);
+                UltraGridRow row;
+                if (!childRows.TryGetValue(list[index], out row)) childRows.Add(list[index], row = new UltraGridRow(grid, list[index], this));
+                row.Index = index;
+                return row;
             }
         }
+
+        /// <summary>The band of the rows.</summary>
+        internal UltraGridBand Band { get { return band ?? grid.Band0; } }
 
         public IEnumerator<UltraGridRow> GetEnumerator()
         {
@@ -628,17 +677,18 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly CellsCollection cells;
         private bool selected;
 
-        internal UltraGridRow(UltraGridBase grid, object item)
+        internal UltraGridRow(UltraGridBase grid, object item, RowsCollection collection)
         {
             this.grid = grid;
             ListObject = item;
+            ParentCollection = collection;
             cells = new CellsCollection(this);
         }
 
         internal UltraGridBase Grid { get { return grid; } }
         internal object ListObject { get; private set; }
         public int Index { get; internal set; }
-        public UltraGridBand Band { get { return grid.Band0; } }
+        public UltraGridBand Band { get { return ParentCollection.Band; } }
         public CellsCollection Cells { get { return cells; } }
         public Appearance Appearance { get; } = new Appearance();
         /// <summary>Left out of print and export.</summary>
@@ -647,9 +697,20 @@ namespace Infragistics.Win.UltraWinGrid
         public bool AutoPreviewEnabled { get; set; }
         public int AutoPreviewHeight { get; set; }
         /// <summary>The collection the row is in.</summary>
-        public RowsCollection ParentCollection { get { return grid.Rows; } }
-        /// <summary>The row's child bands (the stand-in shows band 0's rows only: none).</summary>
-        public ChildBandsCollection ChildBands { get; } = new ChildBandsCollection();
+        public RowsCollection ParentCollection { get; private set; }
+
+        /// <summary>The rows of each child band of the row's band under the row.</summary>
+        public ChildBandsCollection ChildBands
+        {
+            get
+            {
+                var childBands = new ChildBandsCollection();
+                if (Band != null && Band.Layout != null)
+                    foreach (UltraGridBand child in Band.Layout.Bands)
+                        if (child.ParentBand == Band) childBands.Add(new UltraGridChildBand { Rows = new RowsCollection(this, child) });
+                return childBands;
+            }
+        }
         /// <summary>The grid adds rows through its own buttons, so no row is the add-row.</summary>
         public bool IsAddRow { get { return false; } }
 
@@ -746,8 +807,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private PropertyDescriptor Field()
         {
-            CurrencyManager manager = row.Grid.Manager;
-            return manager == null ? null : manager.GetItemProperties().Find(Column.Key, true);
+            return row.ListObject == null ? null : row.ParentCollection.Fields.Find(Column.Key, true);
         }
     }
 
@@ -755,6 +815,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly List<UltraGridChildBand> list = new List<UltraGridChildBand>();
         public int Count { get { return list.Count; } }
+        internal void Add(UltraGridChildBand childBand) { list.Add(childBand); }
         public UltraGridChildBand this[int index] { get { return list[index]; } }
         public IEnumerator<UltraGridChildBand> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
