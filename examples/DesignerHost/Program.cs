@@ -39,7 +39,8 @@ namespace DesignerHost
             FillVerbs();
             FillSmartTag();
             MenuStrip menu = new MenuStrip();
-            Toolbox.DropDownItems.Add(componentType.Name, null, delegate { Drop(componentType); });
+            // enabled again after the new component's dialog, as after a verb's (see FillVerbs)
+            Toolbox.DropDownItems.Add(componentType.Name, null, delegate { Drop(componentType); Enabled = true; });
             menu.Items.AddRange(new ToolStripItem[] { Verbs, SmartTag, Toolbox });
             Control view = (Control)Surface.View;
             view.Dock = DockStyle.Left;

@@ -202,9 +202,10 @@ namespace HouseKeeper.Tests
                             Ui.Get<UltraButton>(preferences, "okButton").PerformClick();
                         };
                         Ui.Get<UltraButton>(wizard, "preferencesButton").PerformClick();
-                        Ui.Get<UltraButton>(wizard, "button4").PerformClick();
+                        Ui.Get<UltraButton>(wizard, "button1").PerformClick();
                     };
-                    host.Drop(typeof(UltraChart));
+                    Ui.Click(host.Toolbox, "UltraChart");
+                    Assert.True(host.Enabled);
                     Assert.Equal(new[] { "The changes take effect the next time a chart is added." }, Ui.Messages);
                     DesignerSettings kept = DesignerSettings.Load("ChartDesignerSettings");
                     Assert.False(kept.LaunchOnce);
