@@ -318,6 +318,7 @@ namespace HouseKeeper.Tests
                 {
                     Ui.Call(Ui.Field(d, "compositeChartWizardLabel"), "OnClick", EventArgs.Empty);
                     CompositeChartWizardPane pane = Ui.Get<CompositeChartWizardPane>(d, "compositeChartWizardPane1");
+                    Assert.Equal(0, Ui.Get<UltraToolbarsDockArea>(pane, "_CompositeChartWizardPane_Toolbars_Dock_Area_Top").Height);
                     PressOnItsTab(pane, "addChartAreaButton");
                     UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(pane, "ultraToolbarsManager1");
                     Ui.Call(tools, "OnToolClick", tools.Tools["addXAxisButtonTool"]);

@@ -319,7 +319,7 @@ namespace Infragistics.Win.UltraWinToolbars
     }
 
     // The top area shows the toolbars' buttons, wrapped into as many rows as its width needs, and is
-    // as high as they are; the other areas stay empty.
+    // as high as they are; the other areas, and a top area without tools, stay empty and take no height.
     public class UltraToolbarsDockArea : UltraControlBase
     {
         private readonly FlowLayoutPanel row = new FlowLayoutPanel { Dock = DockStyle.Fill };
@@ -353,7 +353,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
-            if (row.Controls.Count > 0) height = row.GetPreferredSize(new Size(width, 0)).Height;
+            height = row.Controls.Count > 0 ? row.GetPreferredSize(new Size(width, 0)).Height : 0;
             base.SetBoundsCore(x, y, width, height, specified);
         }
 
