@@ -463,6 +463,8 @@ namespace HouseKeeper.Tests
                 HostForm host = Open(out chart);
                 Ui.OnDialog = areas =>
                 {
+                    PropertyGrid grid = Ui.Get<PropertyGrid>(areas, "propertyGrid");
+                    Assert.True(((Control)Ui.Field(grid, "property_grid_view")).Right <= grid.Width);
                     AddTwoRemoveFirst(areas, "Chart Area");
                     Ui.Get<RoundBorderListBox>(areas, "listBox").SelectedIndex = 0;
                     Ui.OnDialog = axes =>
@@ -471,7 +473,7 @@ namespace HouseKeeper.Tests
                         ClickTool(axes, "Horizontal Axis");
                         axes.DialogResult = DialogResult.OK;
                     };
-                    ClickEditButton(Ui.Get<PropertyGrid>(areas, "propertyGrid"), "Axes");
+                    ClickEditButton(grid, "Axes");
                     areas.DialogResult = DialogResult.OK;
                 };
                 ClickEditButton(host.Properties, "CompositeChart.ChartAreas");

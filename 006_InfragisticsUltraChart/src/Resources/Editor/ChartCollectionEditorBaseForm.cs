@@ -110,6 +110,10 @@ namespace Infragistics.UltraChart.Resources.Editor
 		protected override void OnLoad(EventArgs e)
 		{
 			base.OnLoad(e);
+			// Mono's auto-scaling widens the grid's inner view past the grid (the grid sized it
+			// before scaling it); resizing the grid lays the view out again, buttons and all.
+			this.propertyGrid.Width++;
+			this.propertyGrid.Width--;
 			this.listBox.Items.Clear();
 			foreach (object item in this.collection)
 				this.listBox.Items.Add(item);
