@@ -202,9 +202,10 @@ namespace HouseKeeper.Tests
                             Ui.Get<UltraButton>(preferences, "okButton").PerformClick();
                         };
                         Ui.Get<UltraButton>(wizard, "preferencesButton").PerformClick();
-                        Ui.Get<UltraButton>(wizard, "button4").PerformClick();
+                        Ui.Get<UltraButton>(wizard, "button1").PerformClick();
                     };
-                    host.Drop(typeof(UltraChart));
+                    Ui.Click(host.Toolbox, "UltraChart");
+                    Assert.True(host.Enabled);
                     Assert.Equal(new[] { "The changes take effect the next time a chart is added." }, Ui.Messages);
                     DesignerSettings kept = DesignerSettings.Load("ChartDesignerSettings");
                     Assert.False(kept.LaunchOnce);
@@ -317,6 +318,7 @@ namespace HouseKeeper.Tests
                 {
                     Ui.Call(Ui.Field(d, "compositeChartWizardLabel"), "OnClick", EventArgs.Empty);
                     CompositeChartWizardPane pane = Ui.Get<CompositeChartWizardPane>(d, "compositeChartWizardPane1");
+                    Assert.Equal(0, Ui.Get<UltraToolbarsDockArea>(pane, "_CompositeChartWizardPane_Toolbars_Dock_Area_Top").Height);
                     PressOnItsTab(pane, "addChartAreaButton");
                     UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(pane, "ultraToolbarsManager1");
                     Ui.Call(tools, "OnToolClick", tools.Tools["addXAxisButtonTool"]);
@@ -461,6 +463,8 @@ namespace HouseKeeper.Tests
                 HostForm host = Open(out chart);
                 Ui.OnDialog = areas =>
                 {
+                    PropertyGrid grid = Ui.Get<PropertyGrid>(areas, "propertyGrid");
+                    Assert.True(((Control)Ui.Field(grid, "property_grid_view")).Right <= grid.Width);
                     AddTwoRemoveFirst(areas, "Chart Area");
                     Ui.Get<RoundBorderListBox>(areas, "listBox").SelectedIndex = 0;
                     Ui.OnDialog = axes =>
@@ -469,7 +473,7 @@ namespace HouseKeeper.Tests
                         ClickTool(axes, "Horizontal Axis");
                         axes.DialogResult = DialogResult.OK;
                     };
-                    ClickEditButton(Ui.Get<PropertyGrid>(areas, "propertyGrid"), "Axes");
+                    ClickEditButton(grid, "Axes");
                     areas.DialogResult = DialogResult.OK;
                 };
                 ClickEditButton(host.Properties, "CompositeChart.ChartAreas");
