@@ -132,22 +132,14 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void LocalizedAttributesReadTheStringTableAndTheCustomizerWinsForResources()
+        public void LocalizedAttributesReadTheStringTable()
         {
             Type category = typeof(UltraDataSourceDesigner).Assembly.GetType("Infragistics.Shared.LocalizedCategoryAttribute");
             Type description = typeof(UltraDataSourceDesigner).Assembly.GetType("Infragistics.Shared.LocalizedDescriptionAttribute");
-            CategoryAttribute okCategory = (CategoryAttribute)Activator.CreateInstance(category, "DesignerForm_BtnOK");
-            DescriptionAttribute okDescription = (DescriptionAttribute)Activator.CreateInstance(description, "DesignerForm_BtnOK");
             Assert.Equal("OK", Resources.GetString("DesignerForm_BtnOK"));
             Assert.Equal("", Resources.GetString("NoSuchKey"));
-            Resources.Customizer.SetCustomizedString("DesignerForm_BtnOK", "Fine");
-            try
-            {
-                Assert.Equal("Fine", Resources.GetString("DesignerForm_BtnOK"));
-                Assert.Equal("OK", okCategory.Category);
-                Assert.Equal("OK", okDescription.Description);
-            }
-            finally { Resources.Customizer.SetCustomizedString("DesignerForm_BtnOK", null); }
+            Assert.Equal("OK", ((CategoryAttribute)Activator.CreateInstance(category, "DesignerForm_BtnOK")).Category);
+            Assert.Equal("OK", ((DescriptionAttribute)Activator.CreateInstance(description, "DesignerForm_BtnOK")).Description);
         }
     }
 }

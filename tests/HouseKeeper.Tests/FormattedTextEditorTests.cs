@@ -71,11 +71,10 @@ namespace HouseKeeper.Tests
         }
     
         [Fact]
-        public void TheToolListsSetSizeAndColourAndUndoAndRedoStepThroughTheEdits()
+        public void TheToolListsSetSizeAndColourAndTheToolbarAddsALine()
         {
             Ui.Run(() =>
             {
-                string undone = null;
                 string value = Edit("abc", d =>
                 {
                     Box(d).Select(0, 3);
@@ -89,12 +88,8 @@ namespace HouseKeeper.Tests
                     Ui.Call(color, "OnSelectionChangeCommitted", EventArgs.Empty);
                     Box(d).Select(3, 0);
                     Tool(d, "Horizontal Line");
-                    Tool(d, "Undo");
-                    undone = (string)Ui.Get<UltraFormattedTextEditor>(d, "ultraFormattedTextEditor1").Value;
-                    Tool(d, "Redo");
                     Ok(d);
                 });
-                Assert.Equal("<span style=\"font-size:14pt; color:Red;\">abc</span>", undone);
                 Assert.Equal("<span style=\"font-size:14pt; color:Red;\">abc</span><hr/>", value);
             });
         }

@@ -49,6 +49,13 @@ namespace HouseKeeper.Tests
             return (TimeForm)Ui.Click("C&alendar").MdiChildren.Last();
         }
 
+        // The subjects of the appointments written to the file: a count line, then one line each.
+        static string[] Saved()
+        {
+            string[] lines = File.ReadAllLines(Appointments);
+            return lines.Skip(1).Take(int.Parse(lines[0])).Select(l => l.Split('\t')[2]).ToArray();
+        }
+
         static string[] Listed(TimeForm calendar, string radio)
         {
             Ui.Get<RadioButton>(calendar, radio).PerformClick();
@@ -117,10 +124,10 @@ namespace HouseKeeper.Tests
                 ((Button)view.Controls.Find("add", true)[0]).PerformClick();
                 view.Controls.Find("subject", true)[0].Text = "Tax";
                 ((Button)view.Controls.Find("add", true)[0]).PerformClick();
-                Assert.Equal(new[] { "Dentist", "Tax" }, Ui.Get<UltraCalendarInfo>(Calendar(), "ultraCalendarInfo1").Appointments.Select(a => a.Subject));
+                Assert.Equal(new[] { "Dentist", "Tax" }, Saved());
                 ((ListView)view.Controls.Find("list", true)[0]).Items[0].Selected = true;
                 ((Button)view.Controls.Find("remove", true)[0]).PerformClick();
-                Assert.Equal(new[] { "Tax" }, Ui.Get<UltraCalendarInfo>(Calendar(), "ultraCalendarInfo1").Appointments.Select(a => a.Subject));
+                Assert.Equal(new[] { "Tax" }, Saved());
                 File.Delete(Appointments);
             });
         }

@@ -861,6 +861,7 @@ namespace WindowsApplication2.Account
 				// comboBoxgroup.
 				NewGroup NewGroup = new NewGroup();
 				NewGroup.ShowDialog();	
+				NewGroup.Dispose();
 			}
 			catch (Exception ex)
 			{

@@ -265,6 +265,7 @@ namespace WindowsApplication2.Banks
                 // shows the empty-list message.
                 EditBank_list.EditParamVal = Convert.ToString(ultraGrid1.ActiveRow.Cells[0].Value);
                 EditBank_list.ShowDialog();
+                EditBank_list.Dispose();
 
                 // Reloads whether the dialog was confirmed or cancelled, so edits saved by
                 // EditBank appear in the grid.
@@ -295,6 +296,7 @@ namespace WindowsApplication2.Banks
                     {
                         NewBank bank_Add = new NewBank();
                         bank_Add.ShowDialog();
+                        bank_Add.Dispose();
                         refresh_data();
                     }
                     catch (Exception ex)
@@ -322,6 +324,7 @@ namespace WindowsApplication2.Banks
                             EditBank EditBank_list = new EditBank();
                             EditBank_list.EditParamVal = Convert.ToString(ultraGrid1.ActiveRow.Cells[0].Value);
                             EditBank_list.ShowDialog();
+                            EditBank_list.Dispose();
                             refresh_data();
                         }
                         else

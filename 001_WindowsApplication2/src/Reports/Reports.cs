@@ -349,6 +349,7 @@ namespace WindowsApplication2.Reports
                         frm.ParamTransactionID = System.Convert.ToString(ultraGrid1.Rows[e.RowIndex].Cells["transactiontID"].Value);
 
                     frm.ShowDialog();
+                    frm.Dispose();
 
                     Refersh_dataGrid();
 
@@ -359,6 +360,7 @@ namespace WindowsApplication2.Reports
 
                         frm.ParamfutureDepositeID = System.Convert.ToString(ultraGrid1.Rows[e.RowIndex].Cells["depositID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
 
                     Refersh_dataGrid();
                 }
@@ -570,6 +572,7 @@ namespace WindowsApplication2.Reports
 
 
             frmFilter.ShowDialog();
+            frmFilter.Dispose();
             // Reads the dialog's static result after the modal dialog closes, whatever button
             // closed it.
             txtAccountName.Text = FilterAccountName.strfilteraccountName;
@@ -602,6 +605,7 @@ namespace WindowsApplication2.Reports
 
 
             frmFilter.ShowDialog();
+            frmFilter.Dispose();
             txtCategories.Text = FilterCategories.strfiltercategories;
             show_sorting();
         }
@@ -627,6 +631,7 @@ namespace WindowsApplication2.Reports
 
 
             frmFilter.ShowDialog();
+            frmFilter.Dispose();
             // date1 becomes the range start and date2 the range end.
             txtdate.Text = FilterDate.date1;
             dateTimePicker1.Text = FilterDate.date2;
@@ -649,7 +654,7 @@ namespace WindowsApplication2.Reports
         {
             ultraGridExcelExporter1.Export(this.ultraGrid1, Application.StartupPath + "\\cydeno.xls");
             // Opens the exported file with the program the shell associates with .xls.
-            System.Diagnostics.Process.Start(@"c:\cydeno.xls");
+            System.Diagnostics.Process.Start(Application.StartupPath + "\\cydeno.xls");
         }
 
         private void ultraButton3_Click(object sender, EventArgs e)

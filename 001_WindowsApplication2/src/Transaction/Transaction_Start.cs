@@ -2259,6 +2259,7 @@ namespace WindowsApplication2.Transaction
                         EditTrans.ParamAccountGroup = Convert.ToString(ultraGrid1.ActiveRow.Cells["accountGroup"].Value);
                         EditTrans.ParamAccountName = Convert.ToString(ultraGrid1.ActiveRow.Cells["accountName"].Value);
                         EditTrans.ShowDialog();
+                        EditTrans.Dispose();
                         Refersh_dataGrid();
                     }
                     else
@@ -2283,6 +2284,7 @@ namespace WindowsApplication2.Transaction
                             newfutureDeposite.ParamAccountGroup = Convert.ToString(ultraGrid1.ActiveRow.Cells["accountGroup"].Value);
                            
                             newfutureDeposite.ShowDialog();
+                            newfutureDeposite.Dispose();
                             Refersh_dataGrid();
 
                         }
@@ -2291,6 +2293,7 @@ namespace WindowsApplication2.Transaction
                             WindowsApplication2.futureDeposite.NewfutreDeposite newfutureDeposite;
                             newfutureDeposite = new WindowsApplication2.futureDeposite.NewfutreDeposite();
                             newfutureDeposite.ShowDialog();
+                            newfutureDeposite.Dispose();
                             Refersh_dataGrid();
                         }
                     }
@@ -2510,6 +2513,7 @@ namespace WindowsApplication2.Transaction
                     EditTrans.ParamAccountGroup = Convert.ToString(ultraGrid1.ActiveRow.Cells["accountGroup"].Value);
                     EditTrans.ParamAccountName = Convert.ToString(ultraGrid1.ActiveRow.Cells["accountName"].Value);
                     EditTrans.ShowDialog();
+                    EditTrans.Dispose();
                     Refersh_dataGrid();
                 }
                 else
@@ -2520,6 +2524,7 @@ namespace WindowsApplication2.Transaction
                     EditfutreDeposite.ParamAccountGroup = Convert.ToString(ultraGrid1.ActiveRow.Cells["accountGroup"].Value);
                     EditfutreDeposite.ParamAccountName = Convert.ToString(ultraGrid1.ActiveRow.Cells["accountName"].Value);
                     EditfutreDeposite.ShowDialog();
+                    EditfutreDeposite.Dispose();
                     Refersh_dataGrid();
 
                 }

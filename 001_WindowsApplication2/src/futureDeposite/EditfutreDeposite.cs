@@ -1217,6 +1217,7 @@ namespace WindowsApplication2.futureDeposite
                     WindowsApplication2.Transaction.NewReference exNewReference = new WindowsApplication2.Transaction.NewReference();
                     exNewReference.ParamDepositID = txtDepositID.Text;
                     exNewReference.ShowDialog();
+                    exNewReference.Dispose();
                 }
                 #endregion
             }

@@ -8,15 +8,10 @@ using System.ComponentModel.Design;
 
 namespace Infragistics.Shared
 {
-    /// <summary>Strings set here win over a library's string tables.</summary>
+    /// <summary>Customized strings win over a library's string tables; nothing here customizes one.</summary>
     public class ResourceCustomizer
     {
         private readonly Dictionary<string, string> strings = new Dictionary<string, string>();
-
-        public void SetCustomizedString(string name, string value)
-        {
-            if (value == null) strings.Remove(name); else strings[name] = value;
-        }
 
         /// <summary>The customized text, or null when the string is not customized.</summary>
         public string GetCustomizedString(string name)
