@@ -105,10 +105,10 @@ namespace Infragistics.Win.UltraWinGrid
             View.Invalidate();
         }
 
-        /// <summary>Writes the edit in progress into the data source.</summary>
+        /// <summary>Writes the edit in progress into the data source; throws when the cell's text can't be taken.</summary>
         public void UpdateData()
         {
-            View.EndEdit();
+            if (!View.EndEdit()) throw new InvalidOperationException("The edited cell's value is not valid for its column.");
             if (Manager != null) Manager.EndCurrentEdit();
         }
 

@@ -8,7 +8,7 @@ namespace Infragistics.Win.Misc
 {
     public class UltraLabel : UltraControlBase
     {
-        private readonly Label label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft, BackColor = Color.Transparent };
+        private readonly Label label = new Label { Dock = DockStyle.Fill, BackColor = Color.Transparent };
         private readonly LabelElement element;
         private Appearance appearance;
         private AppearanceData resolved;
@@ -55,6 +55,9 @@ namespace Infragistics.Win.Misc
             if (font != null) label.Font = font;
             label.Image = appearance == null ? null : appearance.Image as Image;
             label.ImageAlign = ContentAlignment.MiddleLeft;
+            // text from the top, as a WinForms label draws it, unless the appearance aligns it otherwise
+            VAlign v = appearance == null ? VAlign.Default : appearance.TextVAlign;
+            label.TextAlign = v == VAlign.Middle ? ContentAlignment.MiddleLeft : v == VAlign.Bottom ? ContentAlignment.BottomLeft : ContentAlignment.TopLeft;
             Invalidate();
         }
 

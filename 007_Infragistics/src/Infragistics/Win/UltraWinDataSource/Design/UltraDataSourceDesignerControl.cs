@@ -256,7 +256,17 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 
 		private void btnAddRow_Click(object sender, EventArgs e)
 		{
-			this.ultraGridDataEntry.UpdateData();
+			if (this.ultraDataSource.Band.Columns.Count == 0)
+				return;
+			try
+			{
+				this.ultraGridDataEntry.UpdateData();
+			}
+			catch (InvalidOperationException)
+			{
+				MessageBox.Show(this, Resources.GetString("UltraDataSourceDesigner_FailedToUpdateDataMessage"), Resources.GetString("UltraDataSourceDesigner_FailedToUpdateDataTitle"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 			this.ultraDataSource.Rows.Add(new object[0]);
 		}
 

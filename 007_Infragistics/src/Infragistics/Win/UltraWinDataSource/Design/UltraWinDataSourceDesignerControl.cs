@@ -360,7 +360,10 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 					// The saved location is applied only when it lies on a screen, so a monitor
 					// that was removed cannot leave the dialog off screen.
 					if ( s.Bounds.Contains( p ) )
+					{
+						this.StartPosition = FormStartPosition.Manual;
 						this.Location = p;
+					}
 
 					// Width and height are stored as client size, not outer size; they must be
 					// read and written the same way.
