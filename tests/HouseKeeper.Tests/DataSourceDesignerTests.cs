@@ -82,6 +82,38 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
+        public void AddRowWaitsForAColumnAndOkReportsAValueTheColumnCantTake()
+        {
+            Ui.Run(() =>
+            {
+                HostForm host = Ui.Design("UltraDataSource");
+                UltraDataSource ds = (UltraDataSource)host.Component;
+                int rowsWithoutColumns = -1;
+                Ui.OnDialog = d =>
+                {
+                    UltraDataSourceDesignerControl control = Ui.Get<UltraDataSourceDesignerControl>(d, "ultraDataSourceDesigner1");
+                    control.Mode = UltraDataSourceDesignerControlMode.DataEntry;
+                    ((Button)control.Controls.Find("btnAddRow", true)[0]).PerformClick();
+                    rowsWithoutColumns = ds.Rows.Count;
+                    control.Mode = UltraDataSourceDesignerControlMode.Schema;
+                    Ui.Get<TextBox>(control, "txtKey").Text = "D";
+                    Ui.Get<ComboBox>(control, "comboDataType").SelectedItem = typeof(decimal);
+                    ((Button)control.Controls.Find("btnAddColumn", true)[0]).PerformClick();
+                    control.Mode = UltraDataSourceDesignerControlMode.DataEntry;
+                    ((Button)control.Controls.Find("btnAddRow", true)[0]).PerformClick();
+                    DataGridView view = Ui.Get<UltraGrid>(control, "ultraGridDataEntry").Controls.OfType<DataGridView>().First();
+                    view.CurrentCell = view.Rows[0].Cells[0];
+                    view.BeginEdit(true);
+                    view.EditingControl.Text = "7x";
+                    Ui.Get<UltraButton>(d, "ultraButtonOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Edit Data Schema...");
+                Assert.Equal(0, rowsWithoutColumns);
+                Assert.Equal(Resources.GetString("UltraDataSourceDesigner_FailedToUpdateDataMessage"), Assert.Single(Ui.Messages));
+            });
+        }
+
+        [Fact]
         public void TheSmartTagSetsAllowAddAndAllowDeleteAndShowsTheDesigner()
         {
             Ui.Run(() =>
