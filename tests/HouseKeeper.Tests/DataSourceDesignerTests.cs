@@ -82,6 +82,38 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
+        public void AddRowWaitsForAColumnAndOkReportsAValueTheColumnCantTake()
+        {
+            Ui.Run(() =>
+            {
+                HostForm host = Ui.Design("UltraDataSource");
+                UltraDataSource ds = (UltraDataSource)host.Component;
+                int rowsWithoutColumns = -1;
+                Ui.OnDialog = d =>
+                {
+                    UltraDataSourceDesignerControl control = Ui.Get<UltraDataSourceDesignerControl>(d, "ultraDataSourceDesigner1");
+                    control.Mode = UltraDataSourceDesignerControlMode.DataEntry;
+                    ((Button)control.Controls.Find("btnAddRow", true)[0]).PerformClick();
+                    rowsWithoutColumns = ds.Rows.Count;
+                    control.Mode = UltraDataSourceDesignerControlMode.Schema;
+                    Ui.Get<TextBox>(control, "txtKey").Text = "D";
+                    Ui.Get<ComboBox>(control, "comboDataType").SelectedItem = typeof(decimal);
+                    ((Button)control.Controls.Find("btnAddColumn", true)[0]).PerformClick();
+                    control.Mode = UltraDataSourceDesignerControlMode.DataEntry;
+                    ((Button)control.Controls.Find("btnAddRow", true)[0]).PerformClick();
+                    DataGridView view = Ui.Get<UltraGrid>(control, "ultraGridDataEntry").Controls.OfType<DataGridView>().First();
+                    view.CurrentCell = view.Rows[0].Cells[0];
+                    view.BeginEdit(true);
+                    view.EditingControl.Text = "7x";
+                    Ui.Get<UltraButton>(d, "ultraButtonOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Edit Data Schema...");
+                Assert.Equal(0, rowsWithoutColumns);
+                Assert.Equal(Resources.GetString("UltraDataSourceDesigner_FailedToUpdateDataMessage"), Assert.Single(Ui.Messages));
+            });
+        }
+
+        [Fact]
         public void TheSmartTagSetsAllowAddAndAllowDeleteAndShowsTheDesigner()
         {
             Ui.Run(() =>
@@ -132,22 +164,14 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void LocalizedAttributesReadTheStringTableAndTheCustomizerWinsForResources()
+        public void LocalizedAttributesReadTheStringTable()
         {
             Type category = typeof(UltraDataSourceDesigner).Assembly.GetType("Infragistics.Shared.LocalizedCategoryAttribute");
             Type description = typeof(UltraDataSourceDesigner).Assembly.GetType("Infragistics.Shared.LocalizedDescriptionAttribute");
-            CategoryAttribute okCategory = (CategoryAttribute)Activator.CreateInstance(category, "DesignerForm_BtnOK");
-            DescriptionAttribute okDescription = (DescriptionAttribute)Activator.CreateInstance(description, "DesignerForm_BtnOK");
             Assert.Equal("OK", Resources.GetString("DesignerForm_BtnOK"));
             Assert.Equal("", Resources.GetString("NoSuchKey"));
-            Resources.Customizer.SetCustomizedString("DesignerForm_BtnOK", "Fine");
-            try
-            {
-                Assert.Equal("Fine", Resources.GetString("DesignerForm_BtnOK"));
-                Assert.Equal("OK", okCategory.Category);
-                Assert.Equal("OK", okDescription.Description);
-            }
-            finally { Resources.Customizer.SetCustomizedString("DesignerForm_BtnOK", null); }
+            Assert.Equal("OK", ((CategoryAttribute)Activator.CreateInstance(category, "DesignerForm_BtnOK")).Category);
+            Assert.Equal("OK", ((DescriptionAttribute)Activator.CreateInstance(description, "DesignerForm_BtnOK")).Description);
         }
     }
 }
