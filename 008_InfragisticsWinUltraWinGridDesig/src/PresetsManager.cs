@@ -16,7 +16,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 		private const string PRESETS_REG_KEY = @"Software\Infragistics\UltraWinGrid\Presets";
 		private const string PRESET_FILE_PATTERN = "*.xml";
 
-		/// <summary>The text the combos show for the standard preset folder.</summary>
+		/// <summary>The text the combos show for the default (custom) preset folder.</summary>
 		internal string DefaultPresetFolderLiteral
 		{
 			get { return "(Default)"; }
@@ -83,12 +83,12 @@ namespace Infragistics.Win.UltraWinGrid.Design
 		internal void SetStandardFolderSearchOption( bool search ) { SetValue( "SearchStandardFolder", search ? 1 : 0 ); }
 
 		/// <summary>
-		/// The folder of the control type's presets for the platform: the shared standard folder, or
-		/// the user's own one. Created when missing.
+		/// The folder of the control type's presets for the platform: the user's own (custom) one, or
+		/// the shared standard folder. Created when missing.
 		/// </summary>
-		internal DirectoryInfo GetPresetsFolderForType( string targetTypeName, PresetsPlatform platform, bool standardFolder )
+		internal DirectoryInfo GetPresetsFolderForType( string targetTypeName, PresetsPlatform platform, bool customFolder )
 		{
-			string root = Environment.GetFolderPath( standardFolder ? Environment.SpecialFolder.CommonApplicationData : Environment.SpecialFolder.ApplicationData );
+			string root = Environment.GetFolderPath( customFolder ? Environment.SpecialFolder.ApplicationData : Environment.SpecialFolder.CommonApplicationData );
 			if ( string.IsNullOrEmpty( root ) )
 				root = Path.GetTempPath();
 			DirectoryInfo dir = new DirectoryInfo( Path.Combine( Path.Combine( Path.Combine( root, "Presets" ), platform.ToString() ), targetTypeName ?? "Control" ) );
@@ -102,7 +102,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 		{
 			if ( presetInfo == null || presetInfo.FileInfo == null )
 				return false;
-			DirectoryInfo dir = this.GetPresetsFolderForType( targetTypeName, platform, true );
+			DirectoryInfo dir = this.GetPresetsFolderForType( targetTypeName, platform, false );
 			return string.Equals( presetInfo.FileInfo.DirectoryName.TrimEnd( Path.DirectorySeparatorChar ), dir.FullName.TrimEnd( Path.DirectorySeparatorChar ), StringComparison.OrdinalIgnoreCase );
 		}
 
@@ -134,9 +134,9 @@ namespace Infragistics.Win.UltraWinGrid.Design
 		/// <summary>The presets of the type in the standard (or the user's own) folder of the control type.</summary>
 		internal ArrayList GetPresetsFiles( string targetTypeName, PresetType presetType, PresetsPlatform platform, bool standardFolder )
 		{
-			if ( ( standardFolder && !this.GetStandardFolderSearchOption() ) )
+			if ( standardFolder ? !this.GetStandardFolderSearchOption() : !this.GetCustomFolderSearchOption() )
 				return new ArrayList();
-			return GetPresetsFiles( targetTypeName, presetType, new PresetFolderInfo[] { new PresetFolderInfo( this.GetPresetsFolderForType( targetTypeName, platform, standardFolder ), true ) } );
+			return GetPresetsFiles( targetTypeName, presetType, new PresetFolderInfo[] { new PresetFolderInfo( this.GetPresetsFolderForType( targetTypeName, platform, !standardFolder ), true ) } );
 		}
 
 		/// <summary>The presets of the type in the given folders (each file read for its name, description and type).</summary>

@@ -109,15 +109,18 @@ namespace HouseKeeper.Tests
                 int committed = 0, cancelled = 0;
                 host.Host.TransactionClosed += (s, e) => { if (e.TransactionCommitted) committed++; else cancelled++; };
                 string[] pages = null;
+                bool applyOn = true;
                 Ui.OnDialog = d =>
                 {
                     pages = new[] { Select(d, "nodeFeaturePicker"), Select(d, "nodeAppearanceBrowser"), Select(d, "nodeControlSettings") };
+                    applyOn = Ui.Get<UltraButton>(d, "cmdApply").Enabled;
                     grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
                     Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
                 };
                 Ui.MessageAnswer = DialogResult.No;
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.Equal(new[] { "N", "O", "G" }, pages);
+                Assert.False(applyOn);
                 Assert.Single(Ui.Messages);
                 Assert.Equal(1, cancelled);
                 Assert.Equal(ViewStyleBand.Vertical, grid.DisplayLayout.ViewStyleBand);
@@ -244,7 +247,7 @@ namespace HouseKeeper.Tests
         [Fact]
         public void ANewPresetInitializedFromTheGridIsSavedAndAppliesBack()
         {
-            string file = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Presets", "Win", "UltraGrid", "Mine.xml");
+            string file = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Presets", "Win", "UltraGrid", "Mine.xml");
             try
             {
                 Run(() =>

@@ -112,7 +112,7 @@ namespace Infragistics.Win.UltraWinGrid
         public AutoFitStyle AutoFitStyle { get { return autoFitStyle; } set { autoFitStyle = value; Changed(); } }
 
         private ViewStyleBand viewStyleBand;
-        public ViewStyleBand ViewStyleBand { get { return viewStyleBand; } set { viewStyleBand = value; Changed(); } }
+        public ViewStyleBand ViewStyleBand { get { return viewStyleBand; } set { if (viewStyleBand == value) return; viewStyleBand = value; Changed(); } }
 
         internal void Changed()
         {

@@ -1,7 +1,7 @@
 // Stands in for Infragistics.Win.UltraWinGrid.UltraGrid (and its base UltraGridBase): a grid that
 // shows its DataSource through a composed DataGridView. Rows and cells read and write the bound
 // items (a child band's rows are the list in the parent item's field; in design mode a band without
-// rows has one sample row, which the row layout designer lays out); row/cell fore colours, column
+// rows has one sample row, which the row layout designer lays out and an unbound grid shows); row/cell fore colours, column
 // layout, the group-by prompt and band summaries are shown. In design mode a grid without columns
 // shows the designer's prompt area (its own UI elements) instead.
 using System;
@@ -167,6 +167,9 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         bool IGridDesignInfo.DesignMode { get; set; }
+
+        /// <summary>Whether the grid is being designed: on a design surface, or a designer's preview grid.</summary>
+        internal bool InDesign { get { return ((IGridDesignInfo)this).DesignMode || (Site != null && Site.DesignMode); } }
 
         /// <summary>Builds band 0 (and a band per child list) with a column per field, without binding.</summary>
         void IGridDesignInfo.ExtractDataStructure(object dataSource, string dataMember)
@@ -422,7 +425,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             CurrencyManager manager = Manager;
             if (Band0 == null) return;
-            // an unbound grid shows its band's columns without rows
+            // an unbound grid shows its band's columns without rows (being designed, its sample row)
             PropertyDescriptorCollection properties = manager == null ? null : manager.GetItemProperties();
             List<UltraGridColumn> wanted = DisplayOrder(Band0.Columns).Where(c => properties == null || properties.Find(c.Key, true) != null).ToList();
             if (RightToLeft == RightToLeft.Yes) wanted.Reverse();
@@ -438,7 +441,7 @@ namespace Infragistics.Win.UltraWinGrid
                 shown.ValueType = column.DataType;
                 View.Columns.Add(shown);
             }
-            if (manager == null) return;
+            if (manager == null) { if (View.Columns.Count > 0 && rows.Count > 0) View.Rows.Add(rows.Count); return; }
             View.DataSource = dataSource;
             View.DataMember = dataMember;
             ApplyLayout();
@@ -631,10 +634,10 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        /// <summary>In design mode a band without rows has one sample row (of no item), which the designers lay out.</summary>
+        /// <summary>In design mode a band without rows has one sample row (of no item), which the designers lay out and an unbound grid shows.</summary>
         private bool Sample
         {
-            get { IList list = List; return (list == null || list.Count == 0) && grid.Site != null && grid.Site.DesignMode; }
+            get { IList list = List; return (list == null || list.Count == 0) && grid.InDesign; }
         }
 
         public int Count
