@@ -94,6 +94,7 @@ namespace HouseKeeper.Tests
             {
                 UltraGrid grid;
                 HostForm host = Open(out grid, false);
+                bool bandTree = false;
                 Ui.OnDialog = d =>
                 {
                     switch (d.GetType().Name)
@@ -114,6 +115,7 @@ namespace HouseKeeper.Tests
                             ((ComboBox)schema.Controls.Find("comboDataType", true)[0]).SelectedItem = typeof(decimal);
                             add("Amount", "btnAddColumn");
                             add("Splits", "btnAddBand");
+                            bandTree = schema.Controls.Find("treeBands", true)[0].Visible;
                             Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
                             break;
                         case "EditSchemaSaveOptionsDialog":
@@ -129,6 +131,7 @@ namespace HouseKeeper.Tests
                 Assert.Equal("Payee", grid.DisplayLayout.Bands[0].Columns[0].Key);
                 Assert.Equal(typeof(decimal), grid.DisplayLayout.Bands[0].Columns["Amount"].DataType);
                 Assert.Equal("Splits", grid.DisplayLayout.Bands[1].Key);
+                Assert.True(bandTree);
                 source.Band.Columns.Add("Memo");
                 Assert.True(grid.DisplayLayout.Bands[0].Columns.Exists("Memo"));
             });
@@ -269,6 +272,7 @@ namespace HouseKeeper.Tests
                 UltraGridBand band = grid.DisplayLayout.Bands[0];
                 band.UseRowLayout = true;
                 bool cells = false;
+                string saved = null;
                 band.Columns["Amount"].RowLayoutColumnInfo.OriginX = 4;
                 string answer = "cmdCancel";
                 Ui.OnDialog = d =>
@@ -287,6 +291,7 @@ namespace HouseKeeper.Tests
                         area.VerifyChildElements(true);
                         cells = area.GetDescendant(typeof(CellUIElement)) != null;
                         Ui.Get<UltraButton>(page, "cmdSaveLayoutAs").PerformClick();
+                        saved = Ui.Get<UltraComboEditor>(page, "comboBoxLayout").Text;
                         Ui.Get<UltraComboEditor>(page, "comboBoxLayout").SelectedIndex = 0;
                         Ui.Get<UltraButton>(page, "cmdResetLayout").PerformClick();
                         Ui.Get<Button>(d, answer).PerformClick();
@@ -298,6 +303,7 @@ namespace HouseKeeper.Tests
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.Equal(4, grid.DisplayLayout.Bands[0].Columns["Amount"].RowLayoutColumnInfo.OriginX);
                 Assert.True(cells);
+                Assert.Equal("1 saved layout", saved);
 
                 answer = "cmdOK";
                 Ui.Click(host.Verbs, "Grid Designer...");

@@ -1,6 +1,7 @@
 // Stands in for Infragistics.Win.UltraWinEditors.UltraComboEditor: a drop-down list (a composed
 // ComboBox) over a DataTable, whose Value is the picked row's ValueMember, or over its own value-list
-// items, whose Value is the picked item's data value; in the DropDown style a typed text is the value.
+// items, whose Value is the picked item's data value; in the DropDown style (also the Default one) a
+// typed or set text is shown and is the value.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -9,7 +10,7 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraComboEditor : UltraControlBase, ISupportInitialize
     {
-        private readonly ComboBox list = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly ComboBox list = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown };
         private readonly ValueListItemsCollection items = new ValueListItemsCollection();
 
         public UltraComboEditor()
@@ -46,7 +47,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
         /// <summary>The index of the item whose text is the text, or -1.</summary>
         public int FindString(string text) { return list.FindStringExact(text); }
-        public DropDownStyle DropDownStyle { get { return list.DropDownStyle == ComboBoxStyle.DropDown ? DropDownStyle.DropDown : DropDownStyle.DropDownList; } set { list.DropDownStyle = value == DropDownStyle.DropDown ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList; } }
+        public DropDownStyle DropDownStyle { get { return list.DropDownStyle == ComboBoxStyle.DropDown ? DropDownStyle.DropDown : DropDownStyle.DropDownList; } set { list.DropDownStyle = value == DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; } }
         public string NullText { get; set; }
         public ImageList ImageList { get; set; }
         public Appearance Appearance { get; set; }

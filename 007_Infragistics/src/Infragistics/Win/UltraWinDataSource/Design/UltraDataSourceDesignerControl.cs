@@ -15,7 +15,7 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 	#region UltraDataSourceDesignerControl class
 
 	/// <summary>
-	/// Edits an UltraDataSource: its bands and their columns on the Schema page (the navigation tree
+	/// Edits an UltraDataSource: its bands and their columns on the Schema page (the tree of bands
 	/// picks the band), its rows in the data-entry grid on the Data page, and a copy of it in a file on
 	/// the Save/Load page. Every edit marks the control dirty.
 	/// </summary>
@@ -100,12 +100,18 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 		}
 
 		/// <summary>
-		/// Whether the tree of bands is shown; without it the root band is edited.
+		/// Whether the navigation between the pages (their tabs) is shown; without it only the page
+		/// of the Mode is.
 		/// </summary>
 		public bool ShowNavigationTree
 		{
-			get { return !this.splitContainer.Panel1Collapsed; }
-			set { this.splitContainer.Panel1Collapsed = !value; }
+			get { return this.tabControl.SizeMode != TabSizeMode.Fixed; }
+			set
+			{
+				this.tabControl.Appearance = value ? TabAppearance.Normal : TabAppearance.FlatButtons;
+				this.tabControl.ItemSize = value ? Size.Empty : new Size(0, 1);
+				this.tabControl.SizeMode = value ? TabSizeMode.Normal : TabSizeMode.Fixed;
+			}
 		}
 
 		#endregion // Properties
