@@ -67,6 +67,7 @@ namespace HouseKeeper.Tests
 
                 Ui.OnDialog = d =>
                 {
+                    ((Button)d.Controls.Find("btnDeleteRow", true)[0]).PerformClick();
                     AddColumnAndRow(d, "C", "c3");
                     UltraGrid grid = Ui.Get<UltraGrid>(Ui.Field(d, "ultraDataSourceDesigner1"), "ultraGridDataEntry");
                     grid.Rows[0].Cells["A"].Value = "changed";

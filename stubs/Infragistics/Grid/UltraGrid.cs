@@ -328,6 +328,15 @@ namespace Infragistics.Win.UltraWinGrid
             if (View.DataSource != dataSource) BuildColumns(true);
         }
 
+        /// <summary>A disposed grid stops following its source (its view's list handler would otherwise still
+        /// take the source's changes, e.g. a row deleted in a later dialog over the same source).</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && listenedManager != null) listenedManager.ListChanged -= Manager_ListChanged;
+            if (disposing) View.DataSource = null;
+            base.Dispose(disposing);
+        }
+
         private void Manager_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.Reset) rowsByItem.Clear();
