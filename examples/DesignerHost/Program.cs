@@ -33,7 +33,10 @@ namespace DesignerHost
             Host = (IDesignerHost)Surface.GetService(typeof(IDesignerHost));
             new TransactionUndo(Host);
             Component = Host.CreateComponent(componentType);
+            if (Component is Control) ((Control)Component).Parent = (Control)Host.RootComponent;
             Properties.SelectedObject = Component;
+            // the PropertyGrid lets go of the component before the designed form (and with it the control) goes
+            ((IComponentChangeService)Host).ComponentRemoving += (s, e) => { if (e.Component == Host.RootComponent) Properties.SelectedObject = null; };
             Verbs.DropDownOpening += delegate { FillVerbs(); };
             SmartTag.DropDownOpening += delegate { FillSmartTag(); };
             FillVerbs();

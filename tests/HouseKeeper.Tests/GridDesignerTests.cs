@@ -155,7 +155,9 @@ namespace HouseKeeper.Tests
                 {
                     Select(d, "nodeFeaturePicker");
                     UltraTree tree = Ui.Get<UltraTree>(Ui.Field(d, "featurePickerPageControl"), "treeFeatures");
-                    tree.GetNodeByKey("B1").CheckedState = CheckState.Checked;
+                    TreeView view = Ui.Get<TreeView>(tree, "View");
+                    view.SelectedNode = Ui.Get<TreeNode>(tree.GetNodeByKey("B1"), "View");
+                    Ui.Call(view, "OnKeyDown", new KeyEventArgs(Keys.Space));   // space ticks the node's check box
                     caption = tree.GetNodeByKey("B1").Text;
                     Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
                 };

@@ -365,7 +365,7 @@ namespace Infragistics.Win.UltraWinGrid
             View.AutoSizeColumnsMode = layout.AutoFitStyle == AutoFitStyle.ResizeAllColumns
                 ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             if (layout.Appearance != null && !layout.Appearance.BackColor.IsEmpty) View.BackgroundColor = layout.Appearance.BackColor;
-            groupByBox.Visible = layout.ViewStyleBand == ViewStyleBand.OutlookGroupBy;
+            groupByBox.Visible = layout.ViewStyleBand == ViewStyleBand.OutlookGroupBy && !ShowsDesignerPrompt;
             groupByBox.Text = layout.GroupByBox.Prompt;
             View.ColumnHeadersDefaultCellStyle.WrapMode = o.WrapHeaderText == DefaultableBoolean.False ? DataGridViewTriState.False : DataGridViewTriState.True;
 

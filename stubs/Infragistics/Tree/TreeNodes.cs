@@ -42,7 +42,9 @@ namespace Infragistics.Win.UltraWinTree
             NodeAppearance = new Appearance();
             SelectedNodeAppearance = new Appearance();
         }
-        public NodeStyle NodeStyle { get; set; }
+        private NodeStyle nodeStyle;
+        internal UltraTreeNode Owner;
+        public NodeStyle NodeStyle { get { return nodeStyle; } set { nodeStyle = value; if (Owner != null) Owner.ShowCheck(); } }
         public Appearance NodeAppearance { get; set; }
         public Appearance SelectedNodeAppearance { get; set; }
         public int NodeSpacingBefore { get; set; }
@@ -169,7 +171,7 @@ namespace Infragistics.Win.UltraWinTree
             Key = key;
             this.text = text;
             nodes = new TreeNodesCollection(null, this);
-            Override = new Override();
+            Override = new Override { Owner = this };
         }
 
         public Override Override { get; private set; }
@@ -226,8 +228,38 @@ namespace Infragistics.Win.UltraWinTree
                 if (checkedState == value) return;
                 checkedState = value;
                 if (View != null && View.Checked != (value == CheckState.Checked)) View.Checked = value == CheckState.Checked;
+                // An option among its siblings: checking it clears the one checked before.
+                if (value == CheckState.Checked && IsOption && parentCollection != null)
+                    foreach (var s in parentCollection)
+                        if (s != this && s.IsOption && s.checkedState == CheckState.Checked) { s.checkedState = CheckState.Unchecked; s.ShowCheck(); }
+                ShowCheck();
                 if (Control != null) Control.OnChecked(this);
             }
+        }
+
+        /// <summary>The style in force: the node's own, else its collection's, its level's or the tree's.</summary>
+        internal NodeStyle Style
+        {
+            get
+            {
+                int level = 0;
+                for (var p = Parent; p != null; p = p.Parent) level++;
+                var tree = Control;
+                foreach (var o in new[] { Override, parentCollection == null ? null : parentCollection.Override,
+                    tree == null ? null : tree.NodeLevelOverrides[level], tree == null ? null : tree.Override })
+                    if (o != null && o.NodeStyle != NodeStyle.Default) return o.NodeStyle;
+                return NodeStyle.Default;
+            }
+        }
+
+        private bool IsOption { get { return Style == NodeStyle.OptionButton || Style == NodeStyle.ListBoxItem; } }
+
+        /// <summary>Shows the node's check box or option button (the tree's state images), if its style has one.</summary>
+        internal void ShowCheck()
+        {
+            if (View == null) return;
+            int box = Style == NodeStyle.CheckBox ? 0 : IsOption ? 2 : -1;
+            View.StateImageIndex = box < 0 ? -1 : box + (checkedState == CheckState.Checked ? 1 : 0);
         }
 
         /// <summary>Scrolls the tree so the node shows.</summary>
@@ -273,6 +305,7 @@ namespace Infragistics.Win.UltraWinTree
         {
             View = new TreeNode(Text ?? "") { Tag = this, Checked = checkedState == CheckState.Checked };
             nodes.CreateViews(View.Nodes);
+            ShowCheck();
             if (expanded) View.Expand();
             return View;
         }

@@ -33,7 +33,33 @@ namespace Infragistics.Win.UltraWinTree
                 var node = e.Node == null ? null : e.Node.Tag as UltraTreeNode;
                 if (node != null && e.Action != TreeViewAction.Unknown) node.CheckedState = e.Node.Checked ? CheckState.Checked : CheckState.Unchecked;
             };
+            // Check boxes and option buttons are state images; a click on one or the space key
+            // sets the node's CheckedState as code does.
+            View.StateImageList = new ImageList();
+            foreach (var state in new[] { ButtonState.Normal, ButtonState.Checked })
+                View.StateImageList.Images.Add(Glyph(g => ControlPaint.DrawCheckBox(g, 1, 1, 13, 13, state)));
+            foreach (var state in new[] { ButtonState.Normal, ButtonState.Checked })
+                View.StateImageList.Images.Add(Glyph(g => ControlPaint.DrawRadioButton(g, 1, 1, 13, 13, state)));
+            View.NodeMouseClick += delegate(object s, TreeNodeMouseClickEventArgs e)
+            {
+                if (View.HitTest(e.Location).Location == TreeViewHitTestLocations.StateImage) Toggle(e.Node);
+            };
+            View.KeyDown += delegate(object s, KeyEventArgs e) { if (e.KeyCode == Keys.Space) Toggle(View.SelectedNode); };
             Controls.Add(View);
+        }
+
+        private static Image Glyph(Action<Graphics> draw)
+        {
+            var b = new Bitmap(16, 16);
+            using (var g = Graphics.FromImage(b)) draw(g);
+            return b;
+        }
+
+        private static void Toggle(TreeNode view)
+        {
+            var node = view == null ? null : view.Tag as UltraTreeNode;
+            if (node == null || !node.Enabled || view.StateImageIndex < 0) return;
+            node.CheckedState = node.CheckedState == CheckState.Checked && node.Style == NodeStyle.CheckBox ? CheckState.Unchecked : CheckState.Checked;
         }
 
         public event AfterNodeChangedEventHandler AfterCheck;
