@@ -90,6 +90,7 @@ namespace HouseKeeper.Tests
                 HostForm host = Ui.Design("UltraDataSource");
                 UltraDataSource ds = (UltraDataSource)host.Component;
                 int rowsWithoutColumns = -1;
+                bool stayedOpen = false;
                 Ui.OnDialog = d =>
                 {
                     UltraDataSourceDesignerControl control = Ui.Get<UltraDataSourceDesignerControl>(d, "ultraDataSourceDesigner1");
@@ -107,8 +108,11 @@ namespace HouseKeeper.Tests
                     view.BeginEdit(true);
                     view.EditingControl.Text = "7x";
                     Ui.Get<UltraButton>(d, "ultraButtonOK").PerformClick();
+                    stayedOpen = d.DialogResult == DialogResult.None;
+                    Ui.Get<UltraButton>(d, "ultraButtonCancel").PerformClick();
                 };
                 Ui.Click(host.Verbs, "Edit Data Schema...");
+                Assert.True(stayedOpen);
                 Assert.Equal(0, rowsWithoutColumns);
                 Assert.Equal(Resources.GetString("UltraDataSourceDesigner_FailedToUpdateDataMessage"), Assert.Single(Ui.Messages));
             });

@@ -340,6 +340,9 @@ namespace Infragistics.Win.UltraWinGrid
         private void Manager_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.Reset) rowsByItem.Clear();
+            // the view leaves its current cell first, while its rows are still there (Mono's view throws
+            // leaving a cell whose row the reset took away)
+            if (e.ListChangedType == ListChangedType.Reset && View.CurrentCell != null) { View.CancelEdit(); View.CurrentCell = null; }
             // a changed schema (a data source component's reset, a field added or removed) reshapes the bands,
             // unless a designer is rebuilding the data source
             var design = dataSource as Infragistics.Win.UltraWinDataSource.IDataSourceDesignInfo;

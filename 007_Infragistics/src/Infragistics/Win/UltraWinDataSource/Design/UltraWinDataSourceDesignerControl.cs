@@ -300,6 +300,8 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 					SR.GetString("UltraDataSourceDesigner_FailedToUpdateDataTitle"),
 					MessageBoxButtons.OK, 
 					MessageBoxIcon.Error);
+				// OK's DialogResult would close the dialog with the transaction still open.
+				this.DialogResult = DialogResult.None;
 				return;
 			}
 
