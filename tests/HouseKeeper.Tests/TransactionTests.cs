@@ -48,6 +48,7 @@ namespace HouseKeeper.Tests
                 Row(40, -10, 7);
                 Transaction_Start register = Open();
                 UltraGrid grid = Grid(register);
+                Assert.True(grid.DisplayLayout.Bands[0].Columns["transactiontID"].Hidden);
                 Assert.Equal(new[] { 150.0, 130.0, 120.0 }, new[] { 0, 1, 2 }.Select(i => Convert.ToDouble(grid.Rows[i].Cells["currentTotal"].Value)));
                 Assert.Equal(Color.LightGray, grid.Rows[2].Appearance.ForeColor);
                 Assert.Equal(-20m, Ui.Get<UltraCurrencyEditor>(register, "LblReaultthisMonth").Value);
@@ -144,7 +145,7 @@ namespace HouseKeeper.Tests
                 Ui.Call(register, "ultracomboCategory_Enter_1", null, EventArgs.Empty);
                 ((ComboBox)Ui.Get<UltraComboEditor>(register, "ultracomboCategory").Controls[0]).SelectedValue = "Food";
                 Ui.Call(register, "ultracomboCategorySplit_Enter", null, EventArgs.Empty);
-                ((ComboBox)Ui.Get<UltraComboEditor>(register, "ultracomboCategorySplit").Controls[0]).SelectedValue = "Shop";
+                ((ComboBox)Ui.Get<UltraComboEditor>(register, "ultracomboCategorySplit").Controls[0]).Text = "Shop";
                 Ui.Get<UltraCalendarCombo>(register, "ultraCalendarCombo2").Value = DateTime.Today.AddDays(-10);
                 Ui.Get<UltraCurrencyEditor>(register, "ultraCurrencyEditor2").Value = 100;
                 Ui.Call(register, "btnAcion_Click", null, EventArgs.Empty);

@@ -1,7 +1,7 @@
 // Stands in for Infragistics.Win.UltraWinEditors.UltraComboEditor: a drop-down list (a composed
 // ComboBox) over a DataTable, whose Value is the picked row's ValueMember, or over its own value-list
 // items, whose Value is the picked item's data value; in the DropDown style (also the Default one) a
-// typed or set text is shown and is the value.
+// typed or set text is shown and is the value (a typed text naming a row of the DataTable, that row's).
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -106,6 +106,13 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get
             {
+                // in the DropDown style a typed text naming a row of the list is that row's value
+                int typed = list.DataSource != null && list.SelectedIndex < 0 && list.DropDownStyle == ComboBoxStyle.DropDown ? list.FindStringExact(list.Text) : -1;
+                if (typed >= 0)
+                {
+                    PropertyDescriptor field = TypeDescriptor.GetProperties(list.Items[typed]).Find(list.ValueMember, true);
+                    return field == null ? list.Items[typed] : field.GetValue(list.Items[typed]);
+                }
                 if (list.DataSource != null) return list.SelectedIndex < 0 ? null : list.SelectedValue ?? list.SelectedItem;
                 if (SelectedItem != null) return SelectedItem.DataValue;
                 return list.DropDownStyle == ComboBoxStyle.DropDown && list.Text.Length > 0 ? list.Text : null;

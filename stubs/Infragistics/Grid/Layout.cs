@@ -269,8 +269,10 @@ namespace Infragistics.Win.UltraWinGrid
         public int Count { get { return list.Count; } }
         public UltraGridBand this[int index] { get { return list[index]; } }
 
+        /// <summary>Adds the band; a root band (a form's designed one) takes the place of the grid's empty root band.</summary>
         public void Add(UltraGridBand band)
         {
+            if (band.ParentIndex < 0 && list.Count == 1 && list[0].Key == "" && list[0].Columns.Count == 0) list.Clear();
             band.Layout = layout;
             list.Add(band);
             layout.Changed();

@@ -61,6 +61,13 @@ namespace Infragistics.Win.Misc
             }
         }
 
+        // Lays out the header and panel at the box's size, set while the form's layout was held back.
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformLayout();
+        }
+
         // The panel fills the box under the header.
         protected override void OnControlAdded(ControlEventArgs e)
         {
