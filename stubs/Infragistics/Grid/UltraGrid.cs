@@ -427,7 +427,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (Band0 == null) return;
             // an unbound grid shows its band's columns without rows (being designed, its sample row)
             PropertyDescriptorCollection properties = manager == null ? null : manager.GetItemProperties();
-            List<UltraGridColumn> wanted = DisplayOrder(Band0.Columns).Where(c => properties == null || properties.Find(c.Key, true) != null).ToList();
+            // a hidden column gets no view column (Mono's filled view would keep its width empty)
+            List<UltraGridColumn> wanted = DisplayOrder(Band0.Columns).Where(c => !c.Hidden && (properties == null || properties.Find(c.Key, true) != null)).ToList();
             if (RightToLeft == RightToLeft.Yes) wanted.Reverse();
             if (!rebind && View.Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName).SequenceEqual(wanted.Select(c => properties == null ? c.Key : properties.Find(c.Key, true).Name))) return;
             View.DataSource = null;
