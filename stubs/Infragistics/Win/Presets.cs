@@ -106,11 +106,11 @@ namespace Infragistics.Win
             return true;
         }
 
+        /// <summary>The grid's own preset properties (callers read them off the grid): its display layout and
+        /// UseOsThemes. The layout's settings are not among them; a column's Width would be read as the grid's.</summary>
         internal static IEnumerable PropertyNames(UltraGridBase grid, PresetType type)
         {
-            var names = new List<string>();
-            foreach (var e in Entries(grid.DisplayLayout)) if (Wanted(type, e[1]) && !names.Contains(e[1])) names.Add(e[1]);
-            // the grid's own preset property, beside its layout's (callers read it off the grid)
+            var names = new List<string> { "DisplayLayout" };
             if (Wanted(type, "UseOsThemes")) names.Add("UseOsThemes");
             return names;
         }
