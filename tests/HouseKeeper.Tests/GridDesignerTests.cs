@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using DesignerHost;
 using Infragistics.Win;
@@ -299,9 +300,16 @@ namespace HouseKeeper.Tests
                 UltraGrid grid;
                 HostForm host = Open(out grid);
                 var modes = new System.Collections.Generic.List<string>();
-                Ui.OnDialog = d => { modes.Add(Ui.Get<UltraTabControl>(d, "tabMain").SelectedTab.Key); d.Close(); };
+                bool tabRow = true;
+                Ui.OnDialog = d =>
+                {
+                    modes.Add(Ui.Get<UltraTabControl>(d, "tabMain").SelectedTab.Key);
+                    if (modes.Count == 1) tabRow = Ui.Get<UltraTabControl>(Ui.Field(d, "quickStartControl"), "tabQuickStartDataStructure").Controls.OfType<ToolStrip>().Any(s => s.Visible);
+                    d.Close();
+                };
                 Ui.Click(host.Toolbox, "UltraGrid");
                 Assert.Equal(new[] { "B" }, modes);
+                Assert.False(tabRow); // the quick start's data pages follow its combo alone: no tab row to click past it
 
                 using (RegistryKey dialog = Registry.CurrentUser.CreateSubKey(DesignerKey + @"\DesignerDialog"))
                     dialog.SetValue("ShowQuickStartOnNewControlInstance", false);

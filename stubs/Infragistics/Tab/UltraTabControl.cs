@@ -19,8 +19,8 @@ namespace Infragistics.Win.UltraWinTabControl
         }
 
         public UltraTabsCollection Tabs { get { return tabs; } }
-        /// <summary>Wizard and Panel styles show no tab headers.</summary>
-        public UltraTabControlStyle Style { get { return style; } set { style = value; header.Visible = value != UltraTabControlStyle.Wizard && value != UltraTabControlStyle.Panel; } }
+        /// <summary>Wizard, Panel and Office2003 styles show no tab headers (the code's Office2003 controls lay their pages over the whole control).</summary>
+        public UltraTabControlStyle Style { get { return style; } set { style = value; header.Visible = value != UltraTabControlStyle.Wizard && value != UltraTabControlStyle.Panel && value != UltraTabControlStyle.Office2003; } }
         /// <summary>The page whose controls every tab shows.</summary>
         private UltraTabSharedControlsPage sharedControlsPage;
         /// <summary>The page whose controls every tab shows: the one set, else the one among the controls, else a new one.</summary>
