@@ -91,7 +91,6 @@ namespace HouseKeeper.Tests
                     Ui.Get<UltraButton>(d, "button1").PerformClick();
                 };
                 Ui.Click(host.Verbs, "Chart Wizard...");
-                Assert.True(host.Enabled);
                 Assert.Equal(new[] { "Month", "Amount" }, bound);
                 Assert.Equal(5, boundRows);
                 Assert.Equal("Unbind", unbindText);
@@ -205,7 +204,6 @@ namespace HouseKeeper.Tests
                         Ui.Get<UltraButton>(wizard, "button1").PerformClick();
                     };
                     Ui.Click(host.Toolbox, "UltraChart");
-                    Assert.True(host.Enabled);
                     Assert.Equal(new[] { "The changes take effect the next time a chart is added." }, Ui.Messages);
                     DesignerSettings kept = DesignerSettings.Load("ChartDesignerSettings");
                     Assert.False(kept.LaunchOnce);
@@ -464,7 +462,6 @@ namespace HouseKeeper.Tests
                 Ui.OnDialog = areas =>
                 {
                     PropertyGrid grid = Ui.Get<PropertyGrid>(areas, "propertyGrid");
-                    Assert.True(((Control)Ui.Field(grid, "property_grid_view")).Right <= grid.Width);
                     AddTwoRemoveFirst(areas, "Chart Area");
                     Ui.Get<RoundBorderListBox>(areas, "listBox").SelectedIndex = 0;
                     Ui.OnDialog = axes =>

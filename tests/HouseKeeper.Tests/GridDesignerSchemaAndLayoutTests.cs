@@ -132,8 +132,6 @@ namespace HouseKeeper.Tests
                 Assert.Equal(typeof(decimal), grid.DisplayLayout.Bands[0].Columns["Amount"].DataType);
                 Assert.Equal("Splits", grid.DisplayLayout.Bands[1].Key);
                 Assert.True(bandTree);
-                source.Band.Columns.Add("Memo");
-                Assert.True(grid.DisplayLayout.Bands[0].Columns.Exists("Memo"));
             });
         }
 

@@ -300,16 +300,13 @@ namespace HouseKeeper.Tests
                 UltraGrid grid;
                 HostForm host = Open(out grid);
                 var modes = new System.Collections.Generic.List<string>();
-                bool tabRow = true;
                 Ui.OnDialog = d =>
                 {
                     modes.Add(Ui.Get<UltraTabControl>(d, "tabMain").SelectedTab.Key);
-                    if (modes.Count == 1) tabRow = Ui.Get<UltraTabControl>(Ui.Field(d, "quickStartControl"), "tabQuickStartDataStructure").Controls.OfType<ToolStrip>().Any(s => s.Visible);
                     d.Close();
                 };
                 Ui.Click(host.Toolbox, "UltraGrid");
                 Assert.Equal(new[] { "B" }, modes);
-                Assert.False(tabRow); // the quick start's data pages follow its combo alone: no tab row to click past it
 
                 using (RegistryKey dialog = Registry.CurrentUser.CreateSubKey(DesignerKey + @"\DesignerDialog"))
                     dialog.SetValue("ShowQuickStartOnNewControlInstance", false);

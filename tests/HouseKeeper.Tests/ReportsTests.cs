@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using WindowsApplication2.Reports;
@@ -9,13 +10,13 @@ namespace HouseKeeper.Tests
 {
     public class ReportsTests
     {
-        // Two accounts, three transactions; the report opens from the main window for G1-A1 (starting balance 1000).
+        // Two accounts, three transactions; the report opens from the main window for G1-A1 (starting balance 1000.25).
         static Reports Open()
         {
-            Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency, startingBalance) VALUES ('A1', 'G1', 'en-US', 1000), ('A2', 'G2', 'en-US', 0)");
+            Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency, startingBalance) VALUES ('A1', 'G1', 'en-US', 1000.25), ('A2', 'G2', 'en-US', 0)");
             Ui.Sql("INSERT INTO category (categoryName, categorySplit) VALUES ('Food', 'Bread'), ('Pay', 'Main')");
             Ui.Sql("INSERT INTO trans (accountName, accountGroup, dateone, categoryName, categorySplit, sumtransaction, depositID, enterAutomatic) VALUES "
-                + "('A1', 'G1', '2020-01-05 00:00:00', 'Pay', 'Main', -200, 0, 0), ('A1', 'G1', '2020-02-05 00:00:00', 'Food', 'Bread', 500, 0, 0), ('A2', 'G2', '2020-03-05 00:00:00', 'Food', 'Bread', -50, 0, 0)");
+                + "('A1', 'G1', '2020-01-05 00:00:00', 'Pay', 'Main', -200.5, 0, 0), ('A1', 'G1', '2020-02-05 00:00:00', 'Food', 'Bread', 500, 0, 0), ('A2', 'G2', '2020-03-05 00:00:00', 'Food', 'Bread', -50, 0, 0)");
             Ui.OnDialog = d => Ui.PickFirst(d);
             return (Reports)Ui.Click("&Reports").MdiChildren[0];
         }
@@ -39,12 +40,13 @@ namespace HouseKeeper.Tests
             {
                 Reports r = Open();
                 Assert.Equal(3, Grid(r).Rows.Count);
-                Assert.Equal(800.0, Grid(r).Rows[0].Cells["currentTotal"].Value);
-                Assert.Equal("1250", r.TransactionSum);
+                // amounts with cents: 1000.25 - 200.50 = 799.75, + 500 = 1299.75, - 50 = 1249.75
+                Assert.Equal(new[] { 799.75, 1299.75, 1249.75 }, Grid(r).Rows.Cast<UltraGridRow>().Select(row => (double)row.Cells["currentTotal"].Value));
+                Assert.Equal("1249.75", r.TransactionSum);
                 Ui.Call(r, "btnAcion_Click", null, EventArgs.Empty);
                 Assert.Equal(2, Report(r).Count);
-                Assert.Equal(-200.0, Report(r)[0].Cells["Fabruary"].Value);
-                Assert.Equal(300.0, Report(r)[1].Cells["Fabruary"].Value);
+                Assert.Equal(-200.5, Report(r)[0].Cells["Fabruary"].Value);
+                Assert.Equal(299.5, Report(r)[1].Cells["Fabruary"].Value);
                 Assert.Empty(Ui.Messages);
             });
         }

@@ -148,43 +148,43 @@ namespace WindowsApplication2.Reports
             // by whether dateone is after today and whether enterAutomatic is set. The four
             // deposit branches are mutually exclusive, so each row adds its sum to intBalance
             // exactly once.
-            int intBalance;
+            double intBalance;
             // Holds the planned deposits that count in the running column but not in txtSum. Only
             // due deposits with enterAutomatic set are left out of it.
-            int intFuturDeposit = 0;
+            double intFuturDeposit = 0;
                 // Any conversion failure in this method, including a DBNull cell, goes to the
                 // catch, which shows "0".
-                intBalance = System.Convert.ToInt32(textBox1.Text);
+                intBalance = System.Convert.ToDouble(textBox1.Text);
             for (int i = 0; i < ultraGrid1.Rows.Count; i++)
             {
                 if (System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["depositID"].Value) == 0)
                 {
-                    intBalance += System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
+                    intBalance += System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
                     ultraGrid1.Rows[i].Cells["currentTotal"].Value = intBalance;
-                    System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["currentTotal"].Value);
+                    System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["currentTotal"].Value);
                 }
                 if (System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["depositID"].Value) != 0 && System.Convert.ToDateTime(ultraGrid1.Rows[i].Cells["dateone"].Value) <= System.DateTime.Today && !System.Convert.ToBoolean(ultraGrid1.Rows[i].Cells["enterAutomatic"].Value))
                 {
-                    intBalance += System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
-                    intFuturDeposit += System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
+                    intBalance += System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
+                    intFuturDeposit += System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
                     ultraGrid1.Rows[i].Cells["currentTotal"].Value = intBalance;
                 }
                 if (System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["depositID"].Value) != 0 && System.Convert.ToDateTime(ultraGrid1.Rows[i].Cells["dateone"].Value) > System.DateTime.Today && !System.Convert.ToBoolean(ultraGrid1.Rows[i].Cells["enterAutomatic"].Value))
                 {
-                    intBalance += System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
-                    intFuturDeposit += System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
+                    intBalance += System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
+                    intFuturDeposit += System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
                     ultraGrid1.Rows[i].Cells["currentTotal"].Value = intBalance;
                 }
                 if (System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["depositID"].Value) != 0 && System.Convert.ToDateTime(ultraGrid1.Rows[i].Cells["dateone"].Value) <= System.DateTime.Today && System.Convert.ToBoolean(ultraGrid1.Rows[i].Cells["enterAutomatic"].Value))
                 {
-                    intBalance += System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
+                    intBalance += System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
                     ultraGrid1.Rows[i].Cells["currentTotal"].Value = intBalance;
-                    System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["currentTotal"].Value);
+                    System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["currentTotal"].Value);
                 }
                 if (System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["depositID"].Value) != 0 && System.Convert.ToDateTime(ultraGrid1.Rows[i].Cells["dateone"].Value) > System.DateTime.Today && System.Convert.ToBoolean(ultraGrid1.Rows[i].Cells["enterAutomatic"].Value) == true)
                 {
-                    intBalance += System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
-                    intFuturDeposit += System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
+                    intBalance += System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
+                    intFuturDeposit += System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
                     ultraGrid1.Rows[i].Cells["currentTotal"].Value = intBalance;
                 }
             }
@@ -194,11 +194,11 @@ namespace WindowsApplication2.Reports
             // 300. The currentTotal values are 800, 900, 1200, and txtSum = 1200 - 300 = 900.
             txtSum.Text = System.Convert.ToString (intBalance - intFuturDeposit);
             // A result of exactly zero keeps whatever colour the previous refresh left.
-            if (System.Convert.ToInt32(txtSum.Text) < 0)
+            if (System.Convert.ToDouble(txtSum.Text) < 0)
             {
                 txtSum.ForeColor = Color.Red;
             }
-            if (System.Convert.ToInt32(txtSum.Text) > 0)
+            if (System.Convert.ToDouble(txtSum.Text) > 0)
             {
                 txtSum.ForeColor = Color.Green;
             }

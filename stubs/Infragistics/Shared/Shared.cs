@@ -2,7 +2,6 @@
 // string customizer, the component designer base, the property page attribute, the component's
 // designer switch and a type descriptor that passes through to a wrapped object.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 
@@ -11,13 +10,10 @@ namespace Infragistics.Shared
     /// <summary>Customized strings win over a library's string tables; nothing here customizes one.</summary>
     public class ResourceCustomizer
     {
-        private readonly Dictionary<string, string> strings = new Dictionary<string, string>();
-
-        /// <summary>The customized text, or null when the string is not customized.</summary>
+        /// <summary>The customized text: null, as no string is customized.</summary>
         public string GetCustomizedString(string name)
         {
-            string value;
-            return strings.TryGetValue(name, out value) ? value : null;
+            return null;
         }
     }
 

@@ -60,7 +60,8 @@ namespace Infragistics.UltraChart.Resources.Editor
 			this.Controls.Add(this.toolbarArea);
 			this.Controls.Add(this.okButton);
 			this.StartPosition = FormStartPosition.CenterParent;
-			// The first commit's editors set this size again; the others keep it.
+			// The axis, chart area, chart layer and label layout behavior editors set this size again and
+			// the annotation editor takes it from its resources; the others keep it.
 			this.ClientSize = new System.Drawing.Size(624, 405);
 		}
 
