@@ -83,12 +83,13 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void AddRowWaitsForAColumnAndOkReportsAValueTheColumnCantTake()
+        public void AddRowWaitsForAColumnAndApplyAndOkReportAValueTheColumnCantTakeAndCancelPutsTheSourceBack()
         {
             Ui.Run(() =>
             {
                 HostForm host = Ui.Design("UltraDataSource");
                 UltraDataSource ds = (UltraDataSource)host.Component;
+                ds.Rows.Add(new object[0]);
                 int rowsWithoutColumns = -1;
                 bool stayedOpen = false;
                 Ui.OnDialog = d =>
@@ -96,7 +97,7 @@ namespace HouseKeeper.Tests
                     UltraDataSourceDesignerControl control = Ui.Get<UltraDataSourceDesignerControl>(d, "ultraDataSourceDesigner1");
                     control.Mode = UltraDataSourceDesignerControlMode.DataEntry;
                     ((Button)control.Controls.Find("btnAddRow", true)[0]).PerformClick();
-                    rowsWithoutColumns = ds.Rows.Count;
+                    rowsWithoutColumns = ds.Rows.Count - 1;
                     control.Mode = UltraDataSourceDesignerControlMode.Schema;
                     Ui.Get<TextBox>(control, "txtKey").Text = "D";
                     Ui.Get<ComboBox>(control, "comboDataType").SelectedItem = typeof(decimal);
@@ -107,14 +108,20 @@ namespace HouseKeeper.Tests
                     view.CurrentCell = view.Rows[0].Cells[0];
                     view.BeginEdit(true);
                     view.EditingControl.Text = "7x";
+                    Ui.Get<UltraButton>(d, "ultraButtonApply").PerformClick();
                     Ui.Get<UltraButton>(d, "ultraButtonOK").PerformClick();
-                    stayedOpen = d.DialogResult == DialogResult.None;
-                    Ui.Get<UltraButton>(d, "ultraButtonCancel").PerformClick();
+                    // read once the dialog's loop has taken a message (Mono ends it there when the dialog closes)
+                    System.Windows.Forms.Timer later = new System.Windows.Forms.Timer { Interval = 200 };
+                    later.Tick += delegate { later.Stop(); stayedOpen = d.Visible; Ui.Get<UltraButton>(d, "ultraButtonCancel").PerformClick(); };
+                    later.Start();
                 };
                 Ui.Click(host.Verbs, "Edit Data Schema...");
                 Assert.True(stayedOpen);
                 Assert.Equal(0, rowsWithoutColumns);
-                Assert.Equal(Resources.GetString("UltraDataSourceDesigner_FailedToUpdateDataMessage"), Assert.Single(Ui.Messages));
+                Assert.Equal(2, Ui.Messages.Count(m => m == Resources.GetString("UltraDataSourceDesigner_FailedToUpdateDataMessage")));
+                Assert.Empty(ds.Band.Columns);
+                Assert.Single(ds.Rows);
+                Assert.False(host.Host.InTransaction);
             });
         }
 
@@ -127,16 +134,26 @@ namespace HouseKeeper.Tests
                 HostForm host = Open(out ds);
                 Ui.Click(host.SmartTag, "Allow Add");
                 Assert.False(ds.AllowAdd);
-                Assert.False(ds.Rows.AllowNew);
+                Assert.False(((IBindingList)ds.Rows).AllowNew);
                 Ui.Click(host.SmartTag, "Allow Delete");
                 Assert.False(ds.AllowDelete);
-                Ui.Click(host.SmartTag, "Allow Add");
-                Assert.True(ds.AllowAdd);
                 Form shown = null;
-                Ui.OnDialog = d => { shown = d; Ui.Get<UltraButton>(d, "ultraButtonCancel").PerformClick(); };
+                int rowsAfterDeleteAndAdd = -1;
+                // the settings are for bound controls: the designer's own buttons still delete and add rows
+                Ui.OnDialog = d =>
+                {
+                    shown = d;
+                    Ui.Get<UltraDataSourceDesignerControl>(d, "ultraDataSourceDesigner1").Mode = UltraDataSourceDesignerControlMode.DataEntry;
+                    ((Button)d.Controls.Find("btnDeleteRow", true)[0]).PerformClick();
+                    ((Button)d.Controls.Find("btnAddRow", true)[0]).PerformClick();
+                    ((Button)d.Controls.Find("btnAddRow", true)[0]).PerformClick();
+                    rowsAfterDeleteAndAdd = ds.Rows.Count;
+                    Ui.Get<UltraButton>(d, "ultraButtonOK").PerformClick();
+                };
                 Ui.Click(host.SmartTag, "Show Designer");
                 Assert.IsType<UltraDataSourceDesignerForm>(shown);
                 Assert.Equal("UltraDataSource Designer", shown.Text);
+                Assert.Equal(2, rowsAfterDeleteAndAdd);
             });
         }
 

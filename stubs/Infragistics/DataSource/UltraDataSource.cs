@@ -43,10 +43,10 @@ namespace Infragistics.Win.UltraWinDataSource
         public UltraDataRowsCollection Rows { get { return rows; } }
 
         [DefaultValue(true), Category("Behavior"), Description("Whether rows can be added through a bound control.")]
-        public bool AllowAdd { get { return allowAdd; } set { allowAdd = rows.AllowNew = value; } }
+        public bool AllowAdd { get { return allowAdd; } set { allowAdd = rows.BoundAllowNew = value; } }
 
         [DefaultValue(true), Category("Behavior"), Description("Whether rows can be deleted through a bound control.")]
-        public bool AllowDelete { get { return allowDelete; } set { allowDelete = rows.AllowRemove = value; } }
+        public bool AllowDelete { get { return allowDelete; } set { allowDelete = rows.BoundAllowRemove = value; } }
 
         /// <summary>Clears the schema and the rows and sets every property back to its default.</summary>
         public void Reset()
@@ -282,9 +282,15 @@ namespace Infragistics.Win.UltraWinDataSource
     }
 
     /// <summary>The root band's rows as a bound list: its fields are the band's columns.</summary>
-    public class UltraDataRowsCollection : BindingList<UltraDataRow>, ITypedList
+    public class UltraDataRowsCollection : BindingList<UltraDataRow>, ITypedList, IBindingList
     {
         private readonly UltraDataBand band;
+
+        /// <summary>What bound controls are told they may do (the source's AllowAdd and AllowDelete); the
+        /// list itself adds and removes rows whatever these say, as the designer's own buttons do.</summary>
+        internal bool BoundAllowNew = true, BoundAllowRemove = true;
+        bool IBindingList.AllowNew { get { return BoundAllowNew; } }
+        bool IBindingList.AllowRemove { get { return BoundAllowRemove; } }
 
         internal UltraDataRowsCollection(UltraDataBand band)
         {

@@ -147,7 +147,6 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 			// ultraButtonOK
 			// 
 			this.ultraButtonOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.ultraButtonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.ultraButtonOK.Location = new System.Drawing.Point(312, 8);
 			this.ultraButtonOK.Name = "ultraButtonOK";
 			this.ultraButtonOK.Size = new System.Drawing.Size(96, 24);
@@ -300,8 +299,6 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 					SR.GetString("UltraDataSourceDesigner_FailedToUpdateDataTitle"),
 					MessageBoxButtons.OK, 
 					MessageBoxIcon.Error);
-				// OK's DialogResult would close the dialog with the transaction still open.
-				this.DialogResult = DialogResult.None;
 				return;
 			}
 
@@ -410,19 +407,26 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 		{
 			this.ApplySettingsFromRegistry();
 		}
+		/// <summary>
+		/// OK closes the dialog only once the commit went through; after a failed one the dialog
+		/// stays, so its values can be corrected or Cancel can roll the transaction back.
+		/// </summary>
 		private void ultraButtonOK_Click(object sender, System.EventArgs e)
 		{
 			this.CommitTransaction();
+			if (this.transaction.Committed)
+				this.DialogResult = DialogResult.OK;
 		}
 
 		/// <summary>
 		/// Apply commits and immediately opens a new transaction, so a later Cancel undoes only
-		/// changes made after the Apply.
+		/// changes made after the Apply; a failed commit keeps the open one.
 		/// </summary>
 		private void ultraButtonApply_Click(object sender, System.EventArgs e)
 		{
 			this.CommitTransaction();
-			this.BeginTransaction();
+			if (this.transaction.Committed)
+				this.BeginTransaction();
 		}
 
 		private void ultraButtonCancel_Click(object sender, System.EventArgs e)
