@@ -15,7 +15,8 @@ namespace HouseKeeper.Tests
     {
         // A grid dropped from the toolbox opens the quick start: "no schema" as its data, Next through
         // look and features, a feature then Previous (the warning answered Yes) takes it back out,
-        // another feature and themes off, Next to the end and Finish, which writes them onto the grid.
+        // another feature, Previous from the appearances (its tree cleared with no set) and Next
+        // again, themes off, Next to the end and Finish, which writes them onto the grid.
         [Fact]
         public void TheQuickStartStepsThroughWithNoDataGoesBackWithTheWarningAndFinishWritesTheFeaturesAndThemesOntoTheNewGrid()
         {
@@ -47,6 +48,8 @@ namespace HouseKeeper.Tests
                     press("cmdNext");                 // → features
                     check("I4_3");                    // AllowUpdate: no
                     press("cmdNext");                 // → appearances
+                    press("cmdPrevious");             // → features
+                    press("cmdNext");                 // → appearances
                     Ui.Get<UltraCheckEditor>(Ui.Field(qs, "appearanceBrowserPageControl1"), "cbSupportThemes").CheckState = CheckState.Unchecked;
                     press("cmdNext");                 // → bands and columns
                     press("cmdNext");                 // → finish
@@ -55,7 +58,7 @@ namespace HouseKeeper.Tests
                 Ui.Click(host.Toolbox, "UltraGrid");
                 UltraGrid dropped = (UltraGrid)host.Host.Container.Components[host.Host.Container.Components.Count - 1];
 
-                Assert.Equal(new[] { "A", "B", "C", "B", "C", "D", "E", "F" }, steps);
+                Assert.Equal(new[] { "A", "B", "C", "B", "C", "D", "C", "D", "E", "F" }, steps);
                 Assert.Equal(1, warnings);
                 Assert.Equal(AutoFitStyle.None, dropped.DisplayLayout.AutoFitStyle);
                 Assert.Equal(DefaultableBoolean.False, dropped.DisplayLayout.Override.AllowUpdate);

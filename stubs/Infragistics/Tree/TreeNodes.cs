@@ -124,7 +124,10 @@ namespace Infragistics.Win.UltraWinTree
         public void Remove(UltraTreeNode node)
         {
             if (!items.Remove(node)) return;
+            var tree = Tree;
+            if (tree != null) tree.Removing = true;
             if (node.View != null) node.View.Remove();
+            if (tree != null) tree.Removing = false;
             node.Attach(null, null);
         }
 

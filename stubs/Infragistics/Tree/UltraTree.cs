@@ -14,6 +14,7 @@ namespace Infragistics.Win.UltraWinTree
         private readonly Dictionary<string, Appearance> appearances = new Dictionary<string, Appearance>();
         private readonly Dictionary<int, Override> levelOverrides = new Dictionary<int, Override>();
         private int updating;
+        internal bool Removing;
 
         public UltraTree()
         {
@@ -26,7 +27,8 @@ namespace Infragistics.Win.UltraWinTree
             View.AfterSelect += delegate(object s, TreeViewEventArgs e)
             {
                 var node = e.Node == null ? null : e.Node.Tag as UltraTreeNode;
-                if (node != null && !node.Selected) node.Selected = true;
+                // Mono's view selects another node while nodes go; that is no selection of the tree's own
+                if (node != null && !node.Selected && !Removing) node.Selected = true;
             };
             View.AfterCheck += delegate(object s, TreeViewEventArgs e)
             {
