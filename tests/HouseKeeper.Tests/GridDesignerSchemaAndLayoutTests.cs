@@ -144,7 +144,7 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void GroupsAndLevelsAddAGroupWithTwoLevelsMoveAColumnIntoTheSecondAndHideAnother()
+        public void GroupsAndLevelsAddAGroupWithTwoLevelsMoveAColumnIntoTheSecondAndHideAnotherAndCancelPutsTheBandBack()
         {
             Run(() =>
             {
@@ -173,6 +173,23 @@ namespace HouseKeeper.Tests
                 Assert.True(band.Columns["Amount"].Hidden);
                 Assert.Same(band.Groups[0], band.Columns["Payee"].Group);
                 Assert.Equal(1, band.Columns["Payee"].Level);
+
+                // another group and the row layout mode, then Cancel and No: the band is as it was
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "Column arrangement designer");
+                    TreeView tree = Ui.Get<TreeView>(Ui.Field(d, "groupsAndLevelsPageControl"), "treeGroupCols");
+                    tree.SelectedNode = tree.Nodes[0];
+                    Ui.Get<UltraButton>(Ui.Field(d, "groupsAndLevelsPageControl"), "cmdAddGroup").PerformClick();
+                    Select(d, "Column arrangement overview");
+                    Ui.Get<UltraOptionSet>(d, "opColumnArrangementMode").CheckedIndex = 0;
+                    Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
+                };
+                Ui.MessageAnswer = DialogResult.No;
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.False(band.UseRowLayout);
+                Assert.Equal(1, band.Groups.Count);
+                Assert.Same(band.Groups[0], band.Columns["Payee"].Group);
             });
         }
 

@@ -109,7 +109,8 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
-    public class GroupsCollection : IEnumerable<UltraGridGroup>
+    /// <summary>A band's groups; as a list (IList) they are put back in place when a designer's change is undone.</summary>
+    public class GroupsCollection : IEnumerable<UltraGridGroup>, IList
     {
         private readonly UltraGridBand band;
         private readonly List<UltraGridGroup> list = new List<UltraGridGroup>();
@@ -149,6 +150,21 @@ namespace Infragistics.Win.UltraWinGrid
         public void Clear() { foreach (var g in list.ToArray()) Remove(g); }
         public IEnumerator<UltraGridGroup> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+
+        // put back as they were: the columns keep their groups
+        int IList.Add(object value) { list.Add((UltraGridGroup)value); band.Changed(); return list.Count - 1; }
+        void IList.Clear() { list.Clear(); }
+        bool IList.Contains(object value) { return list.Contains(value as UltraGridGroup); }
+        int IList.IndexOf(object value) { return list.IndexOf(value as UltraGridGroup); }
+        void IList.Insert(int index, object value) { throw new NotSupportedException(); }
+        void IList.Remove(object value) { throw new NotSupportedException(); }
+        void IList.RemoveAt(int index) { throw new NotSupportedException(); }
+        object IList.this[int index] { get { return list[index]; } set { throw new NotSupportedException(); } }
+        bool IList.IsFixedSize { get { return false; } }
+        bool IList.IsReadOnly { get { return false; } }
+        void ICollection.CopyTo(Array array, int index) { ((ICollection)list).CopyTo(array, index); }
+        bool ICollection.IsSynchronized { get { return false; } }
+        object ICollection.SyncRoot { get { return list; } }
     }
 
     /// <summary>A named row layout of a band: the column infos saved under a key.</summary>

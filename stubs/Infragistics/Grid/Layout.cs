@@ -90,6 +90,8 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Drops the bands of a layout no longer used.</summary>
         public void Dispose() { bands.Clear(); }
 
+        /// <summary>The bands, persisted with the layout (so the host's record of a designed grid holds them).</summary>
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public BandsCollection Bands { get { return bands; } }
         public BandsCollection BandsSerializer { get { return bands; } }
         public UltraGridOverride Override { get { return overrides; } }
@@ -260,7 +262,8 @@ namespace Infragistics.Win.UltraWinGrid
         public TipStyle TipStyleScroll { get; set; }
     }
 
-    public class BandsCollection : IEnumerable<UltraGridBand>
+    /// <summary>The layout's bands; as a list (IList) they are put back in place when a designer's change is undone.</summary>
+    public class BandsCollection : IEnumerable<UltraGridBand>, IList
     {
         private readonly UltraGridLayout layout;
         private readonly List<UltraGridBand> list = new List<UltraGridBand>();
@@ -294,6 +297,20 @@ namespace Infragistics.Win.UltraWinGrid
 
         public IEnumerator<UltraGridBand> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
+
+        int IList.Add(object value) { Add((UltraGridBand)value); return list.Count - 1; }
+        void IList.Clear() { Clear(); }
+        bool IList.Contains(object value) { return list.Contains(value as UltraGridBand); }
+        int IList.IndexOf(object value) { return list.IndexOf(value as UltraGridBand); }
+        void IList.Insert(int index, object value) { throw new NotSupportedException(); }
+        void IList.Remove(object value) { throw new NotSupportedException(); }
+        void IList.RemoveAt(int index) { throw new NotSupportedException(); }
+        object IList.this[int index] { get { return list[index]; } set { throw new NotSupportedException(); } }
+        bool IList.IsFixedSize { get { return false; } }
+        bool IList.IsReadOnly { get { return false; } }
+        void ICollection.CopyTo(Array array, int index) { ((ICollection)list).CopyTo(array, index); }
+        bool ICollection.IsSynchronized { get { return false; } }
+        object ICollection.SyncRoot { get { return list; } }
     }
 
     public class UltraGridBand : Infragistics.Shared.KeyedSubObjectBase
@@ -334,6 +351,7 @@ namespace Infragistics.Win.UltraWinGrid
         private RowLayoutsCollection rowLayouts;
         public UltraGridOverride Override { get { return bandOverride ?? (bandOverride = new UltraGridOverride(Layout ?? new UltraGridLayout())); } }
         public bool HasOverride { get { return bandOverride != null; } }
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public GroupsCollection Groups { get { return groups ?? (groups = new GroupsCollection(this)); } }
         public RowLayoutsCollection RowLayouts { get { return rowLayouts ?? (rowLayouts = new RowLayoutsCollection(this)); } }
         public CardSettings CardSettings { get; } = new CardSettings();
