@@ -128,6 +128,7 @@ namespace HouseKeeper.Tests
                 UltraDataSource source = Assert.IsType<UltraDataSource>(grid.DataSource);
                 Assert.Contains(source, host.Host.Container.Components.Cast<IComponent>());
                 Assert.Equal("Payee", source.Band.Columns[0].Key);
+                Assert.Equal("Band 0", grid.DisplayLayout.Bands[0].Key);
                 Assert.Equal("Payee", grid.DisplayLayout.Bands[0].Columns[0].Key);
                 Assert.Equal(typeof(decimal), grid.DisplayLayout.Bands[0].Columns["Amount"].DataType);
                 Assert.Equal("Splits", grid.DisplayLayout.Bands[1].Key);

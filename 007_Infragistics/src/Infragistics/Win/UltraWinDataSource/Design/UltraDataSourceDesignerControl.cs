@@ -132,7 +132,8 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 			{
 				UltraGridBand gridBand = grid.DisplayLayout.Bands[0];
 				ultraDataSource.Reset();
-				ultraDataSource.Band.Key = gridBand.Header.Caption;
+				if (!string.IsNullOrEmpty(gridBand.Header.Caption))
+					ultraDataSource.Band.Key = gridBand.Header.Caption;
 				CopyBand(grid, gridBand, ultraDataSource.Band);
 			}
 
