@@ -136,6 +136,44 @@ namespace HouseKeeper.Tests
             });
         }
 
+        // Bind to a data source: a data set's table, then none, then a binding source over that table.
+        [Fact]
+        public void BindToADataSourceKeysTheRootBandByTheListTheMemberPicks()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid, false);
+                var data = new System.Data.DataSet();
+                data.Tables.Add("Accounts").Columns.Add("Name");
+                host.Host.Container.Add(data, "dataSet1");
+                host.Host.Container.Add(new BindingSource(data, "Accounts"), "bindingSource1");
+                var picks = new Queue<string[]>(new[] { new[] { "dataSet1", "Accounts" }, new[] { "(none)", "" }, new[] { "bindingSource1", "" } });
+                var keys = new List<string>();
+                Ui.OnDialog = d =>
+                {
+                    if (d.GetType().Name == "SelectDataSourceDialog")
+                    {
+                        string[] pick = picks.Dequeue();
+                        ListBox sources = Ui.Get<ListBox>(d, "liDataSources");
+                        sources.SelectedIndex = sources.FindStringExact(pick[0]);
+                        Ui.Get<ComboBox>(d, "cboDataMember").Text = pick[1];
+                        Ui.Get<Button>(d, "cmdOK").PerformClick();
+                        return;
+                    }
+                    Ui.Get<UltraTreeNode>(d, "nodeDataSchema").Selected = true;
+                    while (picks.Count > 0)
+                    {
+                        Ui.Get<UltraButton>(d, "cmdBindToDataSource").PerformClick();
+                        keys.Add(grid.DisplayLayout.Bands[0].Key);
+                    }
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(new[] { "Accounts", "Accounts", "Accounts" }, keys);
+            });
+        }
+
         // The node of a tree with that text.
         static TreeNode Node(TreeView tree, string text)
         {

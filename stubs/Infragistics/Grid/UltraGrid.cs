@@ -181,20 +181,22 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>Gives the grid a band for the list (band 0) and one for each list nested in its items, with a
-        /// column per field typed as the field; bands and columns already there keep their settings, columns
-        /// taken from a field that is gone are dropped.</summary>
+        /// column per field typed as the field; bands and columns already there keep their settings (band 0 takes
+        /// the list's name), columns taken from a field that is gone are dropped.</summary>
         private void SyncBands(IList list)
         {
             var old = layout.Bands.ToList();
             layout.Bands.Clear();
-            AddBand(list, new PropertyDescriptor[0], list is ITypedList ? ((ITypedList)list).GetListName(null) : ListBindingHelper.GetListName(list, null), -1, old);
+            // the root band is named after the list the member selects (a binding source's list, not the source)
+            IList named = list is BindingSource ? ((BindingSource)list).List : list;
+            AddBand(list, new PropertyDescriptor[0], named is ITypedList ? ((ITypedList)named).GetListName(null) : ListBindingHelper.GetListName(named, null), -1, old);
         }
 
         private void AddBand(IList list, PropertyDescriptor[] path, string key, int parentIndex, List<UltraGridBand> old)
         {
             int index = layout.Bands.Count;
             UltraGridBand band = index < old.Count && (index == 0 || old[index].Key == key) ? old[index] : new UltraGridBand(key, parentIndex);
-            if (string.IsNullOrEmpty(band.Key)) band.Key = key;
+            if (string.IsNullOrEmpty(band.Key) || index == 0) band.Key = key;
             layout.Bands.Put(band);
             PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(list, path);
             band.Columns.RemoveWhere(c => c.FieldType != null && fields.Find(c.Key, true) == null);
