@@ -84,7 +84,8 @@ namespace DesignerHost
 
         // Method items run (Mono's DesignerActionMethodItem.Invoke is not implemented, so the host
         // calls the list's method); a true/false property item is ticked; any other property item
-        // shows its list in the property grid.
+        // shows its list in the property grid, sited as the designed component (as a forms designer's
+        // smart-tag panel does, so a list of components, e.g. a print document's Grid, is the form's).
         private void FillSmartTag()
         {
             SmartTag.DropDownItems.Clear();
@@ -110,12 +111,29 @@ namespace DesignerHost
                             entry.Checked = (bool)descriptor.GetValue(owner);
                             entry.Click += delegate { descriptor.SetValue(owner, !entry.Checked); Properties.Refresh(); };
                         }
-                        else entry.Click += delegate { Properties.SelectedObject = owner; };
+                        else entry.Click += delegate { Properties.SelectedObject = new SitedList(owner); };
                         SmartTag.DropDownItems.Add(entry);
                     }
                 }
             }
         }
+    }
+
+    /// <summary>A smart-tag list as the property grid shows it: the list's properties, with its component's site.
+    /// It owns them (Mono's grid puts a property's owner in place of the object shown), and its association
+    /// with the list makes them read and write the list.</summary>
+    public class SitedList : CustomTypeDescriptor, IComponent
+    {
+        private readonly DesignerActionList list;
+        public SitedList(DesignerActionList list) : base(TypeDescriptor.GetProvider(list).GetTypeDescriptor(list))
+        {
+            this.list = list;
+            TypeDescriptor.CreateAssociation(this, list);
+        }
+        public override object GetPropertyOwner(PropertyDescriptor pd) { return this; }
+        public ISite Site { get { return list.Component.Site; } set { } }
+        public event EventHandler Disposed { add { } remove { } }
+        public void Dispose() { }
     }
 
     /// <summary>

@@ -337,7 +337,14 @@ namespace HouseKeeper.Tests
                 Ui.Click(host.SmartTag, "Document name");
                 object list = host.Properties.SelectedObject;
                 TypeDescriptor.GetProperties(list)["DocumentName"].SetValue(list, "Accounts");
-                TypeDescriptor.GetProperties(list)["Grid"].SetValue(list, grid);
+                // the property grid's Grid item lists the form's grid and takes its name, as picked from its drop-down
+                GridItem root = host.Properties.SelectedGridItem;
+                while (root.Parent != null) root = root.Parent;
+                Func<GridItem, System.Collections.Generic.IEnumerable<GridItem>> all = null;
+                all = i => new[] { i }.Concat(i.GridItems.Cast<GridItem>().SelectMany(all));
+                GridItem item = all(root).First(i => i.PropertyDescriptor != null && i.PropertyDescriptor.Name == "Grid");
+                Assert.Contains(grid.Site.Name, ((System.Collections.ICollection)item.GetType().GetProperty("AcceptedValues").GetValue(item)).Cast<object>());
+                Ui.Call(item, "SetValue", grid.Site.Name, null);
                 Assert.Equal("Accounts", document.DocumentName);
                 Assert.Same(grid, document.Grid);
             });
