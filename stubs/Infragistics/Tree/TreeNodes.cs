@@ -127,6 +127,8 @@ namespace Infragistics.Win.UltraWinTree
             var tree = Tree;
             if (tree != null) tree.Removing = true;
             if (node.View != null) node.View.Remove();
+            // a selected node going leaves nothing selected, in the tree and its view
+            if (tree != null && node.Selected) { node.Selected = false; tree.View.SelectedNode = null; }
             if (tree != null) tree.Removing = false;
             node.Attach(null, null);
         }
