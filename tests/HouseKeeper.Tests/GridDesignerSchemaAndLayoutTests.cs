@@ -128,10 +128,49 @@ namespace HouseKeeper.Tests
                 UltraDataSource source = Assert.IsType<UltraDataSource>(grid.DataSource);
                 Assert.Contains(source, host.Host.Container.Components.Cast<IComponent>());
                 Assert.Equal("Payee", source.Band.Columns[0].Key);
+                Assert.Equal("Band 0", grid.DisplayLayout.Bands[0].Key);
                 Assert.Equal("Payee", grid.DisplayLayout.Bands[0].Columns[0].Key);
                 Assert.Equal(typeof(decimal), grid.DisplayLayout.Bands[0].Columns["Amount"].DataType);
                 Assert.Equal("Splits", grid.DisplayLayout.Bands[1].Key);
                 Assert.True(bandTree);
+            });
+        }
+
+        // Bind to a data source: a data set's table, then none, then a binding source over that table.
+        [Fact]
+        public void BindToADataSourceKeysTheRootBandByTheListTheMemberPicks()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid, false);
+                var data = new System.Data.DataSet();
+                data.Tables.Add("Accounts").Columns.Add("Name");
+                host.Host.Container.Add(data, "dataSet1");
+                host.Host.Container.Add(new BindingSource(data, "Accounts"), "bindingSource1");
+                var picks = new Queue<string[]>(new[] { new[] { "dataSet1", "Accounts" }, new[] { "(none)", "" }, new[] { "bindingSource1", "" } });
+                var keys = new List<string>();
+                Ui.OnDialog = d =>
+                {
+                    if (d.GetType().Name == "SelectDataSourceDialog")
+                    {
+                        string[] pick = picks.Dequeue();
+                        ListBox sources = Ui.Get<ListBox>(d, "liDataSources");
+                        sources.SelectedIndex = sources.FindStringExact(pick[0]);
+                        Ui.Get<ComboBox>(d, "cboDataMember").Text = pick[1];
+                        Ui.Get<Button>(d, "cmdOK").PerformClick();
+                        return;
+                    }
+                    Ui.Get<UltraTreeNode>(d, "nodeDataSchema").Selected = true;
+                    while (picks.Count > 0)
+                    {
+                        Ui.Get<UltraButton>(d, "cmdBindToDataSource").PerformClick();
+                        keys.Add(grid.DisplayLayout.Bands[0].Key);
+                    }
+                    Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(new[] { "Accounts", "Accounts", "Accounts" }, keys);
             });
         }
 
@@ -144,7 +183,7 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void GroupsAndLevelsAddAGroupWithTwoLevelsMoveAColumnIntoTheSecondAndHideAnother()
+        public void GroupsAndLevelsAddAGroupWithTwoLevelsMoveAColumnIntoTheSecondAndHideAnotherAndCancelPutsTheBandBack()
         {
             Run(() =>
             {
@@ -173,6 +212,23 @@ namespace HouseKeeper.Tests
                 Assert.True(band.Columns["Amount"].Hidden);
                 Assert.Same(band.Groups[0], band.Columns["Payee"].Group);
                 Assert.Equal(1, band.Columns["Payee"].Level);
+
+                // another group and the row layout mode, then Cancel and No: the band is as it was
+                Ui.OnDialog = d =>
+                {
+                    Select(d, "Column arrangement designer");
+                    TreeView tree = Ui.Get<TreeView>(Ui.Field(d, "groupsAndLevelsPageControl"), "treeGroupCols");
+                    tree.SelectedNode = tree.Nodes[0];
+                    Ui.Get<UltraButton>(Ui.Field(d, "groupsAndLevelsPageControl"), "cmdAddGroup").PerformClick();
+                    Select(d, "Column arrangement overview");
+                    Ui.Get<UltraOptionSet>(d, "opColumnArrangementMode").CheckedIndex = 0;
+                    Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
+                };
+                Ui.MessageAnswer = DialogResult.No;
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.False(band.UseRowLayout);
+                Assert.Equal(1, band.Groups.Count);
+                Assert.Same(band.Groups[0], band.Columns["Payee"].Group);
             });
         }
 

@@ -124,7 +124,12 @@ namespace Infragistics.Win.UltraWinTree
         public void Remove(UltraTreeNode node)
         {
             if (!items.Remove(node)) return;
+            var tree = Tree;
+            if (tree != null) tree.Removing = true;
             if (node.View != null) node.View.Remove();
+            // a selected node going leaves nothing selected, in the tree and its view
+            if (tree != null && node.Selected) { node.Selected = false; tree.View.SelectedNode = null; }
+            if (tree != null) tree.Removing = false;
             node.Attach(null, null);
         }
 
