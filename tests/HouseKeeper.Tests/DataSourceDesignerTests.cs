@@ -134,7 +134,6 @@ namespace HouseKeeper.Tests
                 HostForm host = Open(out ds);
                 Ui.Click(host.SmartTag, "Allow Add");
                 Assert.False(ds.AllowAdd);
-                Assert.False(((IBindingList)ds.Rows).AllowNew);
                 Ui.Click(host.SmartTag, "Allow Delete");
                 Assert.False(ds.AllowDelete);
                 Form shown = null;

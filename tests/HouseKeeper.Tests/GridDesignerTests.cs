@@ -342,7 +342,9 @@ namespace HouseKeeper.Tests
                 while (root.Parent != null) root = root.Parent;
                 Func<GridItem, System.Collections.Generic.IEnumerable<GridItem>> all = null;
                 all = i => new[] { i }.Concat(i.GridItems.Cast<GridItem>().SelectMany(all));
-                GridItem item = all(root).First(i => i.PropertyDescriptor != null && i.PropertyDescriptor.Name == "Grid");
+                // the list's own Grid item, not the print document's under the list's Component item
+                GridItem item = all(root).First(i => i.PropertyDescriptor != null && i.PropertyDescriptor.Name == "Grid"
+                    && typeof(System.ComponentModel.Design.DesignerActionList).IsAssignableFrom(i.PropertyDescriptor.ComponentType));
                 Assert.Contains(grid.Site.Name, ((System.Collections.ICollection)item.GetType().GetProperty("AcceptedValues").GetValue(item)).Cast<object>());
                 Ui.Call(item, "SetValue", grid.Site.Name, null);
                 Assert.Equal("Accounts", document.DocumentName);

@@ -16,7 +16,7 @@ namespace HouseKeeper.Tests
             Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency, startingBalance) VALUES ('A1', 'G1', 'en-US', 1000.25), ('A2', 'G2', 'en-US', 0)");
             Ui.Sql("INSERT INTO category (categoryName, categorySplit) VALUES ('Food', 'Bread'), ('Pay', 'Main')");
             Ui.Sql("INSERT INTO trans (accountName, accountGroup, dateone, categoryName, categorySplit, sumtransaction, depositID, enterAutomatic) VALUES "
-                + "('A1', 'G1', '2020-01-05 00:00:00', 'Pay', 'Main', -200.5, 0, 0), ('A1', 'G1', '2020-02-05 00:00:00', 'Food', 'Bread', 500, 0, 0), ('A2', 'G2', '2020-03-05 00:00:00', 'Food', 'Bread', -50, 0, 0)");
+                + "('A1', 'G1', '2020-01-05 00:00:00', 'Pay', 'Main', -200.36, 0, 0), ('A1', 'G1', '2020-02-05 00:00:00', 'Food', 'Bread', 500, 0, 0), ('A2', 'G2', '2020-03-05 00:00:00', 'Food', 'Bread', -50, 0, 0)");
             Ui.OnDialog = d => Ui.PickFirst(d);
             return (Reports)Ui.Click("&Reports").MdiChildren[0];
         }
@@ -40,13 +40,16 @@ namespace HouseKeeper.Tests
             {
                 Reports r = Open();
                 Assert.Equal(3, Grid(r).Rows.Count);
-                // amounts with cents: 1000.25 - 200.50 = 799.75, + 500 = 1299.75, - 50 = 1249.75
-                Assert.Equal(new[] { 799.75, 1299.75, 1249.75 }, Grid(r).Rows.Cast<UltraGridRow>().Select(row => (double)row.Cells["currentTotal"].Value));
-                Assert.Equal("1249.75", r.TransactionSum);
+                // amounts with cents, summed as the report does: 1000.25 - 200.36 = 799.89, + 500 = 1299.89, - 50 = 1249.89
+                Assert.Equal(new[] { 1000.25 - 200.36, 1000.25 - 200.36 + 500, 1000.25 - 200.36 + 500 - 50 }, Grid(r).Rows.Cast<UltraGridRow>().Select(row => (double)row.Cells["currentTotal"].Value));
+                // 1299.89 is not exact in binary; the Balance column shows it as the hand sum
+                DataGridView view = Grid(r).Controls.OfType<DataGridView>().First();
+                Assert.Equal("1299.89", view.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "currentTotal").FormattedValue);
+                Assert.Equal("1249.89", r.TransactionSum);
                 Ui.Call(r, "btnAcion_Click", null, EventArgs.Empty);
                 Assert.Equal(2, Report(r).Count);
-                Assert.Equal(-200.5, Report(r)[0].Cells["Fabruary"].Value);
-                Assert.Equal(299.5, Report(r)[1].Cells["Fabruary"].Value);
+                Assert.Equal(-200.36, Report(r)[0].Cells["Fabruary"].Value);
+                Assert.Equal(299.64, Report(r)[1].Cells["Fabruary"].Value);
                 Assert.Empty(Ui.Messages);
             });
         }

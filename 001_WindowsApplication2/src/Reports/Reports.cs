@@ -161,7 +161,7 @@ namespace WindowsApplication2.Reports
                 {
                     intBalance += System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
                     ultraGrid1.Rows[i].Cells["currentTotal"].Value = intBalance;
-                    System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["currentTotal"].Value);
+                    System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["currentTotal"].Value);
                 }
                 if (System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["depositID"].Value) != 0 && System.Convert.ToDateTime(ultraGrid1.Rows[i].Cells["dateone"].Value) <= System.DateTime.Today && !System.Convert.ToBoolean(ultraGrid1.Rows[i].Cells["enterAutomatic"].Value))
                 {
@@ -179,7 +179,7 @@ namespace WindowsApplication2.Reports
                 {
                     intBalance += System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["sumtransaction"].Value);
                     ultraGrid1.Rows[i].Cells["currentTotal"].Value = intBalance;
-                    System.Convert.ToDouble(ultraGrid1.Rows[i].Cells["currentTotal"].Value);
+                    System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["currentTotal"].Value);
                 }
                 if (System.Convert.ToInt32(ultraGrid1.Rows[i].Cells["depositID"].Value) != 0 && System.Convert.ToDateTime(ultraGrid1.Rows[i].Cells["dateone"].Value) > System.DateTime.Today && System.Convert.ToBoolean(ultraGrid1.Rows[i].Cells["enterAutomatic"].Value) == true)
                 {

@@ -503,7 +503,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.RowIndex < 0 || e.RowIndex >= View.Rows.Count) return;
             string key = View.Columns[e.ColumnIndex].DataPropertyName;
             UltraGridColumn column = Band0 == null ? null : Band0.Columns.Find(key);
-            if (EditorFormat(column) != null && e.Value != null && IsNumber(e.Value))
+            if (e.Value != null && IsNumber(e.Value))
             {
                 e.Value = FormatValue(column, e.Value);
                 e.FormattingApplied = true;
