@@ -10,8 +10,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
+using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.Design;
 
 namespace DesignerHost
 {
@@ -34,7 +36,7 @@ namespace DesignerHost
             new TransactionUndo(Host);
             Component = Host.CreateComponent(componentType);
             if (Component is Control) ((Control)Component).Parent = (Control)Host.RootComponent;
-            Properties.SelectedObject = Component;
+            Properties.SelectedObject = Selected = Component;
             // the PropertyGrid lets go of the component before the designed form (and with it the control) goes
             ((IComponentChangeService)Host).ComponentRemoving += (s, e) => { if (e.Component == Host.RootComponent) Properties.SelectedObject = null; };
             Verbs.DropDownOpening += delegate { FillVerbs(); };
@@ -42,8 +44,13 @@ namespace DesignerHost
             FillVerbs();
             FillSmartTag();
             MenuStrip menu = new MenuStrip();
-            // enabled again after the new component's dialog, as after a verb's (see FillVerbs)
-            Toolbox.DropDownItems.Add(componentType.Name, null, delegate { Drop(componentType); Enabled = true; });
+            // enabled again after the new component's dialog, as after a verb's (see FillVerbs); beside the
+            // type named on the command line, the toolbox holds the data source that grids bind to
+            foreach (Type type in new[] { componentType, typeof(Infragistics.Win.UltraWinDataSource.UltraDataSource) }.Distinct())
+                Toolbox.DropDownItems.Add(type.Name, null, delegate { Drop(type); Enabled = true; });
+            DataSourceProperties dataSources = new DataSourceProperties(Host);
+            TypeDescriptor.AddProvider(dataSources, typeof(object));
+            Disposed += delegate { TypeDescriptor.RemoveProvider(dataSources, typeof(object)); };
             menu.Items.AddRange(new ToolStripItem[] { Verbs, SmartTag, Toolbox });
             Control view = (Control)Surface.View;
             view.Dock = DockStyle.Left;
@@ -56,17 +63,21 @@ namespace DesignerHost
             Size = new System.Drawing.Size(1200, 600);
         }
 
-        public IDesigner Designer { get { return Host.GetDesigner(Component); } }
+        /// <summary>The component the menus and the property grid show: the one named on the command line,
+        /// then the last one dropped, as a forms designer selects it (Mono's selection takes controls only).</summary>
+        public IComponent Selected { get; private set; }
+        public IDesigner Designer { get { return Host.GetDesigner(Selected); } }
 
         /// <summary>As the toolbox drops a component: created through the host, its designer told it
-        /// is new, a control put on the designed form.</summary>
+        /// is new, a control put on the designed form in front, the component selected.</summary>
         public IComponent Drop(Type type)
         {
             IComponent component = Host.CreateComponent(type);
             IComponentInitializer initializer = Host.GetDesigner(component) as IComponentInitializer;
             if (initializer != null) initializer.InitializeNewComponent(new Hashtable());
             Control control = component as Control;
-            if (control != null) control.Parent = (Control)Host.RootComponent;
+            if (control != null) { control.Parent = (Control)Host.RootComponent; control.BringToFront(); }
+            Properties.SelectedObject = Selected = component;
             return component;
         }
 
@@ -139,8 +150,8 @@ namespace DesignerHost
     /// <summary>
     /// The host's undo of a cancelled transaction. The first change of a component inside the
     /// outermost transaction records what a designer persists of it: the values of its visible
-    /// properties, and through its content properties the same of the objects they hold, lists with
-    /// their items. Cancelling the transaction puts those back; committing forgets them.
+    /// properties (an appearance's with its own values), and through its content properties the same
+    /// of the objects they hold, lists with their items. Cancelling the transaction puts those back; committing forgets them.
     /// </summary>
     public class TransactionUndo
     {
@@ -182,7 +193,12 @@ namespace DesignerHost
                         if (content != null) contents.Add(new Snapshot(content, null));
                     }
                     else if (property.SerializationVisibility == DesignerSerializationVisibility.Visible && !property.IsReadOnly)
-                        values.Add(new KeyValuePair<PropertyDescriptor, object>(property, property.GetValue(owner)));
+                    {
+                        object value = property.GetValue(owner);
+                        values.Add(new KeyValuePair<PropertyDescriptor, object>(property, value));
+                        // an appearance is persisted with its settings, put back after the appearance itself
+                        if (value is Infragistics.Win.Appearance) contents.Add(new Snapshot(value, null));
+                    }
                 }
                 IList list = owner as IList;
                 // a list holding components not on the designed form (a control's own parts) is not persisted
@@ -205,6 +221,85 @@ namespace DesignerHost
                     item.Restore();
                 }
             }
+        }
+    }
+
+    /// <summary>
+    /// Gives a property that takes its attributes from IListSource (a data source) a drop-down of the
+    /// designed form's components that are lists or list sources, as a forms designer does (Mono's
+    /// System.Design has no such editor, and takes only IListSource's own attributes into the property).
+    /// </summary>
+    public class DataSourceProperties : TypeDescriptionProvider
+    {
+        private readonly DataSourceList editor;
+
+        public DataSourceProperties(IDesignerHost host) : base(TypeDescriptor.GetProvider(typeof(object))) { editor = new DataSourceList(host); }
+
+        public override ICustomTypeDescriptor GetTypeDescriptor(Type objectType, object instance)
+        {
+            return new Descriptor(base.GetTypeDescriptor(objectType, instance), editor);
+        }
+
+        private class Descriptor : CustomTypeDescriptor
+        {
+            private readonly DataSourceList editor;
+            public Descriptor(ICustomTypeDescriptor parent, DataSourceList editor) : base(parent) { this.editor = editor; }
+            public override PropertyDescriptorCollection GetProperties() { return GetProperties(null); }
+            public override PropertyDescriptorCollection GetProperties(Attribute[] attributes)
+            {
+                PropertyDescriptorCollection properties = base.GetProperties(attributes);
+                if (!properties.Cast<PropertyDescriptor>().Any(IsDataSource)) return properties;
+                return new PropertyDescriptorCollection(properties.Cast<PropertyDescriptor>()
+                    .Select(p => IsDataSource(p) ? new DataSourceProperty(p, editor) : p).ToArray());
+            }
+        }
+
+        private static bool IsDataSource(PropertyDescriptor property)
+        {
+            AttributeProviderAttribute provider = (AttributeProviderAttribute)property.Attributes[typeof(AttributeProviderAttribute)];
+            return provider != null && Type.GetType(provider.TypeName) == typeof(IListSource) && !(property is DataSourceProperty);
+        }
+
+        /// <summary>The property as it is, edited by the data-source list.</summary>
+        private class DataSourceProperty : PropertyDescriptor
+        {
+            private readonly PropertyDescriptor property;
+            private readonly DataSourceList editor;
+            public DataSourceProperty(PropertyDescriptor property, DataSourceList editor) : base(property) { this.property = property; this.editor = editor; }
+            public override object GetEditor(Type editorBaseType) { return editorBaseType == typeof(UITypeEditor) ? editor : property.GetEditor(editorBaseType); }
+            public override Type ComponentType { get { return property.ComponentType; } }
+            public override bool IsReadOnly { get { return property.IsReadOnly; } }
+            public override Type PropertyType { get { return property.PropertyType; } }
+            public override bool CanResetValue(object component) { return property.CanResetValue(component); }
+            public override object GetValue(object component) { return property.GetValue(component); }
+            public override void ResetValue(object component) { property.ResetValue(component); }
+            public override void SetValue(object component, object value) { property.SetValue(component, value); }
+            public override bool ShouldSerializeValue(object component) { return property.ShouldSerializeValue(component); }
+        }
+    }
+
+    /// <summary>A drop-down of "(none)" and the designed form's lists and list sources by name; a click picks one.</summary>
+    public class DataSourceList : UITypeEditor
+    {
+        private const string None = "(none)";
+        private readonly IDesignerHost host;
+        public DataSourceList(IDesignerHost host) { this.host = host; }
+
+        public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context) { return UITypeEditorEditStyle.DropDown; }
+
+        public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
+        {
+            IWindowsFormsEditorService service = (IWindowsFormsEditorService)provider.GetService(typeof(IWindowsFormsEditorService));
+            ListBox list = new ListBox { BorderStyle = BorderStyle.None };
+            list.Items.Add(None);
+            foreach (IComponent component in host.Container.Components)
+                if (component is IListSource || component is IList) list.Items.Add(component.Site.Name);
+            IComponent current = value as IComponent;
+            list.SelectedItem = current != null && current.Site != null ? current.Site.Name : None;
+            list.Click += delegate { service.CloseDropDown(); };
+            service.DropDownControl(list);
+            string picked = (string)list.SelectedItem;
+            return picked == null ? value : picked == None ? null : host.Container.Components[picked];
         }
     }
 

@@ -116,6 +116,8 @@ namespace HouseKeeper.Tests
                     pages = new[] { Select(d, "nodeFeaturePicker"), Select(d, "nodeAppearanceBrowser"), Select(d, "nodeControlSettings") };
                     applyOn = Ui.Get<UltraButton>(d, "cmdApply").Enabled;
                     grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+                    grid.DisplayLayout.Override.AllowRowSummaries = AllowRowSummaries.True;
+                    grid.DisplayLayout.Override.RowAlternateAppearance.BackColor = System.Drawing.Color.Red;
                     Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
                 };
                 Ui.MessageAnswer = DialogResult.No;
@@ -125,6 +127,8 @@ namespace HouseKeeper.Tests
                 Assert.Single(Ui.Messages);
                 Assert.Equal(1, cancelled);
                 Assert.Equal(ViewStyleBand.Vertical, grid.DisplayLayout.ViewStyleBand);
+                Assert.Equal(AllowRowSummaries.Default, grid.DisplayLayout.Override.AllowRowSummaries);
+                Assert.True(grid.DisplayLayout.Override.RowAlternateAppearance.BackColor.IsEmpty);
                 using (RegistryKey dialog = Registry.CurrentUser.OpenSubKey(DesignerKey + @"\DesignerDialog"))
                     Assert.Equal("G", dialog.GetValue("LastSelectedTabPage"));
 
@@ -193,8 +197,7 @@ namespace HouseKeeper.Tests
                     Select(d, "nodeAppearanceBrowser");
                     object page = Ui.Field(d, "appearanceBrowserPageControl");
                     Ui.Get<UltraTree>(page, "ultraTree1").GetNodeByKey("Row Alternate").Selected = true;
-                    object appearance = Ui.Get<PropertyGrid>(page, "propertyGrid").SelectedObject;
-                    TypeDescriptor.GetProperties(appearance)["BackColor"].SetValue(appearance, System.Drawing.Color.Red);
+                    Ui.Call(Ui.Item(Ui.Get<PropertyGrid>(page, "propertyGrid"), "BackColor"), "SetValue", System.Drawing.Color.Red, null);
                     Ui.Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "coAppearanceSet").SelectedIndex = 1;
                     Ui.Get<UltraTree>(page, "ultraTree1").GetNodeByKey("Cells in Column Payee").Selected = true;
                     cells = Ui.Get<PropertyGrid>(page, "propertyGrid").SelectedObject;
@@ -337,14 +340,9 @@ namespace HouseKeeper.Tests
                 Ui.Click(host.SmartTag, "Document name");
                 object list = host.Properties.SelectedObject;
                 TypeDescriptor.GetProperties(list)["DocumentName"].SetValue(list, "Accounts");
-                // the property grid's Grid item lists the form's grid and takes its name, as picked from its drop-down
-                GridItem root = host.Properties.SelectedGridItem;
-                while (root.Parent != null) root = root.Parent;
-                Func<GridItem, System.Collections.Generic.IEnumerable<GridItem>> all = null;
-                all = i => new[] { i }.Concat(i.GridItems.Cast<GridItem>().SelectMany(all));
+                // the property grid's Grid item lists the form's grid and takes its name, as picked from its drop-down;
                 // the list's own Grid item, not the print document's under the list's Component item
-                GridItem item = all(root).First(i => i.PropertyDescriptor != null && i.PropertyDescriptor.Name == "Grid"
-                    && typeof(System.ComponentModel.Design.DesignerActionList).IsAssignableFrom(i.PropertyDescriptor.ComponentType));
+                GridItem item = Ui.Item(host.Properties, "Grid", typeof(System.ComponentModel.Design.DesignerActionList));
                 Assert.Contains(grid.Site.Name, ((System.Collections.ICollection)item.GetType().GetProperty("AcceptedValues").GetValue(item)).Cast<object>());
                 Ui.Call(item, "SetValue", grid.Site.Name, null);
                 Assert.Equal("Accounts", document.DocumentName);

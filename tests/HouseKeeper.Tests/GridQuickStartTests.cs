@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.Design;
 using DesignerHost;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -7,6 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
+using Infragistics.Win.UltraWinDataSource;
 using Xunit;
 
 namespace HouseKeeper.Tests
@@ -64,6 +67,52 @@ namespace HouseKeeper.Tests
                 Assert.Equal(DefaultableBoolean.False, dropped.DisplayLayout.Override.AllowUpdate);
                 Assert.Equal(DefaultableBoolean.False, dropped.UseOsThemes);
                 Assert.NotSame(grid, dropped);
+            });
+        }
+
+        // The editor service of a property's drop-down: the test picks from the list it is shown.
+        class DropDown : IWindowsFormsEditorService
+        {
+            public Action<ListBox> Pick;
+            public void DropDownControl(Control control) { Pick((ListBox)control); }
+            public void CloseDropDown() { }
+            public DialogResult ShowDialog(Form dialog) { return DialogResult.Cancel; }
+        }
+
+        // A data source dropped from the toolbox and given two columns; a new grid's quick start binds to it
+        // through its DataSource drop-down, which lists the form's data sources, and Finish binds the grid.
+        [Fact]
+        public void TheQuickStartBindsANewGridToADataSourceDroppedFromTheToolboxThroughItsDropDown()
+        {
+            GridDesignerTests.Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = GridDesignerTests.Open(out grid);
+                Ui.Click(host.Toolbox, "UltraDataSource");
+                UltraDataSource source = (UltraDataSource)host.Selected;
+                source.Band.Columns.Add("Payee");
+                source.Band.Columns.Add("Amount", typeof(decimal));
+                object[] listed = null;
+                bool nextBefore = true, nextAfter = false;
+                Ui.OnDialog = d =>
+                {
+                    object qs = Ui.Field(d, "quickStartControl");
+                    Ui.Get<UltraComboEditor>(qs, "coDataDesignOptions").SelectedIndex = 3;   // data: bind to an existing data source
+                    Application.DoEvents();
+                    nextBefore = Ui.Get<UltraButton>(qs, "cmdNext").Enabled;
+                    GridItem item = Ui.Item(Ui.Get<PropertyGrid>(qs, "pgSelectDataSource"), "DataSource");
+                    Ui.Call(item, "EditValue", new DropDown { Pick = list => { listed = list.Items.Cast<object>().ToArray(); list.SelectedItem = source.Site.Name; } });
+                    nextAfter = Ui.Get<UltraButton>(qs, "cmdNext").Enabled;
+                    Ui.Get<UltraButton>(qs, "cmdFinish").PerformClick();
+                };
+                Ui.Click(host.Toolbox, "UltraGrid");
+                UltraGrid dropped = (UltraGrid)host.Selected;
+
+                Assert.Equal(new object[] { "(none)", source.Site.Name }, listed);
+                Assert.False(nextBefore);
+                Assert.True(nextAfter);
+                Assert.Same(source, dropped.DataSource);
+                Assert.Equal(new[] { "Payee", "Amount" }, dropped.DisplayLayout.Bands[0].Columns.Cast<UltraGridColumn>().Select(c => c.Key));
             });
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -145,6 +146,17 @@ namespace HouseKeeper.Tests
             if (entry == null) throw new ArgumentException("No entry '" + text + "' in " + menu.Text);
             entry.PerformClick();
             Application.DoEvents();
+        }
+
+        /// <summary>The item of a property grid's shown properties with that name (and of a property of that type, if given).</summary>
+        public static GridItem Item(PropertyGrid grid, string name, Type owner = null)
+        {
+            GridItem root = grid.SelectedGridItem;
+            while (root.Parent != null) root = root.Parent;
+            Func<GridItem, IEnumerable<GridItem>> all = null;
+            all = i => new[] { i }.Concat(i.GridItems.Cast<GridItem>().SelectMany(all));
+            return all(root).First(i => i.PropertyDescriptor != null && i.PropertyDescriptor.Name == name
+                && (owner == null || owner.IsAssignableFrom(i.PropertyDescriptor.ComponentType)));
         }
 
         /// <summary>Reads a private field of a screen, such as one of its controls.</summary>

@@ -90,10 +90,11 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Drops the bands of a layout no longer used.</summary>
         public void Dispose() { bands.Clear(); }
 
-        /// <summary>The bands, persisted with the layout (so the host's record of a designed grid holds them).</summary>
+        /// <summary>The bands and the override, persisted with the layout (so the host's record of a designed grid holds them).</summary>
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public BandsCollection Bands { get { return bands; } }
         public BandsCollection BandsSerializer { get { return bands; } }
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public UltraGridOverride Override { get { return overrides; } }
         public GroupByBox GroupByBox { get { return groupByBox; } }
         public AddNewBox AddNewBox { get; } = new AddNewBox();
@@ -349,6 +350,7 @@ namespace Infragistics.Win.UltraWinGrid
         private UltraGridOverride bandOverride;
         private GroupsCollection groups;
         private RowLayoutsCollection rowLayouts;
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public UltraGridOverride Override { get { return bandOverride ?? (bandOverride = new UltraGridOverride(Layout ?? new UltraGridLayout())); } }
         public bool HasOverride { get { return bandOverride != null; } }
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
