@@ -3,7 +3,8 @@
 // on a designed form, shown beside it; its designer's verbs and smart-tag items are on the menu,
 // the component is in a PropertyGrid (whose UI type editors open the library's editors), and a
 // cancelled designer transaction puts back what the component held when the transaction first
-// changed it.
+// changed it. Its toolbox also holds the data source grids bind to, and a data-source property gets
+// a drop-down of the form's lists and list sources.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -151,7 +152,8 @@ namespace DesignerHost
     /// The host's undo of a cancelled transaction. The first change of a component inside the
     /// outermost transaction records what a designer persists of it: the values of its visible
     /// properties (an appearance's with its own values), and through its content properties the same
-    /// of the objects they hold, lists with their items. Cancelling the transaction puts those back; committing forgets them.
+    /// of the objects they hold, lists with their items. Cancelling the transaction puts those back;
+    /// committing forgets them.
     /// </summary>
     public class TransactionUndo
     {
