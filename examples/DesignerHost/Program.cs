@@ -259,7 +259,7 @@ namespace DesignerHost
         private static bool IsDataSource(PropertyDescriptor property)
         {
             AttributeProviderAttribute provider = (AttributeProviderAttribute)property.Attributes[typeof(AttributeProviderAttribute)];
-            return provider != null && Type.GetType(provider.TypeName) == typeof(IListSource) && !(property is DataSourceProperty);
+            return provider != null && Type.GetType(provider.TypeName) == typeof(IListSource);
         }
 
         /// <summary>The property as it is, edited by the data-source list.</summary>
