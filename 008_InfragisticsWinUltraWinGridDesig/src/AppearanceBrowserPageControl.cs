@@ -159,9 +159,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
             // 
             // propertyGrid
             // 
-            this.propertyGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.propertyGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.propertyGrid.CommandsVisibleIfAvailable = true;
             this.propertyGrid.HelpVisible = false;
             this.propertyGrid.LargeButtons = false;

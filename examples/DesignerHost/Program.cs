@@ -180,6 +180,7 @@ namespace DesignerHost
             private readonly object owner;
             private readonly List<KeyValuePair<PropertyDescriptor, object>> values = new List<KeyValuePair<PropertyDescriptor, object>>();
             private readonly List<Snapshot> contents = new List<Snapshot>();
+            private readonly List<Snapshot> looks = new List<Snapshot>();
             private readonly List<Snapshot> items = new List<Snapshot>();
             private bool persistedList;
 
@@ -198,8 +199,8 @@ namespace DesignerHost
                     {
                         object value = property.GetValue(owner);
                         values.Add(new KeyValuePair<PropertyDescriptor, object>(property, value));
-                        // an appearance is persisted with its settings, put back after the appearance itself
-                        if (value is Infragistics.Win.Appearance) contents.Add(new Snapshot(value, null));
+                        // an appearance is persisted with its settings, put back before the appearance itself (whose setter redraws)
+                        if (value is Infragistics.Win.Appearance) looks.Add(new Snapshot(value, null));
                     }
                 }
                 IList list = owner as IList;
@@ -212,6 +213,7 @@ namespace DesignerHost
 
             public void Restore()
             {
+                foreach (Snapshot look in looks) look.Restore();
                 foreach (KeyValuePair<PropertyDescriptor, object> value in values) value.Key.SetValue(owner, value.Value);
                 foreach (Snapshot content in contents) content.Restore();
                 IList list = owner as IList;

@@ -107,6 +107,9 @@ namespace HouseKeeper.Tests
             {
                 UltraGrid grid;
                 HostForm host = Open(out grid);
+                grid.DataSource = new BindingList<GridDesignerSchemaAndLayoutTests.Payment>();
+                UltraGridBand band = grid.DisplayLayout.Bands[0];
+                DataGridView view = Ui.Get<DataGridView>(grid, "View");
                 int committed = 0, cancelled = 0;
                 host.Host.TransactionClosed += (s, e) => { if (e.TransactionCommitted) committed++; else cancelled++; };
                 string[] pages = null;
@@ -118,6 +121,9 @@ namespace HouseKeeper.Tests
                     grid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
                     grid.DisplayLayout.Override.AllowRowSummaries = AllowRowSummaries.True;
                     grid.DisplayLayout.Override.RowAlternateAppearance.BackColor = System.Drawing.Color.Red;
+                    band.Columns["Payee"].Width = 120;
+                    band.Columns.Add("UnboundColumn1");
+                    Assert.Equal(System.Drawing.Color.Red, view.AlternatingRowsDefaultCellStyle.BackColor);
                     Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
                 };
                 Ui.MessageAnswer = DialogResult.No;
@@ -129,6 +135,9 @@ namespace HouseKeeper.Tests
                 Assert.Equal(ViewStyleBand.Vertical, grid.DisplayLayout.ViewStyleBand);
                 Assert.Equal(AllowRowSummaries.Default, grid.DisplayLayout.Override.AllowRowSummaries);
                 Assert.True(grid.DisplayLayout.Override.RowAlternateAppearance.BackColor.IsEmpty);
+                Assert.True(view.AlternatingRowsDefaultCellStyle.BackColor.IsEmpty);
+                Assert.Equal(0, band.Columns["Payee"].Width);
+                Assert.False(band.Columns.Exists("UnboundColumn1"));
                 using (RegistryKey dialog = Registry.CurrentUser.OpenSubKey(DesignerKey + @"\DesignerDialog"))
                     Assert.Equal("G", dialog.GetValue("LastSelectedTabPage"));
 
@@ -209,6 +218,32 @@ namespace HouseKeeper.Tests
             });
         }
     
+
+        [Fact]
+        public void TheDesignerReopenedOnTheAppearanceBrowserShowsItsPropertyGridFillingItsPanel()
+        {
+            Run(() =>
+            {
+                UltraGrid grid;
+                HostForm host = Open(out grid);
+                grid.DataSource = new BindingList<GridDesignerSchemaAndLayoutTests.Payment>();
+                System.Drawing.Rectangle shown = System.Drawing.Rectangle.Empty, panel = System.Drawing.Rectangle.Empty;
+                Ui.OnDialog = d => { Select(d, "nodeAppearanceBrowser"); Ui.Get<UltraButton>(d, "cmdCancel").PerformClick(); };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Ui.OnDialog = d =>
+                {
+                    object page = Ui.Field(d, "appearanceBrowserPageControl");
+                    Ui.Get<UltraTree>(page, "ultraTree1").GetNodeByKey("Row Alternate").Selected = true;
+                    Application.DoEvents();
+                    PropertyGrid properties = Ui.Get<PropertyGrid>(page, "propertyGrid");
+                    shown = properties.Bounds;
+                    panel = properties.Parent.ClientRectangle;
+                    d.Close();
+                };
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.True(shown.Width > panel.Width - 10 && shown.Bottom > panel.Height - 10, shown + " in " + panel);
+            });
+        }
 
         [Fact]
         public void TheManagePresetsPageListsAPresetFileAppliesItToTheGridAndDeletesIt()

@@ -432,6 +432,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal static void Load(UltraGridLayout layout, Stream stream, PropertyCategories categories)
         {
             string text = new StreamReader(stream, Encoding.UTF8).ReadToEnd();
+            bool changed = false;
             foreach (var line in text.Split('\n'))
             {
                 var parts = line.Split('\t');
@@ -451,11 +452,15 @@ namespace Infragistics.Win.UltraWinGrid
                 else if (parts[1] == "GroupKey")
                 {
                     var column = (UltraGridColumn)target;
-                    if ((categories & PropertyCategories.Groups) != 0) column.Group = column.Band.Groups[parts[2]] ?? column.Band.Groups.Add(parts[2]);
+                    if ((categories & PropertyCategories.Groups) == 0) continue;
+                    UltraGridGroup group = column.Band.Groups[parts[2]] ?? column.Band.Groups.Add(parts[2]);
+                    changed |= column.Group != group;
+                    column.Group = group;
                 }
-                else Set(target, parts[1], parts[2]);
+                else changed |= Set(target, parts[1], parts[2]);
             }
-            layout.Changed();
+            // a load that changes nothing (a copy of the same settings) reports no change to the grid's listeners
+            if (changed) layout.Changed();
         }
 
         private static object Resolve(UltraGridLayout layout, string path, bool raw)
@@ -515,11 +520,15 @@ namespace Infragistics.Win.UltraWinGrid
                     Write(sb, path + "/" + p.Name, p.GetValue(target, null), new Appearance());
         }
 
-        private static void Set(object target, string name, string value)
+        /// <summary>Sets the property to the value when it holds another; whether it did.</summary>
+        private static bool Set(object target, string name, string value)
         {
             var p = target.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
-            if (p == null || !p.CanWrite || !Simple(p.PropertyType)) return;
-            p.SetValue(target, TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString(value), null);
+            if (p == null || !p.CanWrite || !Simple(p.PropertyType)) return false;
+            object read = TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString(value);
+            if (Equals(read, p.GetValue(target, null))) return false;
+            p.SetValue(target, read, null);
+            return true;
         }
 
         /// <summary>Gives each simple writable property of the target the value a new object has.</summary>

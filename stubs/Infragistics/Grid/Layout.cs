@@ -331,6 +331,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridLayout Layout { get; internal set; }
         public BandHeader Header { get { return header ?? (header = new BandHeader(this)); } }
         private BandHeader header;
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ColumnsCollection Columns { get { return columns; } }
         public SummariesCollection Summaries { get { return summaries; } }
         public string SummaryFooterCaption { get { return summaryFooterCaption; } set { summaryFooterCaption = value; Changed(); } }
@@ -416,7 +417,8 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public class ColumnsCollection : IEnumerable<UltraGridColumn>
+    /// <summary>A band's columns; as a list (IList) they are put back in place when a designer's change is undone.</summary>
+    public class ColumnsCollection : IEnumerable<UltraGridColumn>, IList
     {
         private readonly UltraGridBand band;
         private readonly List<UltraGridColumn> list = new List<UltraGridColumn>();
@@ -490,6 +492,20 @@ namespace Infragistics.Win.UltraWinGrid
 
         public IEnumerator<UltraGridColumn> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
+
+        int IList.Add(object value) { Add((UltraGridColumn)value); band.Changed(); return list.Count - 1; }
+        void IList.Clear() { list.Clear(); }
+        bool IList.Contains(object value) { return list.Contains(value as UltraGridColumn); }
+        int IList.IndexOf(object value) { return list.IndexOf(value as UltraGridColumn); }
+        void IList.Insert(int index, object value) { throw new NotSupportedException(); }
+        void IList.Remove(object value) { throw new NotSupportedException(); }
+        void IList.RemoveAt(int index) { throw new NotSupportedException(); }
+        object IList.this[int index] { get { return list[index]; } set { throw new NotSupportedException(); } }
+        bool IList.IsFixedSize { get { return false; } }
+        bool IList.IsReadOnly { get { return false; } }
+        void ICollection.CopyTo(Array array, int index) { ((ICollection)list).CopyTo(array, index); }
+        bool ICollection.IsSynchronized { get { return false; } }
+        object ICollection.SyncRoot { get { return list; } }
     }
 
     public class UltraGridColumn : Infragistics.Shared.KeyedSubObjectBase, ILayoutItem

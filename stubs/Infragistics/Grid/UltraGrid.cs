@@ -369,26 +369,22 @@ namespace Infragistics.Win.UltraWinGrid
             View.AllowUserToDeleteRows = o.AllowDelete != DefaultableBoolean.False;
             View.SelectionMode = o.CellClickAction == CellClickAction.RowSelect
                 ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
-            if (o.RowAlternateAppearance != null && !o.RowAlternateAppearance.BackColor.IsEmpty)
-                View.AlternatingRowsDefaultCellStyle.BackColor = o.RowAlternateAppearance.BackColor;
-            if (o.SelectedRowAppearance != null && !o.SelectedRowAppearance.BackColor.IsEmpty)
-            {
-                View.DefaultCellStyle.SelectionBackColor = o.SelectedRowAppearance.BackColor;
-                View.DefaultCellStyle.SelectionForeColor = Color.Black;
-            }
+            // an empty colour gives the view its own default back
+            View.AlternatingRowsDefaultCellStyle.BackColor = o.RowAlternateAppearance == null ? Color.Empty : o.RowAlternateAppearance.BackColor;
+            bool selected = o.SelectedRowAppearance != null && !o.SelectedRowAppearance.BackColor.IsEmpty;
+            View.DefaultCellStyle.SelectionBackColor = selected ? o.SelectedRowAppearance.BackColor : SystemColors.Highlight;
+            View.DefaultCellStyle.SelectionForeColor = selected ? Color.Black : SystemColors.HighlightText;
             View.AutoSizeColumnsMode = layout.AutoFitStyle == AutoFitStyle.ResizeAllColumns
                 ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            if (layout.Appearance != null && !layout.Appearance.BackColor.IsEmpty) View.BackgroundColor = layout.Appearance.BackColor;
+            View.BackgroundColor = layout.Appearance == null || layout.Appearance.BackColor.IsEmpty ? SystemColors.AppWorkspace : layout.Appearance.BackColor;
             groupByBox.Visible = layout.ViewStyleBand == ViewStyleBand.OutlookGroupBy && !ShowsDesignerPrompt;
             groupByBox.Text = layout.GroupByBox.Prompt;
             View.ColumnHeadersDefaultCellStyle.WrapMode = o.WrapHeaderText == DefaultableBoolean.False ? DataGridViewTriState.False : DataGridViewTriState.True;
 
-            if (o.HeaderAppearance != null && !o.HeaderAppearance.BackColor.IsEmpty)
-            {
-                View.EnableHeadersVisualStyles = false;
-                View.ColumnHeadersDefaultCellStyle.BackColor = o.HeaderAppearance.BackColor;
-                View.ColumnHeadersDefaultCellStyle.ForeColor = o.HeaderAppearance.ForeColor.IsEmpty ? Color.Black : o.HeaderAppearance.ForeColor;
-            }
+            bool header = o.HeaderAppearance != null && !o.HeaderAppearance.BackColor.IsEmpty;
+            View.EnableHeadersVisualStyles = !header;
+            View.ColumnHeadersDefaultCellStyle.BackColor = header ? o.HeaderAppearance.BackColor : SystemColors.Control;
+            View.ColumnHeadersDefaultCellStyle.ForeColor = !header ? SystemColors.ControlText : o.HeaderAppearance.ForeColor.IsEmpty ? Color.Black : o.HeaderAppearance.ForeColor;
             BuildColumns(false);
             if (Band0 != null)
             {
