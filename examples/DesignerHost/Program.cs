@@ -219,11 +219,9 @@ namespace DesignerHost
                 IList list = owner as IList;
                 if (!persistedList) return;
                 list.Clear();
-                foreach (Snapshot item in items)
-                {
-                    list.Add(item.owner);
-                    item.Restore();
-                }
+                foreach (Snapshot item in items) list.Add(item.owner);
+                // the items' values once all are back (a grid shows the columns it holds when a column changes)
+                foreach (Snapshot item in items) item.Restore();
             }
         }
     }

@@ -88,13 +88,13 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void EditSchemaMakesAnUltraDataSourceOnTheFormBoundToTheGrid()
+        public void EditSchemaMakesAnUltraDataSourceOnTheFormBoundToTheGridAndCancelPutsItsSchemaBack()
         {
             Run(() =>
             {
                 UltraGrid grid;
                 HostForm host = Open(out grid, false);
-                bool bandTree = false;
+                bool bandTree = false, again = false;
                 Ui.OnDialog = d =>
                 {
                     switch (d.GetType().Name)
@@ -102,7 +102,8 @@ namespace HouseKeeper.Tests
                         case "UltraGridDesignerDialog":
                             Ui.Get<UltraTreeNode>(d, "nodeDataSchema").Selected = true;
                             Ui.Get<UltraButton>(d, "cmdEditSchema").PerformClick();
-                            Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
+                            Ui.MessageAnswer = DialogResult.No;
+                            Ui.Get<UltraButton>(d, again ? "cmdCancel" : "cmdOK").PerformClick();
                             break;
                         case "EditSchemaDialog":
                             Control schema = Ui.Get<Control>(d, "ultraDataSourceDesignerControl");
@@ -111,11 +112,15 @@ namespace HouseKeeper.Tests
                                 schema.Controls.Find("txtKey", true)[0].Text = key;
                                 ((Button)schema.Controls.Find(button, true)[0]).PerformClick();
                             };
-                            add("Payee", "btnAddColumn");
-                            ((ComboBox)schema.Controls.Find("comboDataType", true)[0]).SelectedItem = typeof(decimal);
-                            add("Amount", "btnAddColumn");
-                            add("Splits", "btnAddBand");
-                            bandTree = schema.Controls.Find("treeBands", true)[0].Visible;
+                            if (again) add("Memo", "btnAddColumn");
+                            else
+                            {
+                                add("Payee", "btnAddColumn");
+                                ((ComboBox)schema.Controls.Find("comboDataType", true)[0]).SelectedItem = typeof(decimal);
+                                add("Amount", "btnAddColumn");
+                                add("Splits", "btnAddBand");
+                                bandTree = schema.Controls.Find("treeBands", true)[0].Visible;
+                            }
                             Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
                             break;
                         case "EditSchemaSaveOptionsDialog":
@@ -133,6 +138,12 @@ namespace HouseKeeper.Tests
                 Assert.Equal(typeof(decimal), grid.DisplayLayout.Bands[0].Columns["Amount"].DataType);
                 Assert.Equal("Splits", grid.DisplayLayout.Bands[1].Key);
                 Assert.True(bandTree);
+
+                // editing the bound source's schema (its columns taken over) and Cancel, No put the source back
+                again = true;
+                Ui.MessageAnswer = DialogResult.Yes;
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal(new[] { "Payee", "Amount" }, source.Band.Columns.Cast<UltraDataColumn>().Select(c => c.Key));
             });
         }
 

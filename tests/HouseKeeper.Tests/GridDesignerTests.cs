@@ -123,6 +123,9 @@ namespace HouseKeeper.Tests
                     grid.DisplayLayout.Override.RowAlternateAppearance.BackColor = System.Drawing.Color.Red;
                     band.Columns["Payee"].Width = 120;
                     band.Columns.Add("UnboundColumn1");
+                    band.Columns["Amount"].Header.Caption = "Sum";
+                    band.Columns["Amount"].RowLayoutColumnInfo.OriginY = 2;
+                    band.RowLayouts.Add("Compact");
                     Assert.Equal(System.Drawing.Color.Red, view.AlternatingRowsDefaultCellStyle.BackColor);
                     Ui.Get<UltraButton>(d, "cmdCancel").PerformClick();
                 };
@@ -137,7 +140,11 @@ namespace HouseKeeper.Tests
                 Assert.True(grid.DisplayLayout.Override.RowAlternateAppearance.BackColor.IsEmpty);
                 Assert.True(view.AlternatingRowsDefaultCellStyle.BackColor.IsEmpty);
                 Assert.Equal(0, band.Columns["Payee"].Width);
-                Assert.False(band.Columns.Exists("UnboundColumn1"));
+                Assert.Equal(100, view.Columns["Payee"].Width);
+                Assert.Equal(new[] { "Payee", "Amount" }, band.Columns.Select(c => c.Key));
+                Assert.Equal("Amount", band.Columns["Amount"].Header.Caption);
+                Assert.Equal(0, band.Columns["Amount"].RowLayoutColumnInfo.OriginY);
+                Assert.Equal(0, band.RowLayouts.Count);
                 using (RegistryKey dialog = Registry.CurrentUser.OpenSubKey(DesignerKey + @"\DesignerDialog"))
                     Assert.Equal("G", dialog.GetValue("LastSelectedTabPage"));
 

@@ -7,6 +7,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.ComponentModel.Design;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -64,15 +65,19 @@ namespace Infragistics.Win.UltraWinDataSource
             new BinaryFormatter().Serialize(stream, new object[] { band.Save(), values.ToArray(), allowAdd, allowDelete });
         }
 
-        /// <summary>Replaces the schema and the rows with what SaveAsBinary wrote.</summary>
+        /// <summary>Replaces the schema and the rows with what SaveAsBinary wrote; a source on a designed form
+        /// tells the designer it changes (so a cancelled transaction puts it back), unless a designer turned that off.</summary>
         public void LoadFromBinary(Stream stream)
         {
+            IComponentChangeService changes = notifications && Site != null ? (IComponentChangeService)Site.GetService(typeof(IComponentChangeService)) : null;
+            if (changes != null) changes.OnComponentChanging(this, null);
             object[] saved = (object[])new BinaryFormatter().Deserialize(stream);
             Reset();
             band.Load((object[])saved[0]);
             foreach (object[] values in (object[][])saved[1]) rows.Add(values);
             AllowAdd = (bool)saved[2];
             AllowDelete = (bool)saved[3];
+            if (changes != null) changes.OnComponentChanged(this, null, null, null);
         }
 
         bool IListSource.ContainsListCollection { get { return false; } }

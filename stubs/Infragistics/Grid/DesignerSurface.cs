@@ -88,6 +88,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public string Key { get; set; }
         public UltraGridBand Band { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public GroupHeader Header { get; private set; }
         public bool Hidden { get; set; }
         public int Width { get; set; }
@@ -218,7 +219,8 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public class RowLayoutsCollection : IEnumerable<RowLayout>
+    /// <summary>A band's saved row layouts; as a list (IList) they are put back in place when a designer's change is undone.</summary>
+    public class RowLayoutsCollection : IEnumerable<RowLayout>, IList
     {
         private readonly UltraGridBand band;
         private readonly List<RowLayout> list = new List<RowLayout>();
@@ -244,6 +246,20 @@ namespace Infragistics.Win.UltraWinGrid
         public void Remove(int index) { list.RemoveAt(index); }
         public IEnumerator<RowLayout> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+
+        int IList.Add(object value) { list.Add((RowLayout)value); return list.Count - 1; }
+        void IList.Clear() { list.Clear(); }
+        bool IList.Contains(object value) { return list.Contains(value as RowLayout); }
+        int IList.IndexOf(object value) { return list.IndexOf(value as RowLayout); }
+        void IList.Insert(int index, object value) { throw new NotSupportedException(); }
+        void IList.Remove(object value) { throw new NotSupportedException(); }
+        void IList.RemoveAt(int index) { throw new NotSupportedException(); }
+        object IList.this[int index] { get { return list[index]; } set { throw new NotSupportedException(); } }
+        bool IList.IsFixedSize { get { return false; } }
+        bool IList.IsReadOnly { get { return false; } }
+        void ICollection.CopyTo(Array array, int index) { ((ICollection)list).CopyTo(array, index); }
+        bool ICollection.IsSynchronized { get { return false; } }
+        object ICollection.SyncRoot { get { return list; } }
     }
 
     /// <summary>The grid's extra named layouts.</summary>

@@ -329,6 +329,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public UltraGridLayout Layout { get; internal set; }
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public BandHeader Header { get { return header ?? (header = new BandHeader(this)); } }
         private BandHeader header;
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -356,6 +357,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool HasOverride { get { return bandOverride != null; } }
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public GroupsCollection Groups { get { return groups ?? (groups = new GroupsCollection(this)); } }
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public RowLayoutsCollection RowLayouts { get { return rowLayouts ?? (rowLayouts = new RowLayoutsCollection(this)); } }
         public CardSettings CardSettings { get; } = new CardSettings();
         public bool CardView { get; set; }
@@ -493,7 +495,7 @@ namespace Infragistics.Win.UltraWinGrid
         public IEnumerator<UltraGridColumn> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
 
-        int IList.Add(object value) { Add((UltraGridColumn)value); band.Changed(); return list.Count - 1; }
+        int IList.Add(object value) { Add((UltraGridColumn)value); return list.Count - 1; }
         void IList.Clear() { list.Clear(); }
         bool IList.Contains(object value) { return list.Contains(value as UltraGridColumn); }
         int IList.IndexOf(object value) { return list.IndexOf(value as UltraGridColumn); }
@@ -529,6 +531,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public UltraGridBand Band { get; internal set; }
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ColumnHeader Header { get { return header; } }
         public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
         public bool IsBound { get; internal set; } = true;
@@ -571,6 +574,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The control whose format shows this column's values (a currency editor here).</summary>
         public Control EditorControl { get { return editorControl; } set { editorControl = value; Changed(); } }
 
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; } = new RowLayoutColumnInfo();
         public ExcludeFromColumnChooser ExcludeFromColumnChooser { get; set; }
         public AllowRowSummaries AllowRowSummaries { get; set; }

@@ -394,11 +394,10 @@ namespace Infragistics.Win.UltraWinGrid
                     if (shown == null) continue;
                     shown.HeaderText = column.Header.Caption;
                     shown.Visible = !column.Hidden;
-                    if (column.Width > 0)
-                    {
-                        if (View.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) shown.FillWeight = column.Width;
-                        else shown.Width = column.Width;
-                    }
+                    // a width of 0 (none set) gives the view column its own default back
+                    int width = column.Width > 0 ? column.Width : 100;
+                    if (View.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) shown.FillWeight = width;
+                    else shown.Width = width;
                 }
             }
             UpdateFooter();
