@@ -169,8 +169,9 @@ namespace DesignerHost
             host.TransactionClosed += (sender, e) =>
             {
                 if (!e.LastTransaction) return;
+                // the last recorded first, so a later record (a grid's data source) does not undo an earlier one (the grid)
                 if (!e.TransactionCommitted)
-                    foreach (Snapshot snapshot in recorded.Values) snapshot.Restore();
+                    foreach (Snapshot snapshot in recorded.Values.Reverse()) snapshot.Restore();
                 recorded.Clear();
             };
         }

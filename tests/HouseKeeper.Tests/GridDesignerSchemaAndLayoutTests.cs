@@ -94,7 +94,7 @@ namespace HouseKeeper.Tests
             {
                 UltraGrid grid;
                 HostForm host = Open(out grid, false);
-                bool bandTree = false, again = false;
+                bool bandTree = false, again = false, keep = false;
                 Ui.OnDialog = d =>
                 {
                     switch (d.GetType().Name)
@@ -103,7 +103,7 @@ namespace HouseKeeper.Tests
                             Ui.Get<UltraTreeNode>(d, "nodeDataSchema").Selected = true;
                             Ui.Get<UltraButton>(d, "cmdEditSchema").PerformClick();
                             Ui.MessageAnswer = DialogResult.No;
-                            Ui.Get<UltraButton>(d, again ? "cmdCancel" : "cmdOK").PerformClick();
+                            Ui.Get<UltraButton>(d, again && !keep ? "cmdCancel" : "cmdOK").PerformClick();
                             break;
                         case "EditSchemaDialog":
                             Control schema = Ui.Get<Control>(d, "ultraDataSourceDesignerControl");
@@ -140,10 +140,18 @@ namespace HouseKeeper.Tests
                 Assert.True(bandTree);
 
                 // editing the bound source's schema (its columns taken over) and Cancel, No put the source back
+                // and the grid keeps its column's width; OK keeps the edited schema and the width
+                grid.DisplayLayout.Bands[0].Columns["Payee"].Width = 150;
                 again = true;
                 Ui.MessageAnswer = DialogResult.Yes;
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.Equal(new[] { "Payee", "Amount" }, source.Band.Columns.Cast<UltraDataColumn>().Select(c => c.Key));
+                Assert.Equal(150, grid.DisplayLayout.Bands[0].Columns["Payee"].Width);
+                keep = true;
+                Ui.MessageAnswer = DialogResult.Yes;
+                Ui.Click(host.Verbs, "Grid Designer...");
+                Assert.Equal("Memo", source.Band.Columns[2].Key);
+                Assert.Equal(150, grid.DisplayLayout.Bands[0].Columns["Payee"].Width);
             });
         }
 

@@ -221,6 +221,7 @@ namespace HouseKeeper.Tests
                 };
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.Equal(System.Drawing.Color.Red, grid.DisplayLayout.Override.RowAlternateAppearance.BackColor);
+                Assert.Equal(System.Drawing.Color.Red, Ui.Get<DataGridView>(grid, "View").AlternatingRowsDefaultCellStyle.BackColor);
                 Assert.Same(grid.DisplayLayout.Bands[0].Columns["Payee"].CellAppearance, cells);
             });
         }

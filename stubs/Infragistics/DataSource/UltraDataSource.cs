@@ -65,18 +65,22 @@ namespace Infragistics.Win.UltraWinDataSource
             new BinaryFormatter().Serialize(stream, new object[] { band.Save(), values.ToArray(), allowAdd, allowDelete });
         }
 
-        /// <summary>Replaces the schema and the rows with what SaveAsBinary wrote; a source on a designed form
+        /// <summary>Replaces the schema and the rows with what SaveAsBinary wrote, bound lists told once when it is in
+        /// place (so a bound grid keeps the columns whose keys stay); a source on a designed form
         /// tells the designer it changes (so a cancelled transaction puts it back), unless a designer turned that off.</summary>
         public void LoadFromBinary(Stream stream)
         {
             IComponentChangeService changes = notifications && Site != null ? (IComponentChangeService)Site.GetService(typeof(IComponentChangeService)) : null;
             if (changes != null) changes.OnComponentChanging(this, null);
             object[] saved = (object[])new BinaryFormatter().Deserialize(stream);
+            rows.RaiseListChangedEvents = false;
             Reset();
             band.Load((object[])saved[0]);
             foreach (object[] values in (object[][])saved[1]) rows.Add(values);
             AllowAdd = (bool)saved[2];
             AllowDelete = (bool)saved[3];
+            rows.RaiseListChangedEvents = true;
+            rows.ResetBindings();
             if (changes != null) changes.OnComponentChanged(this, null, null, null);
         }
 

@@ -8,6 +8,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.ComponentModel.Design;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
@@ -359,6 +360,23 @@ namespace Infragistics.Win.UltraWinGrid
             CurrencyManager manager = Manager;
             if (manager != null) SyncBands(manager.List);
         }
+
+        /// <summary>Being designed, the grid puts its layout on its view again when a designer transaction closes
+        /// (Apply or OK of the grid designer, whose appearance browser sets an appearance's colours in place).</summary>
+        public override ISite Site
+        {
+            get { return base.Site; }
+            set
+            {
+                IDesignerHost host = base.Site == null ? null : (IDesignerHost)base.Site.GetService(typeof(IDesignerHost));
+                if (host != null) host.TransactionClosed -= Host_TransactionClosed;
+                base.Site = value;
+                host = value == null ? null : (IDesignerHost)value.GetService(typeof(IDesignerHost));
+                if (host != null) host.TransactionClosed += Host_TransactionClosed;
+            }
+        }
+
+        private void Host_TransactionClosed(object sender, DesignerTransactionCloseEventArgs e) { ApplyLayout(); }
 
         internal void ApplyLayout()
         {
