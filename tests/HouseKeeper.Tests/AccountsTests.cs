@@ -39,7 +39,7 @@ namespace HouseKeeper.Tests
                 };
                 Ui.Click("&New Account...");
                 Assert.Equal("Enter an account name.\nChoose a currency.\n", errors);
-                Assert.Equal("Cash|Home|Leumi, 12, 3456|12|3456|250.5|250.5|en-GB", Ui.Scalar(
+                Assert.Equal("Cash|Home|Leumi|12|3456|250.5|250.5|en-GB", Ui.Scalar(
                     "SELECT accountName || '|' || accountGroup || '|' || bankName || '|' || bankNumber || '|' || accountNumber || '|' || startingBalance || '|' || EndingBalance || '|' || accountCurrency FROM accounts"));
                 Assert.Equal(new[] { "The data was saved." }, Ui.Messages);
             });

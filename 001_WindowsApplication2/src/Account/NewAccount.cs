@@ -528,7 +528,7 @@ namespace WindowsApplication2.Account
 				// Expr1 joins three fields with ", " into one display string, and
 				// comboBoxBankname_SelectedValueChanged splits it back apart. This format and that
 				// split must change together.
-				this.strQuery = "SELECT bankName & ', ' & bankNumber & ', ' & accountNumber AS Expr1,bankNumber FROM banks\r\n                ORDER BY bankName";
+				this.strQuery = "SELECT bankName & ', ' & bankNumber & ', ' & accountNumber AS Expr1,bankNumber,bankName FROM banks\r\n                ORDER BY bankName";
 				OleDbDataAdapter myCommand = new OleDbDataAdapter(strQuery, cnDataConnection);
 				OleDbCommand cmDataAdater = new OleDbCommand();
 				cmDataAdater = null;
@@ -622,8 +622,8 @@ namespace WindowsApplication2.Account
 				cmInsert.Parameters["@accountNumber" ].Value = txtaccountnumber.Text;   
 				cmInsert.Parameters["@accountName"].Value =  txtaccountname.Text;
 				cmInsert.Parameters["@accountGroup"].Value =  comboBoxgroup.Text;
-				cmInsert.Parameters["@bankName"].Value =  comboBoxBankname.Text;
-				cmInsert.Parameters["@bankNumber"].Value =  txtBanknumber.Text;
+				cmInsert.Parameters["@bankName"].Value =  comboBoxBankname.Text.Split(',')[0].Trim();
+				cmInsert.Parameters["@bankNumber"].Value =  txtBanknumber.Text.Trim();
 				cmInsert.Parameters["@startingBalance"].Value =  ultraCurrencyEditor1.Value;
 				// A new account starts with its ending balance equal to its opening balance.
 				cmInsert.Parameters["@EndingBalance"].Value =  ultraCurrencyEditor1.Value;
@@ -938,18 +938,26 @@ namespace WindowsApplication2.Account
 		{
 			try
 			{
+				// SelectedValue is the currencyName column, used here as a culture name. Rows of
+				// globalcurrency must hold names CreateSpecificCulture accepts, such as "he-IL", so
+				// the balance editor formats in that culture.
+				if (comboBox_currency.SelectedValue != null)
+				{
+					IFormatProvider iCurrency = CultureInfo.CreateSpecificCulture(comboBox_currency.SelectedValue.ToString());
+
+					ultraCurrencyEditor1.FormatProvider = iCurrency;
+				}
+			}
+			catch (ArgumentException ex)
+			{
+				mdifunc SaveTolog = new mdifunc();  
+				SaveTolog.SaveToLog("##########  Message  ##########" + Environment.NewLine + ex.Message.ToString() + 
+					Environment.NewLine + "########## StackTrace ##########" + Environment.NewLine + ex.StackTrace.ToString() + Environment.NewLine + "########## End Error ##########" + Environment.NewLine + Environment.NewLine);
 			}
 			finally
 			{
 				this.Cursor = System.Windows.Forms.Cursors.Default;
 			}
-
-			// SelectedValue is the currencyName column, used here as a culture name. Rows of
-			// globalcurrency must hold names CreateSpecificCulture accepts, such as "he-IL", so
-			// the balance editor formats in that culture.
-			IFormatProvider iCurrency = CultureInfo.CreateSpecificCulture(comboBox_currency.SelectedValue.ToString());
-
-			ultraCurrencyEditor1.FormatProvider = iCurrency;
 		}
 		#endregion
 	}
