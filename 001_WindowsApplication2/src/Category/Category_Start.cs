@@ -401,6 +401,9 @@ namespace WindowsApplication2.Category
         {
             try
             {
+                // Loading the clicked record into the combo must not refill the grid and move its
+                // current row, so the selection handler is off while the fields are loaded.
+                txtcategoryName.SelectedValueChanged -= new System.EventHandler(this.txtcategoryName_SelectedValueChanged);
                 ConnectionString = Program.AccessConnectionString;
                 OleDbConnection cn = new OleDbConnection(ConnectionString);
                 cn.Open();
@@ -466,6 +469,7 @@ namespace WindowsApplication2.Category
             }
             finally
             {
+                txtcategoryName.SelectedValueChanged += new System.EventHandler(this.txtcategoryName_SelectedValueChanged);
                 this.Cursor = Cursors.Default;
             }
         }
