@@ -660,6 +660,7 @@ namespace WindowsApplication2.Payee
 				msg.SaveToLog("##########  Message  ##########" + Environment.NewLine + Ex.Message.ToString() + Environment.NewLine 
 					+"########## StackTrace ##########"+Environment.NewLine+Ex.StackTrace.ToString()+Environment.NewLine
 					+"########## End Error ##########"+Environment.NewLine+Environment.NewLine);
+				throw;
 			}
 			finally
 			{
