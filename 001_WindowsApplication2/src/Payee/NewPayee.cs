@@ -65,6 +65,7 @@ namespace WindowsApplication2.Payee
 		private DataProvider enuDataProvider;
 		
         private OleDbCommand cmInsert;
+		private bool blnInsertFailed = false;
 		
 		public String ConnectionString
 		{
@@ -498,12 +499,13 @@ namespace WindowsApplication2.Payee
 
 		/// <summary>
 		/// This builds and runs one parameterized INSERT from the text boxes. Any error is shown
-		/// and logged here and is not passed to the caller.
+		/// and logged here, and blnInsertFailed tells the caller.
 		/// </summary>
 		private void InsertData()
 		{
 			try
 			{
+				blnInsertFailed = false;
 				// The connection string is reread from Program on every insert, so any value set
 				// earlier through ConnectionString is replaced here.
 				ConnectionString = Program.AccessConnectionString;
@@ -583,6 +585,7 @@ namespace WindowsApplication2.Payee
 			}
 			catch(Exception af)
 			{
+				blnInsertFailed = true;
 				MessageBox.Show("While loading the record(s) a '" + af.GetType().ToString() + "'" + af.Message.ToString(), messeage_nameProgram.ToString());
 				mdifunc funcError = new mdifunc();
 				funcError.SaveToLog("##########  Message  ##########" + System.Environment.NewLine + af.Message.ToString() + System.Environment.NewLine + "########## StackTrace ##########" + System.Environment.NewLine + af.StackTrace.ToString() + System.Environment.NewLine + "########## End Error ##########" + System.Environment.NewLine + System.Environment.NewLine);
@@ -601,9 +604,13 @@ namespace WindowsApplication2.Payee
 				if(blnValidateOK == true)
 				{
 					InsertData();
+					if(blnInsertFailed == true)
+					{
+						return;
+					}
 
-					// The save message is shown after InsertData returns, and InsertData handles
-					// its own errors.
+					// The save message is shown only when the insert worked; InsertData shows and
+					// logs its own errors.
 					MessageBox.Show(LocRM.GetString("String_Message_saveDATA"),messeage_nameProgram.ToString()); // Data saved
 					
 					this.Close();
