@@ -62,7 +62,7 @@ public partial class TimeForm : Form
   private void SaveAppointments() 
   {
     // Position 0 makes every save write the appointments from the start of the file.
-    System.IO.FileStream stream = new System.IO.FileStream(Application.StartupPath + "\\App_Data\\Appointments.sav", System.IO.FileMode.OpenOrCreate);
+    System.IO.FileStream stream = new System.IO.FileStream(Application.StartupPath + "\\App_Data\\Appointments.sav", System.IO.FileMode.Create);
     stream.Position = 0;
     ultraCalendarInfo1.Save(stream,Infragistics.Win.UltraWinSchedule.CalendarInfoCategories.Appointments);    
     stream.Close();
