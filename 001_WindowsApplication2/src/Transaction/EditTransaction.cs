@@ -496,6 +496,7 @@ namespace WindowsApplication2.Transaction
                     ex.StackTrace.ToString() + System.Environment.NewLine +
                     "########## End Error ##########" + System.Environment.NewLine +
                     System.Environment.NewLine);
+                throw;
             }
             finally
             {
@@ -570,7 +571,7 @@ namespace WindowsApplication2.Transaction
                 cmdContract = new OleDbCommand(strQuery, cnContract);
                 cmdContract.CommandType = CommandType.Text;
                 cmdContract.Parameters.Add(new OleDbParameter("@accountName", OleDbType.VarWChar, 50, "accountName"));
-                cmdContract.Parameters.Add(new OleDbParameter("@accountGroup", OleDbType.VarWChar, 8, "accountGroup"));
+                cmdContract.Parameters.Add(new OleDbParameter("@accountGroup", OleDbType.VarWChar, 50, "accountGroup"));
                 cmdContract.Parameters["@accountName"].Value = txtAccountName.Text;
                 cmdContract.Parameters["@accountGroup"].Value = txtAccountGroup.Text;
                 dadapter.SelectCommand = cmdContract;
