@@ -397,10 +397,9 @@ namespace WindowsApplication2.Transaction
             }
             catch (Exception myException)
             {
-                // On any failure both balance displays fall back to "0". Update_EndingData only
-                // skips an empty txtSum, so this "0" is stored as EndingBalance on the next
-                // deactivate or close.
-                txtSum.Text = "0";
+                // On any failure txtSum is cleared. Update_EndingData skips an empty txtSum, so
+                // the stored EndingBalance is kept on the next deactivate or close.
+                txtSum.Text = "";
                 txtSumWithCurrency.Text = "0";
                 f1.SaveToLog("##########  Message  ##########" + System.Environment.NewLine +
                     myException.Message.ToString() + System.Environment.NewLine +
@@ -1781,7 +1780,7 @@ namespace WindowsApplication2.Transaction
                 cmDelete = null;
                 cmDelete = new OleDbCommand(strQuery, cmDeleteConn);
                 cmDelete.CommandType = CommandType.Text;
-                cmDelete.Parameters.Add(new OleDbParameter("@transactiontID", OleDbType.WChar, 5, "transactiontID"));
+                cmDelete.Parameters.Add(new OleDbParameter("@transactiontID", OleDbType.Integer, 0, "transactiontID"));
                 cmDelete.Parameters["@transactiontID"].Value = currentRow;
               
 
@@ -1852,7 +1851,7 @@ namespace WindowsApplication2.Transaction
 
 			try
 			{
-                // An empty txtSum skips the write; the "0" left by a failed load does not.
+                // An empty txtSum, as left by a failed load, skips the write.
                 if (txtSum.Text != "")
                 {
                     ConnectionString = Program.AccessConnectionString;
@@ -1868,7 +1867,7 @@ namespace WindowsApplication2.Transaction
                     OleDbDataAdapter daIncomeTax = new OleDbDataAdapter("SELECT EndingBalance,accountName FROM accounts", cnUpdate);
 
                     // get SQL string from query and save it to SQL command
-                    strQuery = "UPDATE accounts SET EndingBalance = @EndingBalance WHERE accountName = @accountName";
+                    strQuery = "UPDATE accounts SET EndingBalance = @EndingBalance WHERE accountName = @accountName AND accountGroup = @accountGroup";
                     daIncomeTax.UpdateCommand = new OleDbCommand(strQuery, cnUpdate);
 
                     daIncomeTax.UpdateCommand.Parameters.Add(new OleDbParameter("@EndingBalance", OleDbType.VarWChar, 50, "EndingBalance"));
@@ -1877,12 +1876,14 @@ namespace WindowsApplication2.Transaction
                     daIncomeTax.UpdateCommand.Parameters["@EndingBalance"].Value = txtSum.Text;
 
                     // Added after @EndingBalance because OLE DB binds by position. The WHERE
-                    // matches accountName only, so every accounts row with that name gets the
-                    // value, whatever its group.
+                    // matches accountName and accountGroup, so only the open account gets the
+                    // value.
                     OleDbParameter parameter = daIncomeTax.UpdateCommand.Parameters.Add("@accountName", OleDbType.VarWChar, 50);
                     parameter.Value = txtAccountName.Text;
                     parameter.SourceColumn = "accountName";
                     parameter.SourceVersion = DataRowVersion.Original;
+
+                    daIncomeTax.UpdateCommand.Parameters.Add("@accountGroup", OleDbType.VarWChar, 50).Value = txtAccountGroup.Text;
 
                     daIncomeTax.UpdateCommand.ExecuteNonQuery();
                     cnUpdate.Close();
