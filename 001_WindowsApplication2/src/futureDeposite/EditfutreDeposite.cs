@@ -19,6 +19,7 @@ namespace WindowsApplication2.futureDeposite
         private MultiTier.Common.DataProvider enuDataProvider;
         private OleDbCommand cmDelete;
         private OleDbCommand cmInsert;
+        private bool updateFailed;
 
         /// <summary>
         /// Every database method here reassigns this from Program.AccessConnectionString before
@@ -1120,6 +1121,7 @@ namespace WindowsApplication2.futureDeposite
         {
             try
             {              
+                updateFailed = false;
                 #region Connection: Update info
 
                 ConnectionString = Program.AccessConnectionString;
@@ -1223,6 +1225,7 @@ namespace WindowsApplication2.futureDeposite
             }
             catch (Exception err)
             {
+                updateFailed = true;
                 MessageBox.Show("While loading the record(s) a '" + err.Message.ToString() + "' occured.", messeage_nameProgram.ToString());
                 mdifunc objClass1 = new mdifunc();
                 objClass1.SaveToLog("##########  Message  ##########" + Environment.NewLine + err.Message.ToString() + Environment.NewLine + "########## StackTrace ##########" + Environment.NewLine + err.StackTrace.ToString() + Environment.NewLine + "########## End Error ##########" + Environment.NewLine + Environment.NewLine);                
@@ -1252,7 +1255,7 @@ namespace WindowsApplication2.futureDeposite
                 cmDelete = null;
                 cmDelete = new OleDbCommand(strQuery, objConnection);
                 cmDelete.CommandType = CommandType.Text;
-                cmDelete.Parameters.Add(new OleDbParameter("@depositID", OleDbType.WChar, 5, "depositID"));
+                cmDelete.Parameters.Add(new OleDbParameter("@depositID", OleDbType.Integer, 0, "depositID"));
                 cmDelete.Parameters["@depositID"].Value = txtDepositID.Text;
 
                 OleDbDataAdapter odda = new OleDbDataAdapter();
@@ -1834,7 +1837,7 @@ namespace WindowsApplication2.futureDeposite
                 cmdSelect4 = new OleDbCommand(strQuery, objConnection);
                 cmdSelect4.CommandType = CommandType.Text;
                 cmdSelect4.Parameters.Add(new OleDbParameter("@accountName", OleDbType.VarWChar, 50, "accountName"));
-                cmdSelect4.Parameters.Add(new OleDbParameter("@accountGroup", OleDbType.VarWChar, 8, "accountGroup"));
+                cmdSelect4.Parameters.Add(new OleDbParameter("@accountGroup", OleDbType.VarWChar, 50, "accountGroup"));
                 cmdSelect4.Parameters["@accountName"].Value = txtAccountName.Text;
                 cmdSelect4.Parameters["@accountGroup"].Value = txtAccountGroup.Text;
 
@@ -1885,6 +1888,7 @@ namespace WindowsApplication2.futureDeposite
                 if (ValidateForm1==true)
                 {
                     UpdateData();
+                    if (updateFailed) return;
                     MessageBox.Show(LocRM.GetString("String_Message_saveDATA"), messeage_nameProgram.ToString());
                     this.Close();
                 }
