@@ -50,11 +50,13 @@ namespace MultiTier.Example.Data
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@accountCurrency", OleDbType.VarWChar,15,"accountCurrency"));
 			updateCommand.Parameters.Add(
-				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
+				new OleDbParameter("@comment", OleDbType.VarWChar,255,"comment"));
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@EndingBalance", OleDbType.VarWChar,15,"EndingBalance"));
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@SymbolName", OleDbType.VarWChar,15,"SymbolName"));
+			updateCommand.Parameters.Add(
+				new OleDbParameter("@accountID", OleDbType.Integer,4,"accountID"));
 			// accountID is not in the column list, so its value comes from the database rather
 			// than from the row.
 			sql = @"INSERT INTO accounts (bankNumber, bankName, accountName, accountGroup, startingBalance,accountCurrency,comment,EndingBalance,SymbolName)
@@ -77,20 +79,20 @@ namespace MultiTier.Example.Data
 			insertCommand.Parameters.Add(
 				new OleDbParameter("@accountCurrency", OleDbType.VarWChar,15,"accountCurrency"));
 			insertCommand.Parameters.Add(
-				new OleDbParameter("@comment", OleDbType.VarWChar,15,"comment"));
+				new OleDbParameter("@comment", OleDbType.VarWChar,255,"comment"));
 			insertCommand.Parameters.Add(
 				new OleDbParameter("@EndingBalance", OleDbType.VarWChar,15,"EndingBalance"));
 			insertCommand.Parameters.Add(
 				new OleDbParameter("@SymbolName", OleDbType.VarWChar,15,"SymbolName"));
-			// Every account row with this name is removed, not just one, because the name is the
+			// Only the account row with this accountID is removed, because the key is the
 			// only thing matched.
 			sql = @"DELETE FROM accounts
-						 WHERE accountName = @accountName";
+						 WHERE accountID = @accountID";
 			OleDbCommand deleteCommand = null;
 			deleteCommand = new OleDbCommand(sql, this.Connection);
 			deleteCommand.CommandType = CommandType.Text;
 			deleteCommand.Parameters.Add(
-				new OleDbParameter("@accountName", OleDbType.VarWChar, 50, "accountName"));
+				new OleDbParameter("@accountID", OleDbType.Integer, 4, "accountID"));
 			this.DataAdapter = new OleDbDataAdapter();
 			this.DataAdapter.SelectCommand = selectCommand;
 			this.DataAdapter.UpdateCommand = updateCommand;
