@@ -42,11 +42,12 @@ public class AppointmentOle : OleDBTier
     updateCommand = new OleDbCommand(selectSQL, (OleDbConnection)this.Connection);
     updateCommand.CommandType = CommandType.Text;
     updateCommand.Parameters.Add(new OleDbParameter("@bankNumber", OleDbType.Integer, 8, "bankNumber"));
-    updateCommand.Parameters.Add(new OleDbParameter("@bankName", OleDbType.VarWChar, 30, "bankName"));
     updateCommand.Parameters.Add(new OleDbParameter("@accountNumber", OleDbType.Integer, 30, "accountNumber"));
+    updateCommand.Parameters.Add(new OleDbParameter("@bankName", OleDbType.VarWChar, 30, "bankName"));
     updateCommand.Parameters.Add(new OleDbParameter("@address", OleDbType.VarWChar, 15, "address"));
     updateCommand.Parameters.Add(new OleDbParameter("@webSite", OleDbType.VarWChar, 15, "webSite"));
     updateCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 5, "comment"));
+    updateCommand.Parameters.Add(new OleDbParameter("@bankID", OleDbType.Integer, 4, "bankID"));
     // Construct InsertCommand
     selectSQL = @"INSERT INTO banks (bankNumber,accountNumber, bankName, address,webSite,comment)
 	                 VALUES (@bankNumber,@accountNumber, @bankName,  @address,@webSite,@comment)";
@@ -55,8 +56,8 @@ public class AppointmentOle : OleDBTier
     insertCommand = new OleDbCommand(selectSQL ,(OleDbConnection)this.Connection);
     insertCommand.CommandType = CommandType.Text;
     insertCommand.Parameters.Add(new OleDbParameter("@bankNumber", OleDbType.Integer, 4, "bankNumber"));
-    insertCommand.Parameters.Add(new OleDbParameter("@bankName", OleDbType.VarWChar, 30, "bankName"));
     insertCommand.Parameters.Add(new OleDbParameter("@accountNumber", OleDbType.Integer, 30, "accountNumber"));
+    insertCommand.Parameters.Add(new OleDbParameter("@bankName", OleDbType.VarWChar, 30, "bankName"));
     insertCommand.Parameters.Add(new OleDbParameter("@address", OleDbType.VarWChar, 15, "address"));
     insertCommand.Parameters.Add(new OleDbParameter("@webSite", OleDbType.VarWChar, 15, "webSite"));
     insertCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 15, "comment"));
