@@ -25,12 +25,14 @@ namespace MultiTier.Example.Data
 		
             sql = @"UPDATE groups
 						 SET groupName = @groupName 
-						 WHERE groupName = @groupName";
+						 WHERE groupID = @groupID";
 			OleDbCommand updateCommand = null;
 			updateCommand = new OleDbCommand(sql, this.Connection);
 			updateCommand.CommandType = CommandType.Text;
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@groupName", OleDbType.VarWChar,30,"groupName"));
+			updateCommand.Parameters.Add(
+				new OleDbParameter("@groupID", OleDbType.Integer, 4, "groupID"));
 
 			// Only the name is inserted, so groupID is left to the database.
 			sql = @"INSERT INTO groups (groupName)
