@@ -51,6 +51,8 @@ namespace MultiTier.Example.Data
 				new OleDbParameter("@email", OleDbType.VarWChar,5,"email"));
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
+			updateCommand.Parameters.Add(
+				new OleDbParameter("@payeeID", OleDbType.Integer, 4, "payeeID"));
 
 			sql = @"INSERT INTO payee (payeeName, address, city,country, zip, workPhone,fax,mobilePhone,email,comment)
 		                           VALUES (@payeeName, @address, @city,@country, @zip, @workPhone,@fax,@mobilePhone,@email,@comment)";
