@@ -54,9 +54,11 @@ namespace MultiTier.Example.Data
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@currentTotal", OleDbType.VarWChar,15,"currentTotal"));
 			updateCommand.Parameters.Add(
+				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
+			updateCommand.Parameters.Add(
 				new OleDbParameter("@enterAutomatic", OleDbType.Boolean,15,"enterAutomatic"));
 			updateCommand.Parameters.Add(
-				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
+				new OleDbParameter("@transactiontID", OleDbType.Integer, 4, "transactiontID"));
 			// currentTotal is stored exactly as it stands in the DataRow, so nothing here works
 			// out a running total.
 			sql = @"INSERT INTO trans (accountName, dateone, payeeName, categoryName, categorySplit,transfer,deposit, draw, sumtransaction,currentTotal,comment,enterAutomatic)
