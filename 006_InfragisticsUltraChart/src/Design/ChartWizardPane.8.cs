@@ -78,6 +78,7 @@ namespace Infragistics.UltraChart.Design
                     // tColl is not null-checked here. A non-null DataValue can only come from
                     // DataLabels, which returns null whenever TColl is null.
                     tColl.Remove(DataValue);
+                    ((Infragistics.UltraChart.Resources.IChartComponent)this.ultraChart1).Invalidate(Infragistics.UltraChart.Shared.Styles.CacheLevel.Preparation);
                 }
                 return;
             }
