@@ -89,6 +89,7 @@ namespace Infragistics.UltraChart.Design
 				surrogateTableData["System.Data.SqlTypes.SqlSingle"] = surrogateTableData["numeric"];
 				surrogateTableData["System.Data.SqlTypes.SqlString"] = surrogateTableData["string"];
 
+				surrogateTableData["System.String"] = surrogateTableData["string"];
 				surrogateTableData["System.DateTime"] = surrogateTableData["datetime"];
 				surrogateTableData["System.Decimal"] = surrogateTableData["numeric"];
 				surrogateTableData["System.Double"] = surrogateTableData["numeric"];
@@ -323,9 +324,12 @@ namespace Infragistics.UltraChart.Design
 					surrogateTable = new DataTable(dataMember);
 				else
 					surrogateTable = new DataTable(((DataSet)datasource).Tables[0].TableName);
-				// Columns are always copied from the first table of the DataSet, whichever member
-				// is named. The DataSet must hold at least one table.
-				sourceTable = ((DataSet)datasource).Tables[0];
+				// Columns are copied from the table the member names, or from the first table of
+				// the DataSet when no such table exists. The DataSet must hold at least one table.
+				if (dataMember != null && ((DataSet)datasource).Tables[dataMember] != null)
+					sourceTable = ((DataSet)datasource).Tables[dataMember];
+				else
+					sourceTable = ((DataSet)datasource).Tables[0];
 			}
 
 			// Any data source other than a DataTable or DataSet leaves both tables null, and the
