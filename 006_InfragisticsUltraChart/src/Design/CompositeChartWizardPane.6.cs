@@ -277,9 +277,10 @@ namespace Infragistics.UltraChart.Design {
                 }
                 else
                 {
-                    // A layer with no chart area has no axes to pick from, so all three axis
-                    // editors are cleared to no selection.
-                    this.chartLayerAxisXEditor.SelectedIndex = 
+                    // A layer with no chart area has no axes to pick from, so the chart area
+                    // editor and all three axis editors are cleared to no selection.
+                    this.chartLayerChartAreaEditor.SelectedIndex =
+                        this.chartLayerAxisXEditor.SelectedIndex = 
                         this.chartLayerAxisYEditor.SelectedIndex =
                         this.chartLayerAxisY2Editor.SelectedIndex = -1;
                 }
@@ -524,10 +525,9 @@ namespace Infragistics.UltraChart.Design {
 			// If the chart area changed, then update the list of axes for the layer
 			if ( sender == this.chartLayerChartAreaEditor )
 			{
-				// SelectedItem is used here without a null check. SyncChartLayer below does check
-				// it, so this line assumes a chart area entry is selected whenever this editor
-				// raises a change.
-				Infragistics.UltraChart.Resources.Appearance.ChartArea ca = this.chartLayerChartAreaEditor.SelectedItem.DataValue as Infragistics.UltraChart.Resources.Appearance.ChartArea;
+				// The editor can be cleared to no selection, in which case there is no chart area
+				// and the axis lists are left as they are.
+				Infragistics.UltraChart.Resources.Appearance.ChartArea ca = this.chartLayerChartAreaEditor.SelectedItem == null ? null : this.chartLayerChartAreaEditor.SelectedItem.DataValue as Infragistics.UltraChart.Resources.Appearance.ChartArea;
 				if ( ca != null )
 				{
 					bool noUpdateSave = this.noUpdateChart;
