@@ -271,6 +271,8 @@ namespace Infragistics.UltraChart.Design
 
 		private void Preset_Selected(object sender, EventArgs e)
 		{
+			if (this.ultraComboEditor1.SelectedItem == null)
+				return;
 			object selected = this.ultraComboEditor1.SelectedItem.DataValue;	
 			if( selected is FileInfo )
 			{
@@ -281,6 +283,7 @@ namespace Infragistics.UltraChart.Design
 			else if (selected is Stream)
 			{
 				Stream xmlStream = (Stream)ultraComboEditor1.SelectedItem.DataValue;
+				xmlStream.Seek(0, SeekOrigin.Begin);
 				this.chart.LoadPreset(xmlStream, true);
 			}
 			else
@@ -319,9 +322,10 @@ namespace Infragistics.UltraChart.Design
         /// </summary>
         private Pair GetPresetInfoFromFileInfo(FileInfo fi)
         {
+            FileStream file = null;
             try
             {
-                FileStream file = fi.OpenRead();
+                file = fi.OpenRead();
 
                 NameTable nt = new NameTable();
                 XmlNamespaceManager nsmgr = new XmlNamespaceManager(nt);
@@ -401,6 +405,11 @@ namespace Infragistics.UltraChart.Design
             catch
             {
                 //SuppressException
+            }
+            finally
+            {
+                if (file != null)
+                    file.Close();
             }
             return null;
         }
