@@ -811,7 +811,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 				{
 					if (_dragType == DragType.Extent) 
 					{
-						SetExtent(Grid.Y, ( Math.Min( Math.Max(Left + e.X,0),500) ));
+						SetExtent(Grid.Y, ( Math.Min( Math.Max(e.X - Left,0),500) ));
 					}
 					else if (_dragType == DragType.MarginNear) 
 					{
@@ -826,7 +826,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 				{
 					if (_dragType == DragType.Extent) 
 					{
-						SetExtent(Grid.X2, ( Math.Min( Math.Max(Top + e.Y,0),500) ));
+						SetExtent(Grid.X2, ( Math.Min( Math.Max(e.Y - Top,0),500) ));
 					}
 					else if (_dragType == DragType.MarginNear) 
 					{
