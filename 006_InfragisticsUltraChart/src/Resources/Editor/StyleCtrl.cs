@@ -143,7 +143,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 		{
 			if (names==null)  return "";
 
-			if (clickId >= names.Length || clickId <= 0) return "";
+			if (clickId >= names.Length || clickId < 0) return "";
 
 			return names[clickId];
 		}
