@@ -88,6 +88,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
 		{
 			if( disposing )
 			{
+				XPThemes.ThemeChanged -= this.OnThemeChanged;
+
 				if(components != null)
 				{
 					components.Dispose();
