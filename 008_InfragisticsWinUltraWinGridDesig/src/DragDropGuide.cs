@@ -132,10 +132,10 @@ namespace Infragistics.Win.UltraWinGrid.Design
             gp.Transform(mat2);
 
             Matrix mat3 = null;
-            if (DropLocation.Top == this.dropLocation || DropLocation.Right == this.dropLocation)
+            if (DropLocation.Left == this.dropLocation || DropLocation.Right == this.dropLocation)
             {
                 // Swaps x and y, turning the horizontal pair into a vertical one. The bounds below
-                // use the same swapped layout for Top and Right.
+                // use the same swapped layout for Left and Right.
                 mat3 = new Matrix(0f, 1f, 1f, 0f, 0f, 0f);
                 gpLeft.Transform(mat3);
                 gp.Transform(mat3);
@@ -155,7 +155,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
             // 50 it spans x 15 to 185 and is 16 tall.
             windowBounds = this.dropRect;
 
-            if (DropLocation.Top == this.dropLocation || DropLocation.Right == this.dropLocation)
+            if (DropLocation.Left == this.dropLocation || DropLocation.Right == this.dropLocation)
             {
                 if (DropLocation.Right == this.dropLocation)
                     windowBounds.X = this.dropRect.Right;
