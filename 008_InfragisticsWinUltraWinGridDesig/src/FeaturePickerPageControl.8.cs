@@ -45,9 +45,9 @@ namespace Infragistics.Win.UltraWinGrid.Design
 				NodeInfo nodeInfo = node.Tag as NodeInfo;
 
 				// Value nodes hold a setting rather than a feature, so the title comes from the
-				// nearest non-value ancestor. If nodeInfo is null here (a node without NodeInfo in
-				// its Tag), reading IsValueNode throws.
-				while (node.Parent != null && nodeInfo.IsValueNode)
+				// nearest non-value ancestor. A node without NodeInfo in its Tag is treated as a
+				// non-value node.
+				while (node.Parent != null && nodeInfo != null && nodeInfo.IsValueNode)
 				{
 					node = node.Parent;
 					nodeInfo = node.Tag as NodeInfo;
