@@ -150,11 +150,11 @@ namespace Infragistics.Win.UltraWinGrid.Design
                 #region ScrollRegionSplitters
 
                 case FEATURENODE_SCROLL_SHOW_ROW_REGION_SPLITTER:
-                    // A value of 1 is what the snippet shows for each splitter node.
-                    return "DisplayLayout.MaxRowScrollRegions = 1";
+                    // A value of 0 places no limit on scroll regions, so each splitter node shows it.
+                    return "DisplayLayout.MaxRowScrollRegions = 0";
 
                 case FEATURENODE_SCROLL_SHOW_COL_REGION_SPLITTER:
-                    return "DisplayLayout.MaxColScrollRegions = 1";
+                    return "DisplayLayout.MaxColScrollRegions = 0";
 
                 #endregion ScrollRegionSplitters
 
