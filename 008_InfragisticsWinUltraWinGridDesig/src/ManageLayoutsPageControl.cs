@@ -587,11 +587,12 @@ namespace Infragistics.Win.UltraWinGrid.Design
 
 							// The selected categories were already merged into newLayout, so every
 							// category of it is written.
+							destFile.SetLength(0);
 							newLayout.Save(destFile, PropertyCategories.All);
                         }
 						finally
 						{
-							if (null != newLayout)
+							if (null != newLayout && newLayout != sourceLayout)
 							{
 								newLayout.Dispose();
 								newLayout = null;
