@@ -378,15 +378,16 @@ namespace Infragistics.Win.UltraWinGrid.Design
 		private void TransferDragDropInfo()
 		{
 			RowLayoutGridControlUIElement	rowLayoutGridControlUIElement	= this.RowLayoutGridControlUIElement;
-			// The press point and item rectangle are local to this control, so they go through
+			// The press point and item rectangle are local to the list box, so they go through
 			// screen coordinates into the grid control's client space.
-			Point							scrlLastMouseDown				= this.PointToScreen(this.lastMouseDownPoint);
+			Point							scrlLastMouseDown				= this.ListBox.PointToScreen(this.lastMouseDownPoint);
 			Point							clientLastMouseDown				= this.RowLayoutGridControl.PointToClient(scrlLastMouseDown);
-			Rectangle						scrlDragItemRect				= this.RectangleToScreen(this.dragItemRect);
+			Rectangle						scrlDragItemRect				= this.ListBox.RectangleToScreen(this.dragItemRect);
 			Rectangle						clientDragItemRect				= this.RowLayoutGridControl.RectangleToClient(scrlDragItemRect);
 
 			rowLayoutGridControlUIElement.LastMouseDownPoint				= clientLastMouseDown;
-			this.dragElem.Rect												= clientDragItemRect;
+			if ( null != this.dragElem )
+				this.dragElem.Rect											= clientDragItemRect;
 
 			rowLayoutGridControlUIElement.DragElement									= this.dragElem;
 			rowLayoutGridControlUIElement.DragOffset									= this.dragOffset;
