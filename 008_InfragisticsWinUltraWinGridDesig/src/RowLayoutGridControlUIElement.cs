@@ -521,9 +521,9 @@ namespace Infragistics.Win.UltraWinGrid.Design
             }
             else if (mousePos.X > elemRect.Right)
             {
-                // Here elemRect.X - mousePos.X is negative, so the multiplier is negative. The
-                // direction argument alone decides which way the area scrolls.
-                double scrollMultiplier = (double)(elemRect.X - mousePos.X) / (double)Math.Max(400, (elemRect.X - mousePos.X));
+                // Here the distance is measured past the right edge, so the multiplier is
+                // positive. The direction argument decides which way the area scrolls.
+                double scrollMultiplier = (double)(mousePos.X - elemRect.Right) / (double)Math.Max(400, (mousePos.X - elemRect.Right));
                 scrollableAreaElement.Scroll(ScrollableAreaUIElement.ScrollDirection.Right, scrollMultiplier);
             }
 
@@ -534,8 +534,8 @@ namespace Infragistics.Win.UltraWinGrid.Design
             }
             else if (mousePos.Y > elemRect.Bottom)
             {
-                // As on the right side, the numerator here is negative.
-                double scrollMultiplier = (double)(elemRect.Y - mousePos.Y) / (double)Math.Max(400, (elemRect.Y - mousePos.Y));
+                // As on the right side, the distance is measured past the bottom edge.
+                double scrollMultiplier = (double)(mousePos.Y - elemRect.Bottom) / (double)Math.Max(400, (mousePos.Y - elemRect.Bottom));
                 scrollableAreaElement.Scroll(ScrollableAreaUIElement.ScrollDirection.Below, scrollMultiplier);
             }
         }
