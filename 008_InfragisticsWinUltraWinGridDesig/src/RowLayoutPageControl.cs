@@ -1169,6 +1169,12 @@ namespace Infragistics.Win.UltraWinGrid.Design
 
             UltraTreeNode node = e.TreeNode;
 
+            // An option node acts only when checked; the one the tree clears is not the user's
+            // choice. The keep-headers check box writes both states.
+            if (node.CheckedState != CheckState.Checked &&
+                node.Key != LAYOUTDESIGN_STANDARDVIEW_KEEPHEADERSWITHCELLS)
+                return;
+
             // View and label changes alter which columns or labels appear, so the
             // available-columns list is resynced after them. The runtime sizing and moving options
             // do not affect the list, so it is left alone.
