@@ -1359,6 +1359,12 @@ namespace Infragistics.Win.UltraWinGrid.Design
 						if ( resetDestination && destLayout != null )
 							destLayout.Reset( );
 
+						if ( destLayout != null )
+						{
+							destLayout.CopyFrom( sourceLayout, categories );
+							destFile.SetLength( 0 );
+						}
+
 						// Go to the begining of the file and overwrite the file
 						//
 						destFile.Position = 0;						
@@ -1370,9 +1376,12 @@ namespace Infragistics.Win.UltraWinGrid.Design
 						destFile = System.IO.File.Open( this.textBoxDestFileName.Text, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write, System.IO.FileShare.None );
 					}
 
-					// Only the source's chosen categories are written, so the reset or merge
-					// choice has no effect on what reaches the file.
-					sourceLayout.Save( destFile, categories );
+					// An existing layout file receives the merged or reset layout; otherwise only
+					// the source's chosen categories are written.
+					if ( destLayout != null )
+						destLayout.Save( destFile );
+					else
+						sourceLayout.Save( destFile, categories );
 					destFile.Close( );
 					destFile = null;
 				}
