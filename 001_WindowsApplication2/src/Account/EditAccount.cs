@@ -266,7 +266,7 @@ namespace WindowsApplication2.Account
                 myConn.Open();
                 // Access joins text with '&'. The ', ' separators produce the exact format that
                 // comboBoxBankname_SelectedValueChanged splits.
-                strQuery = @"SELECT bankName & ', ' & bankNumber & ', ' & accountNumber AS Expr1,bankNumber FROM banks";
+                strQuery = @"SELECT bankName & ', ' & bankNumber & ', ' & accountNumber AS Expr1,bankNumber,bankName FROM banks";
 
                 OleDbDataAdapter myViewDataAdapter = new OleDbDataAdapter(strQuery, myConn);
 
@@ -353,8 +353,8 @@ namespace WindowsApplication2.Account
 				myViewDataAdapter.UpdateCommand.Parameters["@accountNumber"].Value = txtaccountnumber.Text;
 				myViewDataAdapter.UpdateCommand.Parameters["@accountName"].Value = txtaccountname.Text;
 				myViewDataAdapter.UpdateCommand.Parameters["@accountGroup"].Value = comboBoxgroup.Text;
-				myViewDataAdapter.UpdateCommand.Parameters["@bankName"].Value = comboBoxBankname.Text;
-				myViewDataAdapter.UpdateCommand.Parameters["@bankNumber"].Value = txtBanknumber.Text;
+				myViewDataAdapter.UpdateCommand.Parameters["@bankName"].Value = comboBoxBankname.Text.Split(',')[0].Trim();
+				myViewDataAdapter.UpdateCommand.Parameters["@bankNumber"].Value = txtBanknumber.Text.Trim();
 				myViewDataAdapter.UpdateCommand.Parameters["@startingBalance"].Value = this.ultraCurrencyEditor1.Value;
                 myViewDataAdapter.UpdateCommand.Parameters["@accountCurrency"].Value = comboBox_currency.Text;
 
@@ -381,6 +381,7 @@ namespace WindowsApplication2.Account
                 MessageBox.Show("While loading the record(s) a " + "'" + error.Message.ToString() + "' occured.", messeage_nameProgram.ToString());
                 mdifunc objTolog = new mdifunc();
                 objTolog.SaveToLog("##########  Message  ##########" + "\r\n" + error.Message.ToString() + "\r\n" + "########## StackTrace ##########" + "\r\n" + error.StackTrace.ToString() + "\r\n" + "########## End Error ##########" + "\r\n\r\n");
+                throw;
             }
             finally
             {
@@ -413,8 +414,7 @@ namespace WindowsApplication2.Account
 			try
 			{
                 bool validated = ValidateForm();
-                // UpdateData handles its own exceptions, so this code still runs when the save
-                // inside it fails.
+                // UpdateData shows and logs a failed save, then rethrows, so the dialog stays open.
                 if (validated)
                 {
                     // Update the data

@@ -525,6 +525,7 @@ namespace WindowsApplication2.Banks
 					err.StackTrace.ToString(), System.Environment.NewLine,
 					"########## End Error ##########", System.Environment.NewLine,
 					System.Environment.NewLine }));
+				throw;
 			}
 			finally
 			{

@@ -138,6 +138,7 @@ namespace WindowsApplication2.Transaction
 		private System.Windows.Forms.Button btnHelp;
 		private System.Windows.Forms.TextBox txtAccountName;
         private System.Data.OleDb.OleDbCommand cmInsert;
+		private bool blnInserted;
         private System.Windows.Forms.ComboBox comboCategorySplit;
 		private System.Windows.Forms.GroupBox groupBox1;
 		private System.Windows.Forms.Label labelcategorySplit;
@@ -497,6 +498,7 @@ namespace WindowsApplication2.Transaction
 		
 			try
 			{			
+			blnInserted = false;
 			ConnectionString  = Program.AccessConnectionString;
 
 			System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection( ConnectionString );
@@ -564,6 +566,7 @@ namespace WindowsApplication2.Transaction
 			dataAdapter.InsertCommand = cmInsert;
 
 			cmInsert.ExecuteNonQuery();
+			blnInserted = true;
 			conn.Close();
 
 
@@ -706,7 +709,7 @@ namespace WindowsApplication2.Transaction
 						
 				cmdSelect.CommandType = CommandType.Text;
 				cmdSelect.Parameters.Add(new System.Data.OleDb.OleDbParameter("@accountName", System.Data.OleDb.OleDbType.VarWChar , 50, "accountName"));
-				cmdSelect.Parameters.Add(new System.Data.OleDb.OleDbParameter("@accountGroup", System.Data.OleDb.OleDbType.VarWChar  , 8, "accountGroup"));
+				cmdSelect.Parameters.Add(new System.Data.OleDb.OleDbParameter("@accountGroup", System.Data.OleDb.OleDbType.VarWChar  , 50, "accountGroup"));
 			
 
 				cmdSelect.Parameters["@accountName"].Value = txtAccountName.Text;
@@ -773,6 +776,10 @@ namespace WindowsApplication2.Transaction
 				{
 
 					InsertData();
+					if(blnInserted == false)
+					{
+						return;
+					}
 
 					MessageBox.Show(LocRM.GetString("String_Message_saveDATA"),messeage_nameProgram.ToString());
 
