@@ -46,7 +46,7 @@ public class AppointmentOle : OleDBTier
     updateCommand.Parameters.Add(new OleDbParameter("@bankName", OleDbType.VarWChar, 30, "bankName"));
     updateCommand.Parameters.Add(new OleDbParameter("@address", OleDbType.VarWChar, 15, "address"));
     updateCommand.Parameters.Add(new OleDbParameter("@webSite", OleDbType.VarWChar, 15, "webSite"));
-    updateCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 5, "comment"));
+    updateCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 255, "comment"));
     updateCommand.Parameters.Add(new OleDbParameter("@bankID", OleDbType.Integer, 4, "bankID"));
     // Construct InsertCommand
     selectSQL = @"INSERT INTO banks (bankNumber,accountNumber, bankName, address,webSite,comment)
@@ -60,7 +60,7 @@ public class AppointmentOle : OleDBTier
     insertCommand.Parameters.Add(new OleDbParameter("@bankName", OleDbType.VarWChar, 30, "bankName"));
     insertCommand.Parameters.Add(new OleDbParameter("@address", OleDbType.VarWChar, 15, "address"));
     insertCommand.Parameters.Add(new OleDbParameter("@webSite", OleDbType.VarWChar, 15, "webSite"));
-    insertCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 15, "comment"));
+    insertCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 255, "comment"));
     // Construct DeleteCommand
     selectSQL = @"DELETE FROM banks
 					 WHERE bankID = @bankID";
@@ -68,7 +68,7 @@ public class AppointmentOle : OleDBTier
     OleDbCommand deleteCommand = null;
     deleteCommand = new OleDbCommand(selectSQL, (OleDbConnection)this.Connection);
     deleteCommand.CommandType = CommandType.Text;
-    deleteCommand.Parameters.Add(new OleDbParameter("@bankID", OleDbType.WChar, 5, "bankID"));
+    deleteCommand.Parameters.Add(new OleDbParameter("@bankID", OleDbType.Integer, 4, "bankID"));
     // The adapter is created only after every command exists, and it replaces any adapter
     // previously held in DataAdapter.
     DataAdapter = new OleDbDataAdapter();

@@ -46,7 +46,7 @@ public class CurrencyOle : OleDBTier
     updateCommand.Parameters.Add(new OleDbParameter("@currencyName", OleDbType.VarWChar, 8, "currencyName"));
     updateCommand.Parameters.Add(new OleDbParameter("@currencyDisplayName", OleDbType.VarWChar, 30, "currencyDisplayName"));
     updateCommand.Parameters.Add(new OleDbParameter("@exchange_rate", OleDbType.Integer, 15, "exchange_rate"));
-    updateCommand.Parameters.Add(new OleDbParameter("@currencyID", OleDbType.WChar, 5, "currencyID"));
+    updateCommand.Parameters.Add(new OleDbParameter("@currencyID", OleDbType.Integer, 4, "currencyID"));
     // Construct InsertCommand
     selectSQL = @"INSERT INTO globalcurrency (currencyName)
 	                 VALUES (@currencyName)";
@@ -62,7 +62,7 @@ public class CurrencyOle : OleDBTier
     OleDbCommand deleteCommand = null;
     deleteCommand = new OleDbCommand(selectSQL, (OleDbConnection)this.Connection);
     deleteCommand.CommandType = CommandType.Text;
-    deleteCommand.Parameters.Add(new OleDbParameter("@currencyID", OleDbType.WChar, 5, "currencyID"));
+    deleteCommand.Parameters.Add(new OleDbParameter("@currencyID", OleDbType.Integer, 4, "currencyID"));
     DataAdapter = new OleDbDataAdapter();
     DataAdapter.SelectCommand = selectCommand;
     DataAdapter.UpdateCommand = updateCommand;

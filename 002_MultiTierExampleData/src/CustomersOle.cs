@@ -51,8 +51,8 @@ public class CustomersOle : OleDBTier
     updateCommand.Parameters.Add(new OleDbParameter("@bankName", OleDbType.VarWChar, 30, "bankName"));
     updateCommand.Parameters.Add(new OleDbParameter("@address", OleDbType.VarWChar, 15, "address"));
     updateCommand.Parameters.Add(new OleDbParameter("@webSite", OleDbType.VarWChar, 15, "webSite"));
-    updateCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 5, "comment"));
-    updateCommand.Parameters.Add(new OleDbParameter("@bankID", OleDbType.WChar, 5, "bankID"));
+    updateCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 255, "comment"));
+    updateCommand.Parameters.Add(new OleDbParameter("@bankID", OleDbType.Integer, 4, "bankID"));
     // Construct InsertCommand
     selectSQL = @"INSERT INTO banks (bankNumber,accountNumber, bankName, address,webSite,comment)
 	                 VALUES (@bankNumber,@accountNumber, @bankName,  @address,@webSite,@comment)";
@@ -65,7 +65,7 @@ public class CustomersOle : OleDBTier
     insertCommand.Parameters.Add(new OleDbParameter("@bankName", OleDbType.VarWChar, 30, "bankName"));
     insertCommand.Parameters.Add(new OleDbParameter("@address", OleDbType.VarWChar, 15, "address"));
     insertCommand.Parameters.Add(new OleDbParameter("@webSite", OleDbType.VarWChar, 15, "webSite"));
-    insertCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 15, "comment"));
+    insertCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 255, "comment"));
     // Construct DeleteCommand
     selectSQL = @"DELETE FROM banks
 					 WHERE bankID = @bankID";
@@ -73,7 +73,7 @@ public class CustomersOle : OleDBTier
     OleDbCommand deleteCommand = null;
     deleteCommand = new OleDbCommand(selectSQL, (OleDbConnection)this.Connection);
     deleteCommand.CommandType = CommandType.Text;
-    deleteCommand.Parameters.Add(new OleDbParameter("@bankID", OleDbType.WChar, 5, "bankID"));
+    deleteCommand.Parameters.Add(new OleDbParameter("@bankID", OleDbType.Integer, 4, "bankID"));
     // The adapter receives its commands only after all four are built, so none of them is used
     // half-configured.
     DataAdapter = new OleDbDataAdapter();

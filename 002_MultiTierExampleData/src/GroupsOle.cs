@@ -50,7 +50,7 @@ namespace MultiTier.Example.Data
 			deleteCommand = new OleDbCommand(sql, this.Connection);
 			deleteCommand.CommandType = CommandType.Text;
 			deleteCommand.Parameters.Add(
-				new OleDbParameter("@groupID", OleDbType.WChar, 5, "groupID"));
+				new OleDbParameter("@groupID", OleDbType.Integer, 4, "groupID"));
 
 			this.DataAdapter = new OleDbDataAdapter();
 			this.DataAdapter.SelectCommand = selectCommand;

@@ -50,7 +50,7 @@ namespace MultiTier.Example.Data
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@email", OleDbType.VarWChar,5,"email"));
 			updateCommand.Parameters.Add(
-				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
+				new OleDbParameter("@comment", OleDbType.VarWChar,255,"comment"));
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@payeeID", OleDbType.Integer, 4, "payeeID"));
 
@@ -80,7 +80,7 @@ namespace MultiTier.Example.Data
 			insertCommand.Parameters.Add(
 				new OleDbParameter("@email", OleDbType.VarWChar,5,"email"));
 			insertCommand.Parameters.Add(
-				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
+				new OleDbParameter("@comment", OleDbType.VarWChar,255,"comment"));
 
 
 			// The payeeID loaded by the select picks the row to remove. payeeID is not inserted,
@@ -91,7 +91,7 @@ namespace MultiTier.Example.Data
 			deleteCommand = new OleDbCommand(sql, this.Connection);
 			deleteCommand.CommandType = CommandType.Text;
 			deleteCommand.Parameters.Add(
-				new OleDbParameter("@payeeID", OleDbType.WChar, 5, "payeeID"));
+				new OleDbParameter("@payeeID", OleDbType.Integer, 4, "payeeID"));
 
 			this.DataAdapter = new OleDbDataAdapter();
 			this.DataAdapter.SelectCommand = selectCommand;

@@ -54,7 +54,7 @@ namespace MultiTier.Example.Data
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@currentTotal", OleDbType.VarWChar,15,"currentTotal"));
 			updateCommand.Parameters.Add(
-				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
+				new OleDbParameter("@comment", OleDbType.VarWChar,255,"comment"));
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@enterAutomatic", OleDbType.Boolean,15,"enterAutomatic"));
 			updateCommand.Parameters.Add(
@@ -89,7 +89,7 @@ namespace MultiTier.Example.Data
 			insertCommand.Parameters.Add(
 				new OleDbParameter("@currentTotal", OleDbType.VarWChar,15,"currentTotal"));
 			insertCommand.Parameters.Add(
-				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
+				new OleDbParameter("@comment", OleDbType.VarWChar,255,"comment"));
 			insertCommand.Parameters.Add(
 				new OleDbParameter("@enterAutomatic", OleDbType.Boolean,15,"enterAutomatic"));
 			// Rows whose transactiontID equals the deleted row's transactiontID are removed.
@@ -99,7 +99,7 @@ namespace MultiTier.Example.Data
 			deleteCommand = new OleDbCommand(sql, this.Connection);
 			deleteCommand.CommandType = CommandType.Text;
 			deleteCommand.Parameters.Add(
-				new OleDbParameter("@transactiontID", OleDbType.WChar, 5, "transactiontID"));
+				new OleDbParameter("@transactiontID", OleDbType.Integer, 4, "transactiontID"));
 			this.DataAdapter = new OleDbDataAdapter();
 			this.DataAdapter.SelectCommand = selectCommand;
 			this.DataAdapter.UpdateCommand = updateCommand;

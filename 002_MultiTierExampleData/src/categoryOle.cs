@@ -54,7 +54,7 @@ public class categoryOle : OleDBTier
     updateCommand.Parameters.Add(new OleDbParameter("@deposit", OleDbType.Boolean, 2, "deposit"));
     updateCommand.Parameters.Add(new OleDbParameter("@draw", OleDbType.Boolean, 2, "draw"));
     updateCommand.Parameters.Add(new OleDbParameter("@Comment", OleDbType.Variant, 255, "Comment"));
-    updateCommand.Parameters.Add(new OleDbParameter("@categoryID", OleDbType.WChar, 4, "categoryID"));
+    updateCommand.Parameters.Add(new OleDbParameter("@categoryID", OleDbType.Integer, 4, "categoryID"));
     // Construct InsertCommand
     selectSQL = @"INSERT INTO category (categoryNumber, categoryName, categorySplit,  deposit,draw,Comment)
 	                 VALUES (@categoryNumber, @categoryName, @categorySplit,  @deposit,@draw,@Comment)";
@@ -75,7 +75,7 @@ public class categoryOle : OleDBTier
     OleDbCommand deleteCommand = null;
     deleteCommand = new OleDbCommand(selectSQL, (OleDbConnection)this.Connection);
     deleteCommand.CommandType = CommandType.Text;
-    deleteCommand.Parameters.Add(new OleDbParameter("@categoryID", OleDbType.WChar, 4, "categoryID"));
+    deleteCommand.Parameters.Add(new OleDbParameter("@categoryID", OleDbType.Integer, 4, "categoryID"));
     DataAdapter = new OleDbDataAdapter();
     DataAdapter.SelectCommand = selectCommand;
     DataAdapter.UpdateCommand = updateCommand;

@@ -33,8 +33,6 @@ namespace MultiTier.Example.Data
 			updateCommand.CommandType = CommandType.Text;
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@accountName", OleDbType.VarWChar,8,"accountName"));
-			updateCommand.Parameters.Add(
-				new OleDbParameter("@accountGroup", OleDbType.VarWChar,8,"accountGroup"));
 			// For fixed-length types such as Date and Boolean, the size argument is ignored, so
 			// the differing sizes on these parameters have no effect.
 			updateCommand.Parameters.Add(
@@ -53,6 +51,8 @@ namespace MultiTier.Example.Data
 				new OleDbParameter("@draw", OleDbType.Boolean,15,"draw"));
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@sumtransaction", OleDbType.VarWChar,15,"sumtransaction"));
+			updateCommand.Parameters.Add(
+				new OleDbParameter("@comment", OleDbType.VarWChar,255,"comment"));
             updateCommand.Parameters.Add(
 				new OleDbParameter("@numberofPayement", OleDbType.VarWChar,15,"numberofPayement"));
             updateCommand.Parameters.Add(
@@ -64,7 +64,7 @@ namespace MultiTier.Example.Data
 			updateCommand.Parameters.Add(
 				new OleDbParameter("@SymbolName", OleDbType.VarWChar,15,"SymbolName"));
 			updateCommand.Parameters.Add(
-				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
+				new OleDbParameter("@depositID", OleDbType.Integer, 4, "depositID"));
 			// numberofPayement, frequency, billType and SymbolName are not in this INSERT, so new
 			// rows get the database defaults for those columns.
 			sql = @"INSERT INTO futureDeposite (accountName,accountGroup, dateone, payeeName, categoryName, categorySplit,transfer,deposit, draw, sumtransaction,comment,enterAutomatic)
@@ -93,9 +93,9 @@ namespace MultiTier.Example.Data
 			insertCommand.Parameters.Add(
 				new OleDbParameter("@sumtransaction", OleDbType.VarWChar,15,"sumtransaction"));
 			insertCommand.Parameters.Add(
-				new OleDbParameter("@enterAutomatic", OleDbType.Boolean,15,"enterAutomatic"));
+				new OleDbParameter("@comment", OleDbType.VarWChar,255,"comment"));
 			insertCommand.Parameters.Add(
-				new OleDbParameter("@comment", OleDbType.VarWChar,5,"comment"));
+				new OleDbParameter("@enterAutomatic", OleDbType.Boolean,15,"enterAutomatic"));
 			// Only rows whose depositID equals the deleted row's depositID are removed.
 			sql = @"DELETE FROM futureDeposite
 						 WHERE depositID = @depositID";
@@ -103,7 +103,7 @@ namespace MultiTier.Example.Data
 			deleteCommand = new OleDbCommand(sql, this.Connection);
 			deleteCommand.CommandType = CommandType.Text;
 			deleteCommand.Parameters.Add(
-				new OleDbParameter("@depositID", OleDbType.WChar, 5, "depositID"));
+				new OleDbParameter("@depositID", OleDbType.Integer, 4, "depositID"));
 			this.DataAdapter = new OleDbDataAdapter();
 			this.DataAdapter.SelectCommand = selectCommand;
 			this.DataAdapter.UpdateCommand = updateCommand;

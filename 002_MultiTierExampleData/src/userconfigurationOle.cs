@@ -54,7 +54,7 @@ public class userconfigurationOle : OleDBTier
     updateCommand.Parameters.Add(new OleDbParameter("@Color", OleDbType.VarWChar, 30, "Color"));
     updateCommand.Parameters.Add(new OleDbParameter("@Langs", OleDbType.VarWChar, 30, "Langs"));
     // The row's current idConfiguration selects which stored record gets the new values.
-    updateCommand.Parameters.Add(new OleDbParameter("@idConfiguration", OleDbType.WChar, 5, "idConfiguration"));
+    updateCommand.Parameters.Add(new OleDbParameter("@idConfiguration", OleDbType.Integer, 4, "idConfiguration"));
     // Construct InsertCommand
     selectSQL = @"INSERT INTO userconfiguration (idConfiguration, smtpServer,firstName,lastName,emailAddress,UserName,Password,Color,Langs)
 	                 VALUES (@idConfiguration, @smtpServer, @firstName, @lastName, @emailAddress,@UserName,@Password,@Color,@Langs)";
@@ -63,7 +63,7 @@ public class userconfigurationOle : OleDBTier
     insertCommand = new OleDbCommand(selectSQL ,(OleDbConnection)this.Connection);
     insertCommand.CommandType = CommandType.Text;
     // The key is added first because it is the first placeholder in the VALUES list.
-    insertCommand.Parameters.Add(new OleDbParameter("@idConfiguration", OleDbType.WChar, 5, "idConfiguration"));
+    insertCommand.Parameters.Add(new OleDbParameter("@idConfiguration", OleDbType.Integer, 4, "idConfiguration"));
     insertCommand.Parameters.Add(new OleDbParameter("@smtpServer", OleDbType.VarWChar, 30, "smtpServer"));
     insertCommand.Parameters.Add(new OleDbParameter("@firstName", OleDbType.VarWChar, 30, "firstName"));
     insertCommand.Parameters.Add(new OleDbParameter("@lastName", OleDbType.VarWChar, 30, "lastName"));
@@ -79,7 +79,7 @@ public class userconfigurationOle : OleDBTier
     OleDbCommand deleteCommand = null;
     deleteCommand = new OleDbCommand(selectSQL, (OleDbConnection)this.Connection);
     deleteCommand.CommandType = CommandType.Text;
-    deleteCommand.Parameters.Add(new OleDbParameter("@idConfiguration", OleDbType.WChar, 5, "idConfiguration"));
+    deleteCommand.Parameters.Add(new OleDbParameter("@idConfiguration", OleDbType.Integer, 4, "idConfiguration"));
     DataAdapter = new OleDbDataAdapter();
     DataAdapter.SelectCommand = selectCommand;
     DataAdapter.UpdateCommand = updateCommand;
