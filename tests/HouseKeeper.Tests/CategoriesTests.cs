@@ -37,6 +37,13 @@ namespace HouseKeeper.Tests
                 Assert.Equal("Car", combo.Text);
                 Assert.Equal("Fuel", Ui.Get<TextBox>(screen, "txtcategorySplit").Text);
                 Assert.Equal("weekly", Ui.Get<TextBox>(screen, "txtComment").Text);
+                // a row of another category than the combo's: Update changes that record only
+                Ui.Sql("INSERT INTO category (categoryName, categorySplit) VALUES ('Home', 'Power')");
+                screen = Open();
+                ClickRow(screen, 2);
+                Ui.Get<TextBox>(screen, "txtcategorySplit").Text = "Flat";
+                Ui.Call(screen, "btnUpdateRecord_Click", null, EventArgs.Empty);
+                Assert.Equal("Repair,Fuel,Flat,Power", Ui.Scalar("SELECT group_concat(categorySplit) FROM category"));
             });
         }
 

@@ -80,6 +80,23 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
+        public void ANewPaymentOnAnAccountOfALongGroupNameStoresItsCurrency()
+        {
+            Ui.Run(() =>
+            {
+                Transaction_Start register = Open(d =>
+                {
+                    Ui.Get<ComboBox>(d, "comboAccountName").Text = "Cash-Household";
+                    Fill(d, "Once", "End date", 70);
+                    OK(d);
+                });
+                Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency) VALUES ('Cash', 'Household', 'en-GB')");
+                NewPayment(register);
+                Assert.Equal("Household en-GB", Ui.Scalar("SELECT accountGroup || ' ' || accountCurrency FROM futureDeposite"));
+            });
+        }
+
+        [Fact]
         public void EditingAPaymentFromItsRowRegeneratesItsTransactions()
         {
             Ui.Run(() =>

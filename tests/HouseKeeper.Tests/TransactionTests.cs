@@ -47,6 +47,8 @@ namespace HouseKeeper.Tests
                 Row(0, -20);
                 Row(40, -10, 7);
                 Transaction_Start register = Open();
+                // an account of the same name in another group keeps its ending balance
+                Ui.Sql("INSERT INTO accounts (accountName, accountGroup, EndingBalance) VALUES ('Cash', 'Work', 7)");
                 UltraGrid grid = Grid(register);
                 Assert.True(grid.DisplayLayout.Bands[0].Columns["transactiontID"].Hidden);
                 Assert.Equal(new[] { 150.0, 130.0, 120.0 }, new[] { 0, 1, 2 }.Select(i => Convert.ToDouble(grid.Rows[i].Cells["currentTotal"].Value)));
@@ -56,6 +58,12 @@ namespace HouseKeeper.Tests
                 Assert.Equal("130", Ui.Get<TextBox>(register, "txtSum").Text);
                 register.Close();
                 Assert.Equal(130.0, Convert.ToDouble(Ui.Scalar("SELECT EndingBalance FROM accounts")));
+                Assert.Equal(7.0, Convert.ToDouble(Ui.Scalar("SELECT EndingBalance FROM accounts WHERE accountGroup = 'Work'")));
+                // with no starting balance the load fails, and leaving keeps the stored ending balance
+                Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency, startingBalance, EndingBalance) VALUES ('Bank', 'Home', 'en-US', NULL, 55)");
+                Ui.OnDialog = d => Ui.PickFirst(d);
+                Ui.Click("Account &Register").MdiChildren[0].Close();
+                Assert.Equal(55.0, Convert.ToDouble(Ui.Scalar("SELECT EndingBalance FROM accounts WHERE accountName = 'Bank'")));
             });
         }
 
