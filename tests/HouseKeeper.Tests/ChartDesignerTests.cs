@@ -373,7 +373,11 @@ namespace HouseKeeper.Tests
 
                     Ui.OnDialog = d =>
                     {
-                        Ui.Get<UltraComboEditor>(d, "ultraComboEditor1").SelectedIndex = 0;
+                        UltraComboEditor presets = Ui.Get<UltraComboEditor>(d, "ultraComboEditor1");
+                        presets.Text = "no such preset";
+                        presets.SelectedIndex = 0;
+                        presets.SelectedIndex = 1;
+                        presets.SelectedIndex = 0;
                         Ui.Get<UltraButton>(d, "ultraButton1").PerformClick();
                     };
                     new WinChartPresetsSelector().ShowDialog(chart);
@@ -635,6 +639,9 @@ namespace HouseKeeper.Tests
                     Ui.Get<UltraComboEditor>(pane, "chartLayerAxisXEditor").SelectedIndex = 0;
                     Ui.Get<UltraComboEditor>(pane, "chartLayerAxisYEditor").SelectedIndex = 1;
                     Ui.Get<RoundBorderListBox>(pane, "chartLayerSeriesListBox").L.SetSelected(0, true);
+                    // a second layer, with no chart area, gets a field edited
+                    Ui.Call(pane, "addButtons_Click", Ui.Field(pane, "addChartLayerButton"), EventArgs.Empty);
+                    type.SelectedIndex = type.FindString("LineChart");
                     Ui.Call(pane, "addButtons_Click", Ui.Field(pane, "addLegendButton"), EventArgs.Empty);
                     Ui.Get<RoundBorderListBox>(pane, "legendsListbox").SelectedIndex = 0;
                     Ui.Call(pane, "removeButtons_Click", Ui.Field(pane, "removeLegendButton"), EventArgs.Empty);
@@ -653,6 +660,7 @@ namespace HouseKeeper.Tests
                 Assert.Same(x, layer.AxisX);
                 Assert.Same(y, layer.AxisY);
                 Assert.Same(chart.CompositeChart.Series[0], layer.Series.Cast<object>().Single());
+                Assert.Null(chart.CompositeChart.ChartLayers[1].ChartArea);
                 Assert.Equal(42, ((NumericSeries)chart.CompositeChart.Series[0]).Points[0].Value);
                 Assert.Equal(0, chart.CompositeChart.Legends.Count);
             });
