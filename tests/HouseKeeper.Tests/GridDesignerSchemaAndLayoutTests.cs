@@ -305,6 +305,26 @@ namespace HouseKeeper.Tests
                     };
                     Ui.Click(host.Verbs, "Layout Wizard...");
                     Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
+
+                    // only the appearances merged into a layout file: the file keeps its other settings
+                    System.IO.File.WriteAllText(file, "Layout\tAutoFitStyle\tResizeAllColumns\n");
+                    Ui.OnDialog = d =>
+                    {
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<TextBox>(d, "textBoxDestFileName").Text = file;
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<CheckBox>(d, "checkBoxCategories").Checked = false;
+                        CheckedListBox categories = Ui.Get<CheckedListBox>(d, "checkListCategories");
+                        categories.SetItemChecked(categories.Items.IndexOf(PropertyCategories.AppearanceCollection), true);
+                        Ui.Get<Button>(d, "buttonNext").PerformClick();
+                        Ui.Get<Button>(d, "buttonFinish").PerformClick();
+                    };
+                    Ui.Click(host.Verbs, "Layout Wizard...");
+                    saved = new UltraGridLayout();
+                    using (System.IO.Stream stream = System.IO.File.OpenRead(file)) saved.Load(stream);
+                    Assert.Equal(AutoFitStyle.ResizeAllColumns, saved.AutoFitStyle);
+                    Assert.Equal(System.Drawing.Color.Red, saved.Appearance.BackColor);
                 });
             }
             finally { System.IO.File.Delete(file); }
