@@ -27,9 +27,9 @@ namespace Infragistics.UltraChart.Design
         public event EventHandler Updated
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { this.j += value; }
+            add { this.updatedHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { this.j -= value; }
+            remove { this.updatedHandler -= value; }
         }
         #endregion Events
 
@@ -317,8 +317,8 @@ namespace Infragistics.UltraChart.Design
 
             // Updated is raised after every button click, including the axis and series buttons,
             // which only open a menu and change nothing yet.
-            if (this.j != null)
-                this.j(this, EventArgs.Empty);
+            if (this.updatedHandler != null)
+                this.updatedHandler(this, EventArgs.Empty);
 		}
 		#endregion addButtons_Click
 
@@ -414,8 +414,8 @@ namespace Infragistics.UltraChart.Design
             }
 
             // Raised even when nothing was selected and nothing was removed.
-            if (this.j != null)
-                this.j(this, EventArgs.Empty);
+            if (this.updatedHandler != null)
+                this.updatedHandler(this, EventArgs.Empty);
 		}
 		#endregion removeButtons_Click
 
@@ -504,8 +504,8 @@ namespace Infragistics.UltraChart.Design
 			}
 
 			// Raised for every tool click, including the ones that only open a menu.
-			if ( this.j != null )
-				this.j( this, EventArgs.Empty );
+			if ( this.updatedHandler != null )
+				this.updatedHandler( this, EventArgs.Empty );
 		}
 		#endregion ultraToolbarsManager1_ToolClick
 

@@ -7,7 +7,7 @@ namespace Infragistics.UltraChart.Design
 	/// </summary>
 	public partial class CompositeChartWizardPane
 	{
-		private EventHandler j;
+		private EventHandler updatedHandler;
 
 		/// <summary>Raised when an element's blink has finished.</summary>
 		public event EventHandler BlinkComplete;
