@@ -1053,7 +1053,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
                 || this.checkListCategories.Items.Count == this.checkListCategories.CheckedItems.Count;
 		}
 		#endregion // Init methods
-		#region Сombo, OpenFileDialog and SaveFileDialog events		
+		#region Combo, OpenFileDialog and SaveFileDialog events		
 
 		/// <summary>
 		/// Typing a collection name picks that destination, so the Next check tests the typed text.
@@ -1106,7 +1106,7 @@ namespace Infragistics.Win.UltraWinGrid.Design
 
 			this.UpdateEnabledStates( );
 		}
-		#endregion Сombo, OpenFileDialog and SaveFileDialog events
+		#endregion Combo, OpenFileDialog and SaveFileDialog events
 		#region Methods used by buttonFinish.Click event
 
 		/// <summary>

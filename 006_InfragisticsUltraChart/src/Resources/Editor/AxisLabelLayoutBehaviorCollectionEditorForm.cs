@@ -20,9 +20,9 @@ namespace Infragistics.UltraChart.Resources.Editor
 
 		// Required designer variable.
 		private System.ComponentModel.Container components = null;
-		private Infragistics.Win.Misc.UltraLabel l;
+		private Infragistics.Win.Misc.UltraLabel clickHereLabel;
 		private System.Windows.Forms.Panel panel1;
-		private Infragistics.Win.Misc.UltraButton b;
+		private Infragistics.Win.Misc.UltraButton defaultButton;
 		
 		/// <summary>
 		/// Adds a bottom bar with a hint label and a button that resets the behaviors to the
@@ -35,8 +35,8 @@ namespace Infragistics.UltraChart.Resources.Editor
 			this.InitializeComponent();
 			// These are set after InitializeComponent so the localized texts replace the fixed
 			// text it gives the button.
-			this.l.Text = Infragistics.UltraChart.Design.SR.GetString("SR_LAYOUTBEHAVIORSCLICKHERELABEL");
-			this.b.Text = Infragistics.UltraChart.Design.SR.GetString("SR_INFRAGISTICS_DEFAULT");
+			this.clickHereLabel.Text = Infragistics.UltraChart.Design.SR.GetString("SR_LAYOUTBEHAVIORSCLICKHERELABEL");
+			this.defaultButton.Text = Infragistics.UltraChart.Design.SR.GetString("SR_INFRAGISTICS_DEFAULT");
 		}
 		
 		/// <summary>
@@ -56,8 +56,8 @@ namespace Infragistics.UltraChart.Resources.Editor
 		
 		private void InitializeComponent()
 		{
-			this.b = new Infragistics.Win.Misc.UltraButton();
-			this.l = new Infragistics.Win.Misc.UltraLabel();
+			this.defaultButton = new Infragistics.Win.Misc.UltraButton();
+			this.clickHereLabel = new Infragistics.Win.Misc.UltraLabel();
 			this.panel1 = new System.Windows.Forms.Panel();
 			((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager1)).BeginInit();
 			this.panel1.SuspendLayout();
@@ -79,28 +79,28 @@ namespace Infragistics.UltraChart.Resources.Editor
 			this.ultraToolbarsManager1.MenuSettings.ForceSerialization = true;
 			this.ultraToolbarsManager1.ToolbarSettings.ForceSerialization = true;
 			// 
-			// b
+			// defaultButton
 			// 
-			this.b.Dock = System.Windows.Forms.DockStyle.Right;
-			this.b.Location = new System.Drawing.Point(496, 0);
-			this.b.Name = "b";
-			this.b.Size = new System.Drawing.Size(128, 24);
-			this.b.TabIndex = 14;
-			this.b.Text = "Infragistics Default";
-			this.b.Click += new System.EventHandler(this.b_Click);
+			this.defaultButton.Dock = System.Windows.Forms.DockStyle.Right;
+			this.defaultButton.Location = new System.Drawing.Point(496, 0);
+			this.defaultButton.Name = "defaultButton";
+			this.defaultButton.Size = new System.Drawing.Size(128, 24);
+			this.defaultButton.TabIndex = 14;
+			this.defaultButton.Text = "Infragistics Default";
+			this.defaultButton.Click += new System.EventHandler(this.defaultButton_Click);
 			// 
-			// l
+			// clickHereLabel
 			// 
-			this.l.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.l.Name = "l";
-			this.l.Size = new System.Drawing.Size(624, 24);
-			this.l.TabIndex = 14;
+			this.clickHereLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.clickHereLabel.Name = "clickHereLabel";
+			this.clickHereLabel.Size = new System.Drawing.Size(624, 24);
+			this.clickHereLabel.TabIndex = 14;
 			// 
 			// panel1
 			// 
 			this.panel1.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				 this.b,
-																				 this.l});
+																				 this.defaultButton,
+																				 this.clickHereLabel});
 			this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.panel1.Location = new System.Drawing.Point(0, 381);
 			this.panel1.Name = "panel1";
@@ -127,7 +127,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 		/// cleared first so neither keeps old items. Index 0 is then selected, which needs the
 		/// default set to hold at least one behavior.
 		/// </summary>
-		private void b_Click(object sender, System.EventArgs e)
+		private void defaultButton_Click(object sender, System.EventArgs e)
 		{
 			this.Collection.Clear();
 			this.listBox.L.Items.Clear();
