@@ -71,5 +71,17 @@ namespace MultiTier.Common
             get { return exException; }
             set { exException = value; }
         }
+
+        /// <summary>
+        /// Binds an adapter command, which may be null, to the given connection and transaction.
+        /// </summary>
+        protected static void EnlistCommand(IDbCommand command, IDbConnection connection, IDbTransaction transaction)
+        {
+            if (command != null)
+            {
+                command.Connection = connection;
+                command.Transaction = transaction;
+            }
+        }
     }
 }

@@ -124,9 +124,9 @@ namespace MultiTier.Common
                 cnConnection.Open();
                 // The transaction stays null until this succeeds, so the rollbacks check for null.
                 transaction = cnConnection.BeginTransaction();
-                EnlistCommand(daDataAdapter.InsertCommand, transaction);
-                EnlistCommand(daDataAdapter.UpdateCommand, transaction);
-                EnlistCommand(daDataAdapter.DeleteCommand, transaction);
+                EnlistCommand(daDataAdapter.InsertCommand, cnConnection, transaction);
+                EnlistCommand(daDataAdapter.UpdateCommand, cnConnection, transaction);
+                EnlistCommand(daDataAdapter.DeleteCommand, cnConnection, transaction);
 
                 AffectedRecords = daDataAdapter.Update(Table);
 
@@ -166,20 +166,6 @@ namespace MultiTier.Common
         public override void InitializeConnection()
         {
             cnConnection = new OleDbConnection(ConnectionString);
-        }
-
-        /// <summary>
-        /// Binds an adapter command to the current connection and transaction.
-        /// </summary>
-        /// <param name="command">The adapter command, which may be null.</param>
-        /// <param name="transaction">The transaction to run the command in.</param>
-        private void EnlistCommand(OleDbCommand command, OleDbTransaction transaction)
-        {
-            if (command != null)
-            {
-                command.Connection = cnConnection;
-                command.Transaction = transaction;
-            }
         }
     }
 }

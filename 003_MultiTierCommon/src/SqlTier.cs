@@ -124,9 +124,9 @@ namespace MultiTier.Common
                 cnConnection.Open();
                 // The transaction stays null until this succeeds, so the rollbacks check for null.
                 transaction = cnConnection.BeginTransaction();
-                AttachCommand(daDataAdapter.InsertCommand, cnConnection, transaction);
-                AttachCommand(daDataAdapter.UpdateCommand, cnConnection, transaction);
-                AttachCommand(daDataAdapter.DeleteCommand, cnConnection, transaction);
+                EnlistCommand(daDataAdapter.InsertCommand, cnConnection, transaction);
+                EnlistCommand(daDataAdapter.UpdateCommand, cnConnection, transaction);
+                EnlistCommand(daDataAdapter.DeleteCommand, cnConnection, transaction);
 
                 AffectedRecords = daDataAdapter.Update(Table);
 
@@ -166,18 +166,6 @@ namespace MultiTier.Common
         public override void InitializeConnection()
         {
             cnConnection = new SqlConnection(ConnectionString);
-        }
-
-        /// <summary>
-        /// Binds an adapter command to the given connection and transaction.
-        /// </summary>
-        private static void AttachCommand(SqlCommand command, SqlConnection connection, SqlTransaction transaction)
-        {
-            if (command != null)
-            {
-                command.Connection = connection;
-                command.Transaction = transaction;
-            }
         }
     }
 }
