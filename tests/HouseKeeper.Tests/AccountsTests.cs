@@ -101,7 +101,7 @@ namespace HouseKeeper.Tests
         }
 
         [Fact]
-        public void ChangingTheCurrencyConvertsTheAccountsAmountsAndKeepingItKeepsThem()
+        public void ChangingTheCurrencyConvertsTheAccountsAmountsOnOkAndCancelKeepsThem()
         {
             Ui.Run(() =>
             {
@@ -109,23 +109,35 @@ namespace HouseKeeper.Tests
                 Ui.Sql("INSERT INTO trans (accountName, accountGroup, sumtransaction) VALUES ('Cash', 'Home', 94), ('Cash', 'Work', 94)");
                 Ui.Sql("INSERT INTO futureDeposite (accountName, accountGroup, sumtransaction, accountCurrency) VALUES ('Cash', 'Home', 9.4, 'en-US')");
                 decimal balance = 0;
+                string focused = null;
+                bool ok = false;
                 Ui.OnDialog = PickFirst(edit =>
                 {
                     ComboBox currency = Ui.Get<ComboBox>(edit, "comboBox_currency");
                     Ui.Call(edit, "comboBoxcurrency_Enter", null, EventArgs.Empty);
-                    foreach (string picked in new[] { "en-US", "en-GB" })
+                    focused = currency.Text;
+                    foreach (string picked in ok ? new[] { "en-US", "en-GB", "de-DE" } : new[] { "en-GB" })
                     {
                         currency.SelectedValue = picked;
                         Ui.Call(edit, "comboBox_currency_SelectionChangeCommitted", null, EventArgs.Empty);
                     }
                     balance = Ui.Get<UltraCurrencyEditor>(edit, "ultraCurrencyEditor1").Value;
-                    edit.DialogResult = DialogResult.Cancel;
+                    if (ok) Ui.Call(edit, "btnOK_Click", null, EventArgs.Empty); else edit.DialogResult = DialogResult.Cancel;
                 });
                 Ui.Click("&Edit Account...");
+                Assert.Equal("en-US", focused);
                 Assert.Equal(37m, balance);
-                Assert.Equal("74.0,94.0", Ui.Scalar("SELECT group_concat(printf('%.1f', sumtransaction)) FROM trans"));
-                Assert.Equal("7.4|en-GB", Ui.Scalar("SELECT printf('%.1f', sumtransaction) || '|' || accountCurrency FROM futureDeposite"));
-                Assert.Empty(Ui.Messages);
+                Assert.Equal("94.0,94.0", Ui.Scalar("SELECT group_concat(printf('%.1f', sumtransaction)) FROM trans"));
+                Assert.Equal("9.4|en-US", Ui.Scalar("SELECT printf('%.1f', sumtransaction) || '|' || accountCurrency FROM futureDeposite"));
+
+                // two changes convert from the currency picked before each
+                ok = true;
+                Ui.Click("&Edit Account...");
+                Assert.Equal(43.48m, balance);
+                Assert.Equal("43.48|de-DE", Ui.Scalar("SELECT printf('%.2f', startingBalance) || '|' || accountCurrency FROM accounts"));
+                Assert.Equal("86.95,94.00", Ui.Scalar("SELECT group_concat(printf('%.2f', sumtransaction)) FROM trans"));
+                Assert.Equal("8.7|de-DE", Ui.Scalar("SELECT printf('%.1f', sumtransaction) || '|' || accountCurrency FROM futureDeposite"));
+                Assert.Single(Ui.Messages);
             });
         }
     }

@@ -58,6 +58,10 @@ namespace WindowsApplication2.Account
         /// empty caption.
         /// </summary>
         string messeage_nameProgram = "";
+        /// <summary>
+        /// The account's stored currency; the save converts its transactions and deposits from it.
+        /// </summary>
+        string startCurrency = "";
         private Infragistics.Win.UltraWinEditors.UltraCurrencyEditor ultraCurrencyEditor1;
         private System.Windows.Forms.TextBox txtRates;
         private System.Windows.Forms.TextBox txtDisplayName;
@@ -167,10 +171,10 @@ namespace WindowsApplication2.Account
                 // values are the last ones written into the bound controls.
                 LoadData();
                 // This must follow LoadData so that comboBox_currency.Text already holds the
-                // account's stored currency. Its rate becomes the "from" rate for every later
-                // conversion. In this class it is called only from here, so txtRates and
-                // txtDisplayName keep the start-up currency for the whole session.
+                // account's stored currency. Its rate becomes the "from" rate of the first
+                // conversion; each pick then loads its own into txtRates and txtDisplayName.
                 GetSymbolName(comboBox_currency.Text); 
+                startCurrency = txtDisplayName.Text;
             }
             catch (Exception error)
             {
@@ -419,6 +423,14 @@ namespace WindowsApplication2.Account
                 {
                     // Update the data
                     UpdateData();
+                    // Only a saved currency change converts the transactions and deposits, from
+                    // the stored currency to the saved one.
+                    if (txtDisplayName.Text != startCurrency)
+                    {
+                        GetSymbolName(startCurrency);
+                        ChangeCurrencyInTrans();
+                        ChangeCurrencyInDeosite();
+                    }
                     MessageBox.Show(LocRM.GetString("String_Message_saveDATA"), messeage_nameProgram.ToString());
                     this.Close();
 
@@ -555,7 +567,7 @@ namespace WindowsApplication2.Account
         private void comboBoxcurrency_Enter(object sender, EventArgs e)
         {
             // The currency list is reloaded each time the box gets focus. Setting DataSource
-            // replaces all its items.
+            // replaces all its items and selects the first, so the shown currency is put back.
             LoadDataCurrencyName();
         }
 
@@ -588,7 +600,9 @@ namespace WindowsApplication2.Account
                 dt = myDataSet.Tables["globalcurrency"];
                 DataView dv;
                 dv = dt.DefaultView;
+                string currency = this.comboBox_currency.Text;
                 this.comboBox_currency.DataSource = dt;
+                this.comboBox_currency.Text = currency;
 
                 myConn.Close();
 
@@ -885,7 +899,7 @@ namespace WindowsApplication2.Account
                     else
                     {
                         GetTheShekel(comboBox_currency.SelectedValue.ToString());
-                        // Converts the balance from the currency loaded at start-up into the one
+                        // Converts the balance from the currency picked before into the one
                         // just picked. txtRates holds the old currency's exchange_rate and
                         // txtShekel holds the new one's. For example, 100 × 3.5 / 4.0 = 87.5.
                         // GetTheShekel must run first because it rebinds txtShekel to the new
@@ -893,10 +907,9 @@ namespace WindowsApplication2.Account
                         ultraCurrencyEditor1.Value = Convert.ToDecimal(ultraCurrencyEditor1.Value) * Convert.ToDecimal(txtRates.Text) / Convert.ToDecimal(txtShekel.Text);
                     }
                 }
-                // Both calls write to the database at once through their own adapters. Leaving the
-                // form with Cancel afterwards does not undo the converted amounts.
-                ChangeCurrencyInTrans();
-                ChangeCurrencyInDeosite(); 
+                // The picked currency is the "from" one of the next pick. The transactions and
+                // deposits are converted only when OK saves the account.
+                GetSymbolName(comboBox_currency.SelectedValue.ToString());
             }
             catch (Exception error)
             {
