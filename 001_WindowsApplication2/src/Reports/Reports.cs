@@ -337,16 +337,18 @@ namespace WindowsApplication2.Reports
         private void dataGridViewtran_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
 
+            // A header's row index is -1: it has no record to open.
+            if (e.RowIndex < 0) return;
             try
             {
                 // depositID 0 opens the transaction editor. Any other value opens the
                 // planned-deposit editor. Both editors are modal, so the refresh runs after the
                 // edit is closed.
-                if (System.Convert.ToInt32(ultraGrid1.Rows[e.RowIndex].Cells["depositID"].Value) == 0)
+                if (System.Convert.ToInt32(dataGridView1.Rows[e.RowIndex].Cells["depositID"].Value) == 0)
                 {
                     WindowsApplication2.Transaction.EditTransaction frm = new WindowsApplication2.Transaction.EditTransaction();
 
-                        frm.ParamTransactionID = System.Convert.ToString(ultraGrid1.Rows[e.RowIndex].Cells["transactiontID"].Value);
+                        frm.ParamTransactionID = System.Convert.ToString(dataGridView1.Rows[e.RowIndex].Cells["transactiontID"].Value);
 
                     frm.ShowDialog();
                     frm.Dispose();
@@ -358,7 +360,7 @@ namespace WindowsApplication2.Reports
                 {
                     WindowsApplication2.futureDeposite.EditfutreDeposite frm = new WindowsApplication2.futureDeposite.EditfutreDeposite();
 
-                        frm.ParamfutureDepositeID = System.Convert.ToString(ultraGrid1.Rows[e.RowIndex].Cells["depositID"].Value);
+                        frm.ParamfutureDepositeID = System.Convert.ToString(dataGridView1.Rows[e.RowIndex].Cells["depositID"].Value);
                     frm.ShowDialog();
                     frm.Dispose();
 
