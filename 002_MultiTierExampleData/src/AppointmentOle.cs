@@ -26,7 +26,7 @@ public class AppointmentOle : OleDBTier
     InitializeConnection();
 
     // Construct SelectCommand
-    selectSQL = @"SELECT ApppointmentData FROM AppointmentsTable";
+    selectSQL = @"SELECT AppointmentID, ApppointmentData FROM AppointmentsTable";
 
     OleDbCommand selectCommand = null;
     // The command keeps this text even though selectSQL is reassigned below.
@@ -34,41 +34,31 @@ public class AppointmentOle : OleDBTier
     selectCommand.CommandType = CommandType.Text;
 
     // Construct UpdateCommand
-    selectSQL = @"UPDATE banks
-					 SET bankNumber = @bankNumber ,accountNumber=@accountNumber, bankName = @bankName, address=@address,webSite=@webSite,comment=@comment
-					 WHERE bankID = @bankID";
+    selectSQL = @"UPDATE AppointmentsTable
+					 SET ApppointmentData = @ApppointmentData
+					 WHERE AppointmentID = @AppointmentID";
 
     OleDbCommand updateCommand = null;
     updateCommand = new OleDbCommand(selectSQL, (OleDbConnection)this.Connection);
     updateCommand.CommandType = CommandType.Text;
-    updateCommand.Parameters.Add(new OleDbParameter("@bankNumber", OleDbType.Integer, 8, "bankNumber"));
-    updateCommand.Parameters.Add(new OleDbParameter("@accountNumber", OleDbType.Integer, 30, "accountNumber"));
-    updateCommand.Parameters.Add(new OleDbParameter("@bankName", OleDbType.VarWChar, 30, "bankName"));
-    updateCommand.Parameters.Add(new OleDbParameter("@address", OleDbType.VarWChar, 15, "address"));
-    updateCommand.Parameters.Add(new OleDbParameter("@webSite", OleDbType.VarWChar, 15, "webSite"));
-    updateCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 255, "comment"));
-    updateCommand.Parameters.Add(new OleDbParameter("@bankID", OleDbType.Integer, 4, "bankID"));
+    updateCommand.Parameters.Add(new OleDbParameter("@ApppointmentData", OleDbType.VarWChar, 0, "ApppointmentData"));
+    updateCommand.Parameters.Add(new OleDbParameter("@AppointmentID", OleDbType.Integer, 4, "AppointmentID"));
     // Construct InsertCommand
-    selectSQL = @"INSERT INTO banks (bankNumber,accountNumber, bankName, address,webSite,comment)
-	                 VALUES (@bankNumber,@accountNumber, @bankName,  @address,@webSite,@comment)";
+    selectSQL = @"INSERT INTO AppointmentsTable (ApppointmentData)
+	                 VALUES (@ApppointmentData)";
 
     OleDbCommand insertCommand = null;
     insertCommand = new OleDbCommand(selectSQL ,(OleDbConnection)this.Connection);
     insertCommand.CommandType = CommandType.Text;
-    insertCommand.Parameters.Add(new OleDbParameter("@bankNumber", OleDbType.Integer, 4, "bankNumber"));
-    insertCommand.Parameters.Add(new OleDbParameter("@accountNumber", OleDbType.Integer, 30, "accountNumber"));
-    insertCommand.Parameters.Add(new OleDbParameter("@bankName", OleDbType.VarWChar, 30, "bankName"));
-    insertCommand.Parameters.Add(new OleDbParameter("@address", OleDbType.VarWChar, 15, "address"));
-    insertCommand.Parameters.Add(new OleDbParameter("@webSite", OleDbType.VarWChar, 15, "webSite"));
-    insertCommand.Parameters.Add(new OleDbParameter("@comment", OleDbType.VarWChar, 255, "comment"));
+    insertCommand.Parameters.Add(new OleDbParameter("@ApppointmentData", OleDbType.VarWChar, 0, "ApppointmentData"));
     // Construct DeleteCommand
-    selectSQL = @"DELETE FROM banks
-					 WHERE bankID = @bankID";
+    selectSQL = @"DELETE FROM AppointmentsTable
+					 WHERE AppointmentID = @AppointmentID";
 
     OleDbCommand deleteCommand = null;
     deleteCommand = new OleDbCommand(selectSQL, (OleDbConnection)this.Connection);
     deleteCommand.CommandType = CommandType.Text;
-    deleteCommand.Parameters.Add(new OleDbParameter("@bankID", OleDbType.Integer, 4, "bankID"));
+    deleteCommand.Parameters.Add(new OleDbParameter("@AppointmentID", OleDbType.Integer, 4, "AppointmentID"));
     // The adapter is created only after every command exists, and it replaces any adapter
     // previously held in DataAdapter.
     DataAdapter = new OleDbDataAdapter();

@@ -45,16 +45,18 @@ public class CurrencyOle : OleDBTier
     updateCommand.CommandType = CommandType.Text;
     updateCommand.Parameters.Add(new OleDbParameter("@currencyName", OleDbType.VarWChar, 8, "currencyName"));
     updateCommand.Parameters.Add(new OleDbParameter("@currencyDisplayName", OleDbType.VarWChar, 30, "currencyDisplayName"));
-    updateCommand.Parameters.Add(new OleDbParameter("@exchange_rate", OleDbType.Integer, 15, "exchange_rate"));
+    updateCommand.Parameters.Add(new OleDbParameter("@exchange_rate", OleDbType.Double, 15, "exchange_rate"));
     updateCommand.Parameters.Add(new OleDbParameter("@currencyID", OleDbType.Integer, 4, "currencyID"));
     // Construct InsertCommand
-    selectSQL = @"INSERT INTO globalcurrency (currencyName)
-	                 VALUES (@currencyName)";
+    selectSQL = @"INSERT INTO globalcurrency (currencyName, currencyDisplayName, exchange_rate)
+	                 VALUES (@currencyName, @currencyDisplayName, @exchange_rate)";
 
     OleDbCommand insertCommand = null;
     insertCommand = new OleDbCommand(selectSQL ,(OleDbConnection)this.Connection);
     insertCommand.CommandType = CommandType.Text;
     insertCommand.Parameters.Add(new OleDbParameter("@currencyName", OleDbType.VarWChar, 8, "currencyName"));
+    insertCommand.Parameters.Add(new OleDbParameter("@currencyDisplayName", OleDbType.VarWChar, 30, "currencyDisplayName"));
+    insertCommand.Parameters.Add(new OleDbParameter("@exchange_rate", OleDbType.Double, 15, "exchange_rate"));
     // Construct DeleteCommand
     selectSQL = @"DELETE FROM globalcurrency
 					 WHERE currencyID = @currencyID";
