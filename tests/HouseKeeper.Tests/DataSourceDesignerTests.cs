@@ -156,6 +156,26 @@ namespace HouseKeeper.Tests
             });
         }
 
+        // Opened at run time for a source with no site, so with no designer host and no transaction.
+        [Fact]
+        public void TheFormOfAnUnsitedSourceKeepsWhatOkAddedAndCancelKeepsTheSource()
+        {
+            Ui.Run(() =>
+            {
+                UltraDataSource ds = new UltraDataSource();
+                ds.Band.Columns.Add("A");
+                ds.Rows.Add(new object[] { "a1" });
+                Ui.OnDialog = d => { AddColumnAndRow(d, "B", "b2"); Ui.Get<UltraButton>(d, "ultraButtonOK").PerformClick(); };
+                using (Form form = new UltraDataSourceDesignerForm(ds))
+                    Assert.Equal(DialogResult.OK, form.ShowDialog());
+                Ui.OnDialog = d => Ui.Get<UltraButton>(d, "ultraButtonCancel").PerformClick();
+                using (Form form = new UltraDataSourceDesignerForm(ds))
+                    Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+                Assert.Equal(new[] { "A", "B" }, ds.Band.Columns.Select(c => c.Key));
+                Assert.Equal(2, ds.Rows.Count);
+            });
+        }
+
         [Fact]
         public void TheDialogOpensWhereAndAsLargeAsItWasClosed()
         {

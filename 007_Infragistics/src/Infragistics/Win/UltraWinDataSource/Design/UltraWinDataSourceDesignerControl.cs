@@ -304,8 +304,9 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 
 			((IUltraComponent)this.ultraDataSource).DesignerChangeNotificationsEnabled = true;
 			// Only reached after a successful update; this.transaction is null when the source had
-			// no designer host, in which case this line throws.
-			this.transaction.Commit();
+			// no designer host, and there is nothing to commit.
+			if (this.transaction != null)
+				this.transaction.Commit();
 		}
 		/// <summary>
 		/// Rolls the component back to its state at the last BeginTransaction.
@@ -323,9 +324,12 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 				((Infragistics.Shared.IUltraComponent)this.ultraDataSource).DesignerChangeNotificationsEnabled = true;
 
 				// Reset runs before the transaction is cancelled, so the undo replays onto a
-				// cleared source.
-				this.ultraDataSource.Reset();
-				this.transaction.Cancel();
+				// cleared source. With no designer host there is no undo, and the source is kept.
+				if (this.transaction != null)
+				{
+					this.ultraDataSource.Reset();
+					this.transaction.Cancel();
+				}
 			}
 			finally
 			{
@@ -409,12 +413,13 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 		}
 		/// <summary>
 		/// OK closes the dialog only once the commit went through; after a failed one the dialog
-		/// stays, so its values can be corrected or Cancel can roll the transaction back.
+		/// stays, so its values can be corrected or Cancel can roll the transaction back. With no
+		/// designer host there is no transaction, and OK closes it.
 		/// </summary>
 		private void ultraButtonOK_Click(object sender, System.EventArgs e)
 		{
 			this.CommitTransaction();
-			if (this.transaction.Committed)
+			if (this.transaction == null || this.transaction.Committed)
 				this.DialogResult = DialogResult.OK;
 		}
 
@@ -425,7 +430,7 @@ namespace Infragistics.Win.UltraWinDataSource.Design
 		private void ultraButtonApply_Click(object sender, System.EventArgs e)
 		{
 			this.CommitTransaction();
-			if (this.transaction.Committed)
+			if (this.transaction == null || this.transaction.Committed)
 				this.BeginTransaction();
 		}
 
