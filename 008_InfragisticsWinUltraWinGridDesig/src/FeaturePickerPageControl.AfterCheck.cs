@@ -932,13 +932,13 @@ namespace Infragistics.Win.UltraWinGrid.Design
 					/* Appearance: Scroll Bars                    */
 					/* ------------------------------------------ */
 					case FEATURENODE_SCROLLBOUNDS_FULLVIEW:
-						// FULLVIEW maps to ScrollToLastItem and LASTROW maps to ScrollToFill. Keep
+						// FULLVIEW maps to ScrollToFill and LASTROW maps to ScrollToLastItem. Keep
 						// this pairing in step with how the tree nodes are labelled.
-						this.gridTemp.DisplayLayout.ScrollBounds = this.gridPreviewFeatures.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToLastItem;
+						this.gridTemp.DisplayLayout.ScrollBounds = this.gridPreviewFeatures.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
 						break;
 
 					case FEATURENODE_SCROLLBOUNDS_LASTROW:
-						this.gridTemp.DisplayLayout.ScrollBounds = this.gridPreviewFeatures.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
+						this.gridTemp.DisplayLayout.ScrollBounds = this.gridPreviewFeatures.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToLastItem;
 						break;
 
 

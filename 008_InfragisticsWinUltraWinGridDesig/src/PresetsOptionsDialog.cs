@@ -993,14 +993,15 @@ namespace Infragistics.Win.UltraWinGrid.Design
 			DirectoryInfo presetsFolder = null;
 
 			// Matching is by display text, so a user folder whose full path equals the default
-			// literal would be treated as the default folder.
-			if (this.coPresetsFolders.SelectedItem.DisplayText == this.PresetsManager.DefaultPresetFolderLiteral)
+			// literal would be treated as the default folder. Typed text that picks no listed
+			// folder has no folder to save to.
+			if (this.coPresetsFolders.Text == this.PresetsManager.DefaultPresetFolderLiteral)
 			{
 				presetsFolder = this.PresetsManager.GetPresetsFolderForType(this.targetControl.GetPresetTargetTypeName(), PresetsPlatform.Win, true);
 			}
 			else
 			{
-				PresetFolderInfo pfi = this.coPresetsFolders.SelectedItem.DataValue as PresetFolderInfo;
+				PresetFolderInfo pfi = this.coPresetsFolders.Value as PresetFolderInfo;
 
 				if ( pfi != null )
 				{

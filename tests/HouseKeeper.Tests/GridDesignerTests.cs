@@ -180,10 +180,12 @@ namespace HouseKeeper.Tests
                     view.SelectedNode = Ui.Get<TreeNode>(tree.GetNodeByKey("B1"), "View");
                     Ui.Call(view, "OnKeyDown", new KeyEventArgs(Keys.Space));   // space ticks the node's check box
                     caption = tree.GetNodeByKey("B1").Text;
+                    tree.GetNodeByKey("E1_2").CheckedState = CheckState.Checked;   // scroll bounds: fill the view
                     Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
                 };
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
+                Assert.Equal(ScrollBounds.ScrollToFill, grid.DisplayLayout.ScrollBounds);
                 Assert.Equal("Group rows by columns", caption);
 
                 Ui.OnDialog = d =>
