@@ -101,8 +101,9 @@ namespace HouseKeeper.Tests
         {
             Ui.Run(() =>
             {
-                Ui.Sql("INSERT INTO futureDeposite (accountName, accountGroup, dateone, dateEnd, sumtransaction, frequency, billType, numberofPayement) VALUES ('Cash', 'Home', '"
-                    + Day(start) + "', '" + Day(start.AddDays(14)) + "', -40, 'Weekly', 'End date', 1)");
+                Ui.Sql("INSERT INTO futureDeposite (accountName, accountGroup, dateone, dateEnd, sumtransaction, frequency, billType, numberofPayement, categoryName, categorySplit) VALUES ('Cash', 'Home', '"
+                    + Day(start) + "', '" + Day(start.AddDays(14)) + "', -40, 'Weekly', 'End date', 1, 'Food', 'Shop')");
+                Ui.Sql("INSERT INTO category (categoryName, categorySplit) VALUES ('Car', 'Fuel'), ('Food', 'Bread'), ('Food', 'Shop')");
                 foreach (int days in new[] { 0, 7 })
                     Ui.Sql("INSERT INTO trans (accountName, accountGroup, dateone, sumtransaction, depositID) VALUES ('Cash', 'Home', '" + Day(start.AddDays(days)) + "', -40, 2)");
                 Transaction_Start register = Open(d =>
@@ -110,12 +111,15 @@ namespace HouseKeeper.Tests
                     Assert.Equal("Cash-Home", Ui.Get<ComboBox>(d, "comboAccountName").Text);
                     Fill(d, "Monthly", "Number of payments", -55);
                     Ui.Get<TextBox>(d, "txtnumberofPayement").Text = "2";
+                    // focusing the category boxes reloads their lists and keeps the payment's own
+                    Ui.Call(d, "comboCategory_Enter", null, EventArgs.Empty);
+                    Ui.Call(d, "comboCategorySplit_Enter", null, EventArgs.Empty);
                     OK(d);
                 });
                 UltraGrid grid = Ui.Get<UltraGrid>(register, "ultraGrid1");
                 grid.ActiveRow = grid.Rows[2];
                 Ui.Call(register, "ultraGrid1_DoubleClickCell", grid, new DoubleClickCellEventArgs(grid.Rows[2].Cells["dateone"]));
-                Assert.Equal("-55.0 Monthly 2", Ui.Scalar("SELECT sumtransaction || ' ' || frequency || ' ' || numberofPayement FROM futureDeposite"));
+                Assert.Equal("-55.0 Monthly 2 Food/Shop", Ui.Scalar("SELECT sumtransaction || ' ' || frequency || ' ' || numberofPayement || ' ' || categoryName || '/' || categorySplit FROM futureDeposite"));
                 Assert.Equal(Day(start) + "," + Day(start.AddMonths(1)), Dates());
                 Assert.Equal(2L, Ui.Scalar("SELECT COUNT(*) FROM trans WHERE sumtransaction = -55"));
             });

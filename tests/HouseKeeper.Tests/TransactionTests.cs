@@ -104,17 +104,21 @@ namespace HouseKeeper.Tests
             Ui.Run(() =>
             {
                 Row(-1, -20);
+                Ui.Sql("INSERT INTO category (categoryName, categorySplit) VALUES ('Car', 'Fuel'), ('Food', 'Bread'), ('Food', 'Shop')");
                 Transaction_Start register = Open();
                 Ui.OnDialog = d => d.BeginInvoke(new Action(() =>
                 {
                     Ui.Get<UltraCurrencyEditor>(d, "ultraCurrencyEditor1").Value = -35;
                     Ui.Get<TextBox>(d, "txtReference").Text = "R1";
+                    // focusing the category boxes reloads their lists and keeps the row's own
+                    Ui.Call(d, "comboCategory_Enter", null, EventArgs.Empty);
+                    Ui.Call(d, "comboCategorySplit_Enter", null, EventArgs.Empty);
                     Ui.Get<Button>(d, "btnOK").PerformClick();
                 }));
                 UltraGrid grid = Grid(register);
                 grid.ActiveRow = grid.Rows[0];
                 Ui.Call(register, "ultraGrid1_DoubleClickCell", grid, null);
-                Assert.Equal(-35.0, Ui.Scalar("SELECT sumtransaction FROM trans WHERE reference = 'R1'"));
+                Assert.Equal("-35.0 Food/Shop", Ui.Scalar("SELECT sumtransaction || ' ' || categoryName || '/' || categorySplit FROM trans WHERE reference = 'R1'"));
                 Assert.Equal(65.0, Convert.ToDouble(grid.Rows[0].Cells["currentTotal"].Value));
             });
         }

@@ -316,7 +316,12 @@ namespace WindowsApplication2.Transaction
 
             try
             {
+                // Setting the list's DataSource selects its first category, and with it the first
+                // sub-category; the transaction's own are put back.
+                string category = comboCategory.Text, split = comboCategorySplit.Text;
                 LoadcomboCategory();
+                comboCategory.Text = category;
+                comboCategorySplit.Text = split;
             }
             catch (Exception ex)
             {
@@ -534,7 +539,9 @@ namespace WindowsApplication2.Transaction
 
         private void comboCategorySplit_Enter(object sender, System.EventArgs e)
         {
+            string split = comboCategorySplit.Text;
             LoadcomboCategorySpit();
+            comboCategorySplit.Text = split;
         }
 
         private void comboCategory_SelectedValueChanged(object sender, System.EventArgs e)

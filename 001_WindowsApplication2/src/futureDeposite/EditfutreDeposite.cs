@@ -1017,8 +1017,12 @@ namespace WindowsApplication2.futureDeposite
 		{
             try
             {
-                
+                // Setting the list's DataSource selects its first category, and with it the first
+                // sub-category; the payment's own are put back.
+                string category = comboCategory.Text, split = comboCategorySplit.Text;
                 LoadcomboCategory();
+                comboCategory.Text = category;
+                comboCategorySplit.Text = split;
             }
             catch (Exception err)
             {
@@ -1718,7 +1722,9 @@ namespace WindowsApplication2.futureDeposite
 		/// </summary>
 		private void comboCategorySplit_Enter(object sender, System.EventArgs e)
 		{
+			string split = comboCategorySplit.Text;
 			LoadcomboCategorySpit();
+			comboCategorySplit.Text = split;
 		}
 
 		/// <summary>
