@@ -95,6 +95,17 @@ namespace HouseKeeper.Tests
                 Assert.Equal(1, Grid(register).Rows.Count);
                 Assert.Contains("Cash", File.ReadAllText(file));
                 File.Delete(file);
+
+                // a withdrawal whose amount is typed after its button is saved negative too
+                Ui.OnDialog = d => d.BeginInvoke(new Action(() =>
+                {
+                    Ui.Get<RadioButton>(d, "radiodraw").PerformClick();
+                    Ui.Get<UltraCurrencyEditor>(d, "ultraCurrencyEditor1").Value = 40;
+                    Ui.Get<Button>(d, "btnOK").PerformClick();
+                    d.DialogResult = DialogResult.Cancel;
+                }));
+                Menu(register, "Action", "Add");
+                Assert.Equal(-40.0, Ui.Scalar("SELECT sumtransaction FROM trans ORDER BY transactiontID DESC LIMIT 1"));
             });
         }
 
@@ -108,7 +119,8 @@ namespace HouseKeeper.Tests
                 Transaction_Start register = Open();
                 Ui.OnDialog = d => d.BeginInvoke(new Action(() =>
                 {
-                    Ui.Get<UltraCurrencyEditor>(d, "ultraCurrencyEditor1").Value = -35;
+                    Ui.Get<RadioButton>(d, "radiodraw").PerformClick();
+                    Ui.Get<UltraCurrencyEditor>(d, "ultraCurrencyEditor1").Value = 35;   // typed after Withdrawal
                     Ui.Get<TextBox>(d, "txtReference").Text = "R1";
                     // focusing the category boxes reloads their lists and keeps the row's own
                     Ui.Call(d, "comboCategory_Enter", null, EventArgs.Empty);

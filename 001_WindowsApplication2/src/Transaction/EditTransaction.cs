@@ -469,8 +469,8 @@ namespace WindowsApplication2.Transaction
                 cmdUpdate.UpdateCommand.Parameters["@draw"].Value = radiodraw.Checked;
                 cmdUpdate.UpdateCommand.Parameters["@reference"].Value = txtReference.Text;
                 // The value is saved with whatever sign the deposit and withdrawal buttons last
-                // gave it.
-                cmdUpdate.UpdateCommand.Parameters["@sumtransaction"].Value = ultraCurrencyEditor1.Value;
+                // gave it; a withdrawal typed after its button was clicked is made negative here.
+                cmdUpdate.UpdateCommand.Parameters["@sumtransaction"].Value = radiodraw.Checked ? -Math.Abs(ultraCurrencyEditor1.Value) : ultraCurrencyEditor1.Value;
                 cmdUpdate.UpdateCommand.Parameters["@comment"].Value = txtcomment.Text;
                 //Change the date format to short
                 cmdUpdate.UpdateCommand.Parameters["@dateone"].Value = Convert.ToDateTime(ultraCalendarCombo1.Text).ToShortDateString();

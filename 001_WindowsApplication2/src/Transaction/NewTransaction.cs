@@ -543,8 +543,8 @@ namespace WindowsApplication2.Transaction
 			cmInsert.Parameters["@reference"].Value = txtReference.Text;
 			cmInsert.Parameters["@depositID"].Value = 0;
 			// The sign set by the radio handlers is stored together with the deposit and draw
-			// flags.
-			cmInsert.Parameters["@sumtransaction"].Value = ultraCurrencyEditor1.Value;
+			// flags; a withdrawal typed after its button was clicked is made negative here.
+			cmInsert.Parameters["@sumtransaction"].Value = radiodraw.Checked ? -Math.Abs(ultraCurrencyEditor1.Value) : ultraCurrencyEditor1.Value;
 
 
 				cmInsert.Parameters["@comment"].Value = txtcomment.Text  ;
