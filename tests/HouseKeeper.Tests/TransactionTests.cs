@@ -96,16 +96,24 @@ namespace HouseKeeper.Tests
                 Assert.Contains("Cash", File.ReadAllText(file));
                 File.Delete(file);
 
-                // a withdrawal whose amount is typed after its button is saved negative too
+                // a withdrawal whose amount is typed after its button is saved negative too, and
+                // going back into the account and category boxes keeps what they held
+                Ui.Sql("INSERT INTO accounts (accountName, accountGroup, accountCurrency) VALUES ('Bank', 'Home', 'en-US')");
+                Ui.Sql("INSERT INTO category (categoryName, categorySplit) VALUES ('Car', 'Fuel'), ('Food', 'Bread'), ('Food', 'Shop')");
                 Ui.OnDialog = d => d.BeginInvoke(new Action(() =>
                 {
                     Ui.Get<RadioButton>(d, "radiodraw").PerformClick();
                     Ui.Get<UltraCurrencyEditor>(d, "ultraCurrencyEditor1").Value = 40;
+                    Ui.Get<ComboBox>(d, "comboCategory").Text = "Food";
+                    Ui.Get<ComboBox>(d, "comboCategorySplit").Text = "Shop";
+                    Ui.Call(d, "comboCategory_Enter", null, EventArgs.Empty);
+                    Ui.Call(d, "comboCategorySplit_Enter", null, EventArgs.Empty);
+                    Ui.Call(d, "comboAccountName_Click", null, EventArgs.Empty);
                     Ui.Get<Button>(d, "btnOK").PerformClick();
                     d.DialogResult = DialogResult.Cancel;
                 }));
                 Menu(register, "Action", "Add");
-                Assert.Equal(-40.0, Ui.Scalar("SELECT sumtransaction FROM trans ORDER BY transactiontID DESC LIMIT 1"));
+                Assert.Equal("-40.0 Cash Food/Shop", Ui.Scalar("SELECT sumtransaction || ' ' || accountName || ' ' || categoryName || '/' || categorySplit FROM trans ORDER BY transactiontID DESC LIMIT 1"));
             });
         }
 

@@ -463,7 +463,12 @@ namespace WindowsApplication2.Transaction
 			try
 			{
 				// Reloaded on every focus so that categories added since the dialog opened appear.
+				// The reloaded list selects its first; the chosen category and sub-category are
+				// put back.
+				string category = comboCategory.Text, split = comboCategorySplit.Text;
 				LoadcomboCategory();
+				comboCategory.Text = category;
+				comboCategorySplit.Text = split;
 			}
 			catch (Exception ex)
 			{
@@ -486,7 +491,9 @@ namespace WindowsApplication2.Transaction
 		private void comboCategorySplit_Enter(object sender, System.EventArgs e)
 		{
 			// Reloaded on focus so the list follows the current category.
+			string split = comboCategorySplit.Text;
 			LoadcomboCategorySpit();
+			comboCategorySplit.Text = split;
 		}
 
 		/// <summary>
@@ -999,8 +1006,10 @@ namespace WindowsApplication2.Transaction
 		private void comboAccountName_Click(object sender, System.EventArgs e)
 		{
 			// The account list is fetched only when the combo is clicked; until then the combo
-			// shows just the text set in Load.
+			// shows just the text set in Load, which is put back over the list's first.
+			string account = comboAccountName.Text;
 			LoadComboAccountName();
+			comboAccountName.Text = account;
 		}
 
 		private void ultraCalculator1_BeforeActionButtonPressed(object sender, Infragistics.Win.UltraWinEditors.UltraWinCalc.OnCalculateImmediateEventArgs e)
