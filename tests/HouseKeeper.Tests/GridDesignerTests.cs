@@ -181,11 +181,14 @@ namespace HouseKeeper.Tests
                     Ui.Call(view, "OnKeyDown", new KeyEventArgs(Keys.Space));   // space ticks the node's check box
                     caption = tree.GetNodeByKey("B1").Text;
                     tree.GetNodeByKey("E1_2").CheckedState = CheckState.Checked;   // scroll bounds: fill the view
+                    tree.GetNodeByKey("U3_3").CheckedState = CheckState.Checked;   // summaries at the bottom, then none
+                    tree.GetNodeByKey("U3_3").CheckedState = CheckState.Unchecked;
                     Ui.Get<UltraButton>(d, "cmdOK").PerformClick();
                 };
                 Ui.Click(host.Verbs, "Grid Designer...");
                 Assert.Equal(ViewStyleBand.OutlookGroupBy, grid.DisplayLayout.ViewStyleBand);
                 Assert.Equal(ScrollBounds.ScrollToFill, grid.DisplayLayout.ScrollBounds);
+                Assert.Equal(SummaryDisplayAreas.None, grid.DisplayLayout.Override.SummaryDisplayArea);
                 Assert.Equal("Group rows by columns", caption);
 
                 Ui.OnDialog = d =>

@@ -18,7 +18,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum ScrollStyle { Deferred, Immediate }
     public enum SelectType { Default, ExtendedAutoDrag, Extended, None, Single, SingleAutoDrag }
     public enum SortIndicator { None, Ascending, Descending }
-    [Flags] public enum SummaryDisplayAreas { Default = 0, BottomFixed = 1, GroupByRowsFooter = 2, Bottom = 4, Top = 8, TopFixed = 16, InGroupByRows = 32, HideDataRowFooters = 64, RootRowsFootersOnly = 128, None = 256 }
+    [Flags] public enum SummaryDisplayAreas { None = 0, BottomFixed = 1, GroupByRowsFooter = 2, Bottom = 4, Top = 8, TopFixed = 16, InGroupByRows = 32, HideDataRowFooters = 64, RootRowsFootersOnly = 128, Default = 256 }
     public enum SummaryPosition { UseSummaryPositionColumn, Right }
     public enum SummaryType { Sum, Count }
     public enum ViewStyleBand { Vertical, OutlookGroupBy }
